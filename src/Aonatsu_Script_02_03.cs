@@ -1,0 +1,493 @@
+using System.Collections.Generic;
+
+public class Aonatsu_Script_02_03
+{
+    /// <summary>
+    /// Iterator method: calling it runs none of the body. Each step is produced only when the
+    /// caller advances the enumerator, strictly in the order written. If enumeration stops early,
+    /// the later steps are never produced, including EventModeEnd and LoadNextEvent at the end.
+    /// Every call returns a fresh enumerator that starts again from EventModeStart.
+    /// </summary>
+    public static IEnumerator<INeXAS_Script> Bank_02_03()
+    {
+        yield return NeXAS_Script.EventModeStart(25);
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.VISUAL_BLACK, 0, 0, 100});
+        yield return NeXAS_Script.FI(new int[]{0});
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.ZBG_RM_CHIHIRO_01A, -200, 0, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.DS(new int[]{-1});
+        // GetScrollXS() is read when the iterator reaches this step, not when Bank_02_03 is
+        // called, so it sees whatever the earlier steps have left. The second value is that
+        // reading plus 150: a reading of 40 gives 190, and a reading of -200 gives -50.
+        yield return NeXAS_Script.ZSR(new int[]{500, NeXAS_Script.GetScrollXS() + 150});
+        yield return NeXAS_Script.XCF(100);
+        yield return NeXAS_Script.WT(new int[]{150});
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.BG_RM_CHIHIRO_01A, 0, 0, 100});
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.YUI_U302OD, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.CF(new int[]{50});
+        // SW and BP take an int array even when there is nothing to pass. An empty array is passed
+        // here, not null.
+        yield return NeXAS_Script.SW(new int[]{});
+        // Each text and name argument holds three segments split by ※, in this order: Japanese,
+        // Simplified Chinese, Traditional Chinese. All three segments repeat the same @v code. An
+        // edit in one language must keep that code, and any @k, @t or @h tokens, matching in the
+        // other two. Here, as in most lines, @n appears only in the Japanese segment.
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U302OD, "結※结※結", "@v00020605「こっ、これが……@n一人暮らしの男の子の部屋……」@k※@v00020605「这、这就是……独居男生的房间……」@k※@v00020605「這、這就是……獨居男生的房間……」@k");
+        yield return NeXAS_Script.WT(new int[]{20});
+        // ActBuru is always called with 0, 20, 3 in this method, and ActFuru always with 0, 100,
+        // 8.
+        yield return NeXAS_Script.ActBuru(NeXAS_Script.POS_YUI, 0, 20, 3);
+        yield return NeXAS_Script.WM();
+        // Narration passes 7, -1 and an empty name. Elsewhere the first argument follows the
+        // speaker: 0 for 達観, 1 for 海希, 2 for 結, 3 for ことね, 4 for 千尋, 6 for the joint lines. The
+        // second argument is the speaker's sprite constant, or -1.
+        yield return NeXAS_Script.SM(7, -1, "", "ごくり、と仲手川が喉を鳴らす音が聞こえた。※我听到了仲手川吞口水的声音。※我聽到了仲手川吞口水的聲音。");
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.ZBG_RM_CHIHIRO_01A, 0, 0, 100});
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U301KM3, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.CF(new int[]{50});
+        // For single speakers, the first four digits after @v equal the first SM argument (0004
+        // for 4 here). The joint lines with 6 use 0009 instead. For each speaker the codes rise in
+        // order of appearance through the scene. Lines passing 0 carry no @v code.
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_U301KM3, "千尋※千寻※千尋", "@v00040655「あちこち引っ掻き回すなよ……」※@v00040655「你可别到处乱翻啊……」※@v00040655「你可別到處亂翻啊……」");
+        yield return NeXAS_Script.SM(7, -1, "", "若干呆れたような千尋の台詞だったが、@nどこか照れたような雰囲気があった。※千寻有些无语地说道，但我感觉他也挺难为情的。※千尋有些無語地說道，但我感覺他也挺難為情的。");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A301AS, "海希※海希※海希", "@v00010777「いやー、狭い部屋でごめんね」※@v00010777「哎呀，不好意思房子小了点」※@v00010777「哎呀，不好意思房子小了點」");
+        // This is the only ZSV whose fourth value is 120 rather than 100.
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.ZBG_RM_CHIHIRO_01A, 0, 0, 120});
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS_(103, Aonatsu_Enum.KOTONE_U301KN, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(104, Aonatsu_Enum.CHIHIRO_U301IK, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.CF(new int[]{20});
+        yield return NeXAS_Script.SM(6, -1, "ことね＆千尋※琴音&千寻※琴音&千尋", "@v00090909「いやそれ俺の台詞」 @n「いやそれ榊先輩の台詞ですから」※@v00090909「这是我的台词」 「不，这是榊学长的台词啦」※@v00090909「這是我的台詞」 「不，這是榊學長的台詞啦」");
+        yield return NeXAS_Script.SM(7, -1, "", "海希の軽いボケに@nツッコミが同時に二つ返ってくる。※海希的玩笑话同时引来了两个人的吐槽。※海希的玩笑話同時引來了兩個人的吐槽。");
+        yield return NeXAS_Script.ZSS_(103, Aonatsu_Enum.KOTONE_U301TN, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(104, Aonatsu_Enum.CHIHIRO_U301KN, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.MoveStandS(new int[]{103, 20, -50, 0});
+        yield return NeXAS_Script.MoveStandS(new int[]{104, 20, 50, 0});
+        yield return NeXAS_Script.SM(6, -1, "ことね＆千尋※琴音&千寻※琴音&千尋", "@v00090910「…………」※@v00090910「…………」※@v00090910「…………」");
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.ZBG_RM_CHIHIRO_01A, 0, 0, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.MIKI_U301EG, new int[]{Aonatsu_Enum.MOVE_STOP, 20, -100, 0, 100});
+        yield return NeXAS_Script.ZSR(new int[]{100, NeXAS_Script.GetScrollXS() - 100});
+        yield return NeXAS_Script.XCF(50);
+        // Every BP or BFP in this method is followed by a BFO before the next one starts: 53 to
+        // 208, 236 to 281, 290 to 307, 311 to 344, 360 to 365, 371 to 447. A new music step placed
+        // between these pairs breaks that alternation.
+        yield return NeXAS_Script.BP(Aonatsu_Enum.BGM_KOMOREBI, new int[]{});
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U301EG, "海希※海希※海希", "@v00010778「うんうん、ちーくんとコトちゃんも、@n仲良くなってきたねー」※@v00010778「嗯嗯，小千和小琴也渐渐亲密起来啦」※@v00010778「嗯嗯，小千和小琴也漸漸親密起來啦」");
+        yield return NeXAS_Script.SM(7, -1, "", "今のが仲良くなった証拠なのかは微妙だが、@nある程度慣れてきたのは間違いないだろう。※刚才的事算不算亲密的证明还得两说，不过彼此间应该确实是熟络了不少。※剛才的事算不算親密的證明還得兩說，不過彼此間應該確實是熟絡了不少。");
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.YUI_U302EG3, new int[]{Aonatsu_Enum.MOVE_STOP, 20, -100, 0, 100});
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U302EG3, "結※结※結", "@v00020606「私も、皆さんと@n親睦を深められているようで、嬉しいです！」※@v00020606「我也好像在不断与各位拉近距离，真的好开心！」※@v00020606「我也好像在不斷與各位拉近距離，真的好開心！」");
+        yield return NeXAS_Script.SM(7, -1, "", "そう言って、ふんわりと微笑む仲手川。※仲手川边说边露出了和煦的微笑。※仲手川邊說邊露出了和煦的微笑。");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A302BS, "海希※海希※海希", "@v00010779「それでー、@n今日はどんな映画を観るのかな？」※@v00010779「那么，今天我们看什么电影好呢？」※@v00010779「那麼，今天我們看什麼電影好呢？」");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_A301BS, "ことね※琴音※琴音", "@v00030418「仲手川先輩のオススメなら、@n外れはない……と思いたいです」※@v00030418「我坚信……仲手川学姐的推荐是不会踩雷的」※@v00030418「我堅信……仲手川學姐的推薦是不會踩雷的」");
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.BG_RM_CHIHIRO_01A, 0, 0, 100});
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.CF(new int[]{50});
+        yield return NeXAS_Script.SM(7, -1, "", "今日は仲手川の提案で、@n映画＆アニメの鑑賞会を@n千尋の部屋ですることになっていた。※今天在仲手川的提议下，我们决定在千寻的房间里开一场电影和动画的鉴赏会。※今天在仲手川的提議下，我們決定在千尋的房間裡開一場電影和動畫的鑑賞會。");
+        yield return NeXAS_Script.SM(7, -1, "", "なぜ千尋の部屋でかと言えば、@n気兼ねなく騒げる一人暮らしだから、@nという点につきる。※至于为什么要在千寻的房间办，那当然是因为他是一个人住，我们想怎么闹都可以。※至於為什麼要在千尋的房間辦，那當然是因為他是一個人住，我們想怎麼鬧都可以。");
+        yield return NeXAS_Script.SM(7, -1, "", "あまりに馬鹿騒ぎすると、@n大家さんにチクチク言われそうだけど……※虽然闹腾得实在太离谱的话，还是可能会被房东警告的……※雖然吵鬧得實在太離譜的話，還是可能會被房東警告的……");
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.ZBG_RM_CHIHIRO_01A, 0, 0, 100});
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.YUI_U302EG3, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.CF(new int[]{20});
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U302EG3, "結※结※結", "@v00020607「はいっ。@n本日は気合いを入れて選んできました！」※@v00020607「好了。今天我在选片上花了不少心思！」※@v00020607「好了。今天我在選片上花了不少心思！」");
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.YUI_U302BS, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.SP("Nuno04", 100);
+        yield return NeXAS_Script.SM(7, -1, "", "そして仲手川は、持参したバッグから、@nいそいそと数枚のＤＶＤを取り出す。※接着仲手川从带来的背包中急急忙忙地掏出了几张ＤＶＤ。※接著仲手川從帶來的背包中急急忙忙地掏出了幾張ＤＶＤ。");
+        // The @t and @h tokens sit mid-line and carry identical numbers and sprite names in all
+        // three segments. Where a line has more than one @t, the numbers rise from left to right;
+        // here 0270 comes before 0470.
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U301EG2, "結※结※結", "@v00020608「それじゃ、さっそく観ていきましょう。@n@t0270@hYUI_U301BSまずは……@t0470@hYUI_U302DYこちらの作品ですっ！」※@v00020608「那就赶紧来鉴赏一番吧。@t0270@hYUI_U301BS首先是……@t0470@hYUI_U302DY这个作品！」※@v00020608「那就趕緊來鑑賞一番吧。@t0270@hYUI_U301BS首先是……@t0470@hYUI_U302DY這個作品！」");
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.SM(7, -1, "", "そして、バンっという効果音が聞こえてきそうな感じで、@n爽やかな色合いのパッケージを@n俺たちに突き出してくるのだった。※说着，她猛地把清爽色系的包装盒递到我们面前，就像配合了闪亮登场的效果音。※說著，她猛地把清爽色系的包裝盒遞到我們面前，就像配合了閃亮登場的效果音。");
+        // The three-value form of ZSR starts with 131122 and takes fixed numbers instead of a
+        // GetScrollXS() reading. Its result therefore does not depend on what earlier steps left
+        // behind.
+        yield return NeXAS_Script.ZSR(new int[]{131122, 100, 0});
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.MIKI_U301EG, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100});
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U301EG, "海希※海希※海希", "@v00010780「あっ、ちょっと待ってユイちゃん。@n@t0250@hMIKI_U302BSちーくん、あたし喉乾いた」※@v00010780「啊，等等，小结。@t0250@hMIKI_U302BS小千，我口渴了」※@v00010780「啊，等等，小結。@t0250@hMIKI_U302BS小千，我口渴了」");
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.KOTONE_U301KM, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100});
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_U301KM, "ことね※琴音※琴音", "@v00030419「なんですか、@nお茶の一つも出ないんですか、この家は」※@v00030419「怎么搞的啊，这家人连个茶都不招待一下的吗」※@v00030419「怎麼搞的啊，這家人連個茶都不招待一下的嗎」");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A301DY, "千尋※千寻※千尋", "@v00040658「はいはい。ちょっと待ってな」※@v00040658「好好好，你们等一下」※@v00040658「好好好，你們等一下」");
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.SP("Drink17", 100);
+        yield return NeXAS_Script.SM(7, -1, "", "千尋は大きな身体を縮こまらせて冷蔵庫を開けると、@nお茶を取り出し、紙コップに注ぎ始めた。※千寻缩起他高大的身体去打开冰箱，然后取出茶，倒入纸杯之中。※千尋縮起他高大的身體去打開冰箱，然後取出茶，倒入紙杯之中。");
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.MIKI_U302EG2, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100});
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U302EG2, "海希※海希※海希", "@v00010781「たっくん、そっちのポテチから開けちゃおうよ」※@v00010781「小达，先打开那袋薯片吧」※@v00010781「小達，先打開那袋洋芋片吧」");
+        yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「おう。千尋、このテーブル使っていい？」※「好。千寻，我用这张桌子没问题吧？」※「好。千尋，我用這張桌子沒問題吧？」");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A301BS, "千尋※千寻※千尋", "@v00040659「好きにしろよー」※@v00040659「你随便用」※@v00040659「你隨便用」");
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.ZBG_RM_CHIHIRO_01A, 200, 0, 100});
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS_(103, Aonatsu_Enum.KOTONE_U302BS, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.CF(new int[]{50});
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_U302BS, "ことね※琴音※琴音", "@v00030420「それにしても、本当に狭いですね……」※@v00030420「不过话说回来，这房子是真的小啊……」※@v00030420「不過話說回來，這房子是真的小啊……」");
+        yield return NeXAS_Script.SP("Nuno04", 100);
+        yield return NeXAS_Script.ZSS(104, Aonatsu_Enum.YUI_U302EG3, new int[]{Aonatsu_Enum.MOVE_RIGHT, 50});
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U302EG3, "結※结※結", "@v00020609「ことねちゃん、狭いなら、@nもっとこっちにくっついちゃってくださいっ」※@v00020609「小琴，觉得小的话就往我这边靠紧一点」※@v00020609「小琴，覺得小的話就往我這邊靠緊一點」");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_U301KT, "ことね※琴音※琴音", "@v00030421「ひゃっ、仲手川先輩！@nそれじゃ、もうだっこじゃないですかっ」@k※@v00030421「呀，仲手川学姐！这样已经都要抱在一起了啦」@k※@v00030421「呀，仲手川學姐！這樣已經都要抱在一起了啦」@k");
+        yield return NeXAS_Script.ActBuru(NeXAS_Script.POS_KOTONE, 0, 20, 3);
+        yield return NeXAS_Script.WM();
+        yield return NeXAS_Script.ActFuru(NeXAS_Script.POS_YUI, 0, 100, 8);
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U302EG3, "結※结※結", "@v00020610「女の子同士だし、いいじゃないですか。@n@t0390@hYUI_U302EG2あっ……ことねちゃんってけっこう……」@k※@v00020610「大家都是女孩子，有什么关系嘛。@t0390@hYUI_U302EG2啊……小琴你倒是还蛮……」@k※@v00020610「大家都是女孩子，有什麼關係嘛。@t0390@hYUI_U302EG2啊……小琴你倒是還蠻……」@k");
+        yield return NeXAS_Script.SP("Nuno02", 100);
+        yield return NeXAS_Script.WM();
+        yield return NeXAS_Script.ActBuru(NeXAS_Script.POS_KOTONE, 0, 20, 3);
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_U302OD, "ことね※琴音※琴音", "@v00030422「わあっ、そこやめてくださいっ！」※@v00030422「哇啊，不要摸那里！」※@v00030422「哇啊，不要摸那裡！」");
+        yield return NeXAS_Script.SP("Nuno02", 100);
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U302EG3, "結※结※結", "@v00020611「いいじゃないですか、女同士ですし。@n減るもんじゃないですし」※@v00020611「有什么关系嘛，大家都是女孩子啊。又不会少块肉」※@v00020611「有什麼關係嘛，大家都是女孩子啊。又不會少塊肉」");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_U302TR, "ことね※琴音※琴音", "@v00030423「減ります～！\u3000@t0130@hKOTONE_U302IK3私の乙女心が減るんです～」@k※@v00030423「会少的～！@t0130@hKOTONE_U302IK3我的少女心会少掉的～」@k※@v00030423「會少的～！@t0130@hKOTONE_U302IK3我的少女心會少掉的～」@k");
+        yield return NeXAS_Script.ActFuru(NeXAS_Script.POS_KOTONE, 0, 100, 8);
+        yield return NeXAS_Script.WM();
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U302EG2, "海希※海希※海希", "@v00010782「楽しそうだねー二人とも。@nでも男の子の部屋だから、節度を守ってねー」※@v00010782「你们俩玩得挺开心啊。不过这里可是男生的房间，注意影响」※@v00010782「你們倆玩得挺開心啊。不過這裡可是男生的房間，注意影響」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U301EG2, "結※结※結", "@v00020612「は～い」※@v00020612「是～」※@v00020612「是～」");
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.ZBG_RM_CHIHIRO_01A, 0, 0, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U301KM3, new int[]{Aonatsu_Enum.MOVE_STOP, 20, -100, 0, 100});
+        yield return NeXAS_Script.ZSR(new int[]{100, NeXAS_Script.GetScrollXS() - 100});
+        yield return NeXAS_Script.XCF(50);
+        yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「…………」※「…………」※「…………」");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_U302KM2, "千尋※千寻※千尋", "@v00040660「…………」※@v00040660「…………」※@v00040660「…………」");
+        yield return NeXAS_Script.SM(7, -1, "", "千尋は、そういうのは正直ちょっと、@nという顔をしていた。※千寻摆着一副左右为难的表情。※千尋擺著一副左右為難的表情。");
+        yield return NeXAS_Script.SM(7, -1, "", "女三人がドタバタ動き回っているせいか、@n今日はなんというか……@n部屋の空気からして甘ったるい。※由于三个女生在瞎闹腾，今天怎么说呢……房间里的空气有点甜丝丝的。※由於三個女生在瞎吵鬧，今天怎麼說呢……房間裡的空氣有點甜絲絲的。");
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.BG_RM_CHIHIRO_01A, 0, 0, 100});
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.MIKI_U302BS, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.CF(new int[]{50});
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U302BS, "海希※海希※海希", "@v00010783「はい、みんな好きなところに座って～。@n@t0230@hMIKI_U302IK2あっ、そこ！\u3000男、男、女じゃん。@n@t0520@hMIKI_U301EG2チェンジ、チェンジ！」※@v00010783「好了，大家自己选喜欢的地方坐下～@t0230@hMIKI_U302IK2啊，那里！怎么是男、男、女啊。@t0520@hMIKI_U301EG2换一下，换一下！」※@v00010783「好了，大家自己選喜歡的地方坐下～@t0230@hMIKI_U302IK2啊，那裡！怎麼是男、男、女啊。@t0520@hMIKI_U301EG2換一下，換一下！」");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A301KM4, "千尋※千寻※千尋", "@v00040661「なんの幹事だよお前は……」※@v00040661「你这是在当什么干事呢……」※@v00040661「你這是在當什麼幹事呢……」");
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.SM(7, -1, "", "仕切りたがりの幼なじみにより、鑑賞会の並び順は、@n海希、千尋、仲手川、俺、椎野となった。※指挥欲强烈的发小所排出的鉴赏会的座位顺序是海希、千寻、仲手川、我、椎野。※指揮欲強烈的兒時玩伴所排出的鑑賞會的座位順序是海希、千尋、仲手川、我、椎野。");
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.ZBG_RM_CHIHIRO_01A, 0, 200, 100});
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.YUI_U302EG3, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.CF(new int[]{50});
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U302EG3, "結※结※結", "@v00020613「うふふっ、楽しみですね？」※@v00020613「嘿嘿，很期待吧？」※@v00020613「嘿嘿，很期待吧？」");
+        yield return NeXAS_Script.SM(7, -1, "", "仲手川の整った顔が、こんなに近くにある。※仲手川姣好的面容就近在咫尺。※仲手川姣好的面容就近在咫尺。");
+        yield return NeXAS_Script.SM(7, -1, "", "腕同士も触れ合ってしまっていて、@n全身が熱くなってしまう。※手与手也碰在一起，搞得我浑身发烫。※手與手也碰在一起，搞得我渾身發燙。");
+        yield return NeXAS_Script.ZSR(new int[]{131122, 100, 200});
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.KOTONE_U302TR, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100});
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_U302TR, "ことね※琴音※琴音", "@v00030424「変なこと考えないでくださいね……」※@v00030424「请不要动什么奇怪的念头……」※@v00030424「請不要動什麼奇怪的念頭……」");
+        yield return NeXAS_Script.SM(7, -1, "", "椎野は椎野で、@n居心地悪そうに、俺の顔を上目遣いに見ている。※椎野一副不太自在的样子抬脸看着我。※椎野一副不太自在的樣子抬臉看著我。");
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.ZBG_RM_CHIHIRO_01A, 0, 200, 100});
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.MIKI_U301EG2, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.CF(new int[]{50});
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U301EG2, "海希※海希※海希", "@v00010784「セッティング終わった？\u3000終わったねー。@n@t0280@hMIKI_U302BSそれでは、ユイちゃん、あらためてどうぞ！」※@v00010784「设置完了吗？好了是吧。@t0280@hMIKI_U302BS那么小结，麻烦正式开始吧！」※@v00010784「設置完了嗎？好了是吧。@t0280@hMIKI_U302BS那麼小結，麻煩正式開始吧！」");
+        yield return NeXAS_Script.ZSR(new int[]{131122, 100, 200});
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.YUI_U302EG3, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100});
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U302EG3, "結※结※結", "@v00020614「はいっ、それではいよいよ、上映開始です！」※@v00020614「好，那我们的电影终于开始放映啦！」※@v00020614「好，那我們的電影終於開始放映啦！」");
+        yield return NeXAS_Script.SM(7, -1, "", "仲手川は嬉しそうに、@nリモコンのディスク再生ボタンを押した。※仲手川一脸开心地按下了遥控器的播放键。※仲手川一臉開心地按下了遙控器的播放鍵。");
+        yield return NeXAS_Script.DW();
+        yield return NeXAS_Script.RFO(Aonatsu_Enum.RULE_KAITEN | 65536, 100);
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.WT(new int[]{100});
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.BG_RM_CHIHIRO_01A, 0, 0, 100});
+        yield return NeXAS_Script.RFI(Aonatsu_Enum.RULE_KAITEN | 65536, 100);
+        yield return NeXAS_Script.SW(new int[]{});
+        yield return NeXAS_Script.SM(7, -1, "", "仲手川オススメの映画は、外見だけで言えば、@nごくごく普通の学園恋愛映画だ。※仲手川推荐的电影从盒子上来看就是个很普通的校园恋爱电影。※仲手川推薦的電影從盒子上來看就是個很普通的校園戀愛電影。");
+        yield return NeXAS_Script.SM(7, -1, "", "……とはいっても、@nつまらないというわけでは決してない。※……但却不可谓不精彩。※……但卻不可謂不精彩。");
+        yield return NeXAS_Script.SM(7, -1, "", "カメラ構図だったり、役者の演技だったり、@n脚本の構成の妙がある。※镜头构图、演员演技、剧本构成都有亮点。※鏡頭構圖、演員演技、劇本構成都有亮點。");
+        yield return NeXAS_Script.SM(7, -1, "", "そして何より──※而更重要的是——※而更重要的是——");
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.ZBG_RM_CHIHIRO_01A, 200, 200, 100});
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.YUI_U302EG, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.CF(new int[]{50});
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U302EG, "結※结※結", "@v00020615「ここ、ここです！@n@t0190@hYUI_U302EG3エータくんの想いに気づいたときの、ミオちゃんの@n目の動きと、声のカスレの演技が素晴らしいですね～」※@v00020615「这里，就是这里！@t0190@hYUI_U302EG3发觉瑛太的心意时美绪的眼部动作，还有嘶哑声音的演技也很出色～」※@v00020615「這裡，就是這裡！@t0190@hYUI_U302EG3發覺瑛太的心意時美緒的眼部動作，還有嘶啞聲音的演技也很出色～」");
+        yield return NeXAS_Script.SM(7, -1, "", "仲手川の熱い解説が、時折……というか、@nしょっちゅう挟まってくるのだ。※仲手川的热烈解说时不时……准确来说是贯穿了整场电影。※仲手川的熱烈解說三不五時……準確來說是貫穿了整場電影。");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U302BS, "結※结※結", "@v00020616「そしてさらなるポイントは、@n主役のエータくん役の方が、@nロケ地出身だということです」※@v00020616「更绝的一点就是，扮演主角的演员就是在拍摄地出生的」※@v00020616「更絕的一點就是，扮演主角的演員就是在拍攝地出生的」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U301EG, "結※结※結", "@v00020617「だからこそ、@n風景に目を奪われるシーンの視線の動きが、@n非常に自然なんですよ～？」※@v00020617「所以主角着迷于风景的镜头中，视线的动作非常自然哦～」※@v00020617「所以主角著迷於風景的鏡頭中，視線的動作非常自然哦～」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U302EG, "結※结※結", "@v00020618「観ている側も、@nエータ君がそこにいるような感覚を抱き、@nこの人と恋愛してみたいって思えるんですっ」※@v00020618「观众会觉得瑛太是个有血有肉的存在，也会想要跟这个人谈一场恋爱」※@v00020618「觀眾會覺得瑛太是個有血有肉的存在，也會想要跟這個人談一場戀愛」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U301EG2, "結※结※結", "@v00020619「いかがですか？\u3000達観さん」※@v00020619「感觉怎么样？达观」※@v00020619「感覺怎麼樣？達觀」");
+        yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「うん、よく考えられてるし、@n面白いと思う」※「嗯，构思很精巧，我觉得剧情很精彩」※「嗯，構思很精巧，我覺得劇情很精彩」");
+        yield return NeXAS_Script.SM(7, -1, "", "その解説は映画鑑賞の邪魔になるものではなく、@n監督やキャスト陣による@nオーディオコメンタリーという感じだろうか。※她的解说并没有妨碍到电影鉴赏，甚至有一种导演或演员们录制的评论音轨的感觉。※她的解說並沒有妨礙到電影鑑賞，甚至有一種導演或演員們錄製的評論音軌的感覺。");
+        yield return NeXAS_Script.ZSR(new int[]{131122, 300, 200});
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.KOTONE_U302BS, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100});
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_U302BS, "ことね※琴音※琴音", "@v00030425「あの……もしかしてなんですけど……」※@v00030425「那个……我有个猜想……」※@v00030425「那個……我有個猜想……」");
+        yield return NeXAS_Script.SM(7, -1, "", "熱のこもった解説を聞いていた椎野が、@nおずおずと仲手川に声をかける。※椎野听着仲手川的热情解说，小心翼翼地问她。※椎野聽著仲手川的熱情解說，小心翼翼地問她。");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_U301KN, "ことね※琴音※琴音", "@v00030426「仲手川先輩って、こういう恋愛映画に憧れて@n九里学に転校してきたんですか……？」※@v00030426「学姐你莫不是因为对这种恋爱电影的憧憬才转学来九里丘学园的吧……？」※@v00030426「學姐你莫不是因為對這種戀愛電影的憧憬才轉學來九里丘學園的吧……？」");
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.YUI_U302EG3, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100});
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U302EG3, "結※结※結", "@v00020620「あー、そうですね。@n@t0260@hYUI_U301EG2はいっ、たくさんある、@nやってみたいことの一つです！」※@v00020620「啊，这个嘛，@t0260@hYUI_U301EG2是的，这算是我想尝试的众多事物中的一项！」※@v00020620「啊，這個嘛，@t0260@hYUI_U301EG2是的，這算是我想嘗試的眾多事物中的一項！」");
+        yield return NeXAS_Script.SM(7, -1, "", "椎野の問いに、仲手川は元気よく答える。※面对椎野的提问，仲手川神气十足地答道。※面對椎野的提問，仲手川神氣十足地答道。");
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.ZBG_RM_CHIHIRO_01A, -100, 200, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U301EG, new int[]{Aonatsu_Enum.MOVE_STOP, 20, -100, 0, 100});
+        yield return NeXAS_Script.ZSR(new int[]{50, NeXAS_Script.GetScrollXS() - 100});
+        yield return NeXAS_Script.XCF(50);
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_U301EG, "千尋※千寻※千尋", "@v00040662「ははっ……いろいろ腑に落ちてきた」※@v00040662「哈哈……感觉有很多疑问得到解答了」※@v00040662「哈哈……感覺有很多疑問得到解答了」");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A301EG, "海希※海希※海希", "@v00010785「あれ？@nちーくんも、こういうのに憧れちゃう？」※@v00010785「咦？小千也会向往这类事情吗？」※@v00010785「咦？小千也會嚮往這類事情嗎？」");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_U302KM, "千尋※千寻※千尋", "@v00040663「い……いや、俺は違うけど、@nこれに憧れる七葉の学生がいても@nおかしくねーなとは思う」※@v00040663「不……不不，我倒没有啦，但我觉得七叶的学生对此有憧憬也是很正常的事」※@v00040663「不……不不，我倒沒有啦，但我覺得七葉的學生對此有憧憬也是很正常的事」");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_A301TN, "ことね※琴音※琴音", "@v00030427「純粋培養されたお嬢様には、@n目の毒ってわけですね」※@v00030427「无菌环境下长大的大小姐可见不得这种诱惑啊」※@v00030427「無菌環境下長大的大小姐可見不得這種誘惑啊」");
+        yield return NeXAS_Script.SM(7, -1, "", "仲手川が純粋培養されているかどうかはともかく――※先不说仲手川是不是无菌环境下长大的——※先不說仲手川是不是無菌環境下長大的——");
+        yield return NeXAS_Script.SM(7, -1, "", "派手さも奇を@r衒@てら@った演出もない映画だからこそ、@nこんな恋愛が、実際に存在していると@n思わせてくれるのは間違いない。※正因为这种电影既不做作也不卖弄，才会让她们认为这种恋爱是真实存在的。※正因為這種電影既不做作也不賣弄，才會讓她們認為這種戀愛是真實存在的。");
+        yield return NeXAS_Script.SM(7, -1, "", "その意味では、名作と言っていいのかもしれない。※从某种意义上来说，它可能确实称得上经典之作。※從某種意義上來說，它可能確實稱得上經典之作。");
+        yield return NeXAS_Script.ZSR(new int[]{131122, 0, 200});
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.YUI_U302NK, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100});
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U302NK, "結※结※結", "@v00020621「ううぅ……ラストシーンのタイトル表示に@nいつもやられちゃんです、私。@nこの題名はそういう意味だったのかっ！\u3000って」※@v00020621「唔唔唔……最后一幕显示出的标题字幕每次都好戳心。看到这里才会意识到“原来这个标题是这个意思吗！”」※@v00020621「唔唔唔……最後一幕顯示出的標題字幕每次都好戳心。看到這裡才會意識到“原來這個標題是這個意思嗎！”」");
+        yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「あー……なるほど。@nよく考えると、このタイトルは、@n彼女側の願いを表しているのか」※「啊……原来如此。仔细想想，这个标题体现了女方的心愿啊」※「啊……原來如此。仔細想想，這個標題體現了女方的心願啊」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U301EG3, "結※结※結", "@v00020622「そう！\u3000そうなんですよっ！@nさすが達観さんです！@n@t0470@hYUI_U302EG3……あ、エンドロールは最後まで見ましょうね？」※@v00020622「没错！正是如此啊！不愧是达观！@t0470@hYUI_U302EG3……啊，我们把片尾字幕看完吧？」※@v00020622「沒錯！正是如此啊！不愧是達觀！@t0470@hYUI_U302EG3……啊，我們把片尾字幕看完吧？」");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A302OD, "海希※海希※海希", "@v00010786「おぉ……ユイちゃんって映画好きの鑑だねぇ」※@v00010786「噢噢……小结简直就是电影爱好者的典范」※@v00010786「噢噢……小結簡直就是電影愛好者的典範」");
+        yield return NeXAS_Script.SM(7, -1, "", "仲手川はニコニコ笑いながら、※仲手川笑盈盈地问我们。※仲手川笑盈盈地問我們。");
+        yield return NeXAS_Script.BFO(200);
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U301EG, "結※结※結", "@v00020623「ところで、みなさんは、@nこういった恋愛の経験はおありなんでしょうか？」※@v00020623「话说回来，我想问问各位，有没有类似这样的恋爱经验呢？」※@v00020623「話說回來，我想問問各位，有沒有類似這樣的戀愛經驗呢？」");
+        yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「えっ」※「哎」※「哎」");
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.ZBG_RM_CHIHIRO_01A, 200, 200, 100});
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.MIKI_U301MS, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.CF(new int[]{50});
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U301MS, "海希※海希※海希", "@v00010787「うっ……」※@v00010787「唔……」※@v00010787「唔……」");
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.CHIHIRO_U301KT, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_U301KT, "千尋※千寻※千尋", "@v00040664「は？」※@v00040664「啊？」※@v00040664「啊？」");
+        yield return NeXAS_Script.SM(7, -1, "", "思いもよらぬ角度から入ってきた仲手川の問いかけに、@n俺たち三人は絶句するしかなかった。※仲手川角度刁钻的提问，让我们三人说不出话来。※仲手川角度刁鑽的提問，讓我們三人說不出話來。");
+        yield return NeXAS_Script.ZSR(new int[]{131122, 300, 200});
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.KOTONE_U301KN, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100});
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_U301KN, "ことね※琴音※琴音", "@v00030428「あのね仲手川先輩……。@n@t0310@hKOTONE_U302KM共学の学校に入ったからって、必ずしも映画みたいな恋愛が@nできるわけじゃないんですよ？」※@v00030428「我说，仲手川学姐……@t0310@hKOTONE_U302KM即便进入男女同校的学校就读，也不一定会遇到像电影剧情一样的恋爱哦」※@v00030428「我說，仲手川學姐……@t0310@hKOTONE_U302KM即便進入男女同校的學校就讀，也不一定會遇到像電影劇情一樣的戀愛哦」");
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.YUI_U301SK, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100});
+        // @s0004 follows the @v code in all three segments. This is the only line in the method
+        // that carries an @s token.
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U301SK, "結※结※結", "@v00020624@s0004「ええっ！？」@k※@v00020624@s0004「哎哎？！」@k※@v00020624@s0004「哎哎？！」@k");
+        yield return NeXAS_Script.ActBuru(NeXAS_Script.POS_YUI, 0, 20, 3);
+        yield return NeXAS_Script.WM();
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_U301KN, "ことね※琴音※琴音", "@v00030429「むしろ少数派です」※@v00030429「那样的反而占少数」※@v00030429「那樣的反而占少數」");
+        yield return NeXAS_Script.SM(7, -1, "", "諭すような口調の椎野に、@n仲手川は肩を震わせながら、※听到椎野的谆谆善诱，仲手川颤抖起来。※聽到椎野的諄諄善誘，仲手川顫抖起來。");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U302KN, "結※结※結", "@v00020625「そんな……では、みなさんは……@nその……つまり……」※@v00020625「怎么会……那么，各位……那个……也就是说……」※@v00020625「怎麼會……那麼，各位……那個……也就是說……」");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A301KM4, "千尋※千寻※千尋", "@v00040665「お……おいおい、@nあんま変なこと言い出すなよ？」※@v00040665「喂……喂喂，你可别乱讲话啊」※@v00040665「喂……喂喂，你可別亂講話啊」");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A302OD2, "海希※海希※海希", "@v00010788「ユイちゃん、ストップストップ！@nそれ以上いけない！」※@v00010788「小结，停下停下！不可以再讲下去了！」※@v00010788「小結，停下停下！不可以再講下去了！」");
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.SM(7, -1, "", "仲手川が思い切ったことを言ってしまいそうなのを、@n海希と千尋が必死で止める。※当仲手川下定决心要说出结论的时候，海希和千寻拼命阻止了她。※當仲手川下定決心要說出結論的時候，海希和千尋拚命阻止了她。");
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.YUI_U302KM, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100});
+        yield return NeXAS_Script.BP(Aonatsu_Enum.BGM_COMICAL, new int[]{});
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U302KM, "結※结※結", "@v00020626「なるほど……私からしてみれば、@nみなさんこそ『宝の持ち腐れ』ではないですか？@n@t0640@hYUI_U301BSね、達観さん？」※@v00020626「明白了……可从我看来，大家的情况才叫作“暴殄天物”吧？@t0640@hYUI_U301BS是不是啊？达观」※@v00020626「明白了……可從我看來，大家的情況才叫作“暴殄天物”吧？@t0640@hYUI_U301BS是不是啊？達觀」");
+        yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「そ、そうかな……」※「是、是这样吗……」※「是、是這樣嗎……」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U302EG3, "結※结※結", "@v00020627「うふふっ、@n次の映画が参考になるかもしれませんよ？」※@v00020627「嘿嘿，下部电影说不定能给大家一些启发哦」※@v00020627「嘿嘿，下部電影說不定能給大家一些啟發哦」");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A301AS, "海希※海希※海希", "@v00010789「そ、そうなのかなー。@nそうかもねー」※@v00010789「是、是这样吗，搞不好真的可以呢」※@v00010789「是、是這樣嗎，搞不好真的可以呢」");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_A301KN, "ことね※琴音※琴音", "@v00030430「はぁ……」※@v00030430「唉……」※@v00030430「唉……」");
+        yield return NeXAS_Script.SM(7, -1, "", "むずがゆい空気をはらんだまま、@n鑑賞会は続いていき──※鉴赏会在这令人有些心绪不宁的气氛中继续着。※鑑賞會在這令人有些心緒不寧的氣氛中繼續著。");
+        yield return NeXAS_Script.DW();
+        yield return NeXAS_Script.FO(100);
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.WT(new int[]{150});
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.ZBG_RM_CHIHIRO_01A, 0, 200, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U301KM2, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.RFI(Aonatsu_Enum.RULE_KAITEN | 65536, 100);
+        yield return NeXAS_Script.SW(new int[]{});
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_U301KM2, "千尋※千寻※千尋", "@v00040666「さすがに……腹いっぱいだな」※@v00040666「再怎么说也是……看撑了啊」※@v00040666「再怎麼說也是……看撐了啊」");
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.MIKI_U302KM, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U302KM, "海希※海希※海希", "@v00010790「うん……４作連続で、@n学園青春ものだもんね……」※@v00010790「嗯……毕竟连看了四部校园青春作品啊……」※@v00010790「嗯……畢竟連看了四部校園青春作品啊……」");
+        yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「まあ、映画自体は面白かったけどさ……」※「当然，电影本身还是很好看的……」※「當然，電影本身還是很好看的……」");
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.BG_RM_CHIHIRO_01A, 0, 0, 100});
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.CF(new int[]{50});
+        yield return NeXAS_Script.SM(7, -1, "", "内訳は、邦画２本、洋画１本、アニメ映画１本。※其中包括国产电影两部、外国电影一部、动画电影一部。※其中包括國產電影兩部、外國電影一部、動畫電影一部。");
+        yield return NeXAS_Script.SM(7, -1, "", "そのどれもが、@n学園を舞台にした恋愛青春映画で共通している。※所有这些，都是以校园为舞台的青春恋爱电影。※所有這些，都是以校園為舞台的青春戀愛電影。");
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.ZBG_RM_CHIHIRO_01A, 100, 200, 100});
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.YUI_U301KM, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.CF(new int[]{50});
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U301KM, "結※结※結", "@v00020628「ごめんなさい……@nもっと違うジャンルの映画も@n入れるべきでしたでしょうか……」※@v00020628「对不起……是不是应该加入更多不同类别的电影呢……」※@v00020628「對不起……是不是應該加入更多不同類別的電影呢……」");
+        yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「あっ、別に嫌だったわけじゃないよ？」※「啊，我们并不是不喜欢」※「啊，我們並不是不喜歡」");
+        yield return NeXAS_Script.SM(7, -1, "", "確かに勉強になったかもしれない。※或许确实学到了些东西。※或許確實學到了些東西。");
+        yield return NeXAS_Script.ZSR(new int[]{131122, 0, 200});
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.KOTONE_U301BS, new int[]{Aonatsu_Enum.MOVE_STOP, 20, -100, 0, 100});
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_U301BS, "ことね※琴音※琴音", "@v00030431「ある意味、仲手川先輩のことが@nよくわかって良かったです」※@v00030431「从某种意义上来说，能够对仲手川学姐有一番深入了解也是不虚此行」※@v00030431「從某種意義上來說，能夠對仲手川學姐有一番深入了解也是不虛此行」");
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.MIKI_U302BS, new int[]{Aonatsu_Enum.MOVE_STOP, 20, -100, 0, 100});
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U302BS, "海希※海希※海希", "@v00010791「ユイちゃん、@nこういうのが好きなんだってさ。@n@t0310@hMIKI_U301DYわかった？\u3000たっくん」※@v00010791「现在知道了，原来你喜欢这类的。@t0310@hMIKI_U301DY懂了吗？小达」※@v00010791「現在知道了，原來你喜歡這類的。@t0310@hMIKI_U301DY懂了嗎？小達」");
+        yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「なぜ俺に……。まあ、次の機会には、@nアクションものとか@n入れてもらえるとありがたいかな」※「为什么问我……当然了，如果下次还有机会的话，能来几部动作片之类的就好了」※「為什麼問我……當然了，如果下次還有機會的話，能來幾部動作片之類的就好了」");
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.CHIHIRO_U301EG3, new int[]{Aonatsu_Enum.MOVE_STOP, 20, -100, 0, 100});
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_U301EG3, "千尋※千寻※千尋", "@v00040667「どうせなら、ゾンビがうじゃうじゃ湧いて、@n人がいっぱい死ぬやつがいいな」※@v00040667「既然如此，我最想看那种僵尸横行，人类死掉一大堆的片子」※@v00040667「既然如此，我最想看那種僵屍橫行，人類死掉一大堆的片子」");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_A301TN, "ことね※琴音※琴音", "@v00030432「うわ悪趣味……」※@v00030432「呜哇，好怪的爱好……」※@v00030432「嗚哇，好怪的愛好……」");
+        yield return NeXAS_Script.SM(7, -1, "", "確かに男子としては、恋愛青春映画を６時間以上も、@nしかも女子と一緒に観るのは……※对男生来说，连续看六小时恋爱青春电影，而且还是跟女孩子一起看，实在是有点顶不住……※對男生來說，連續看六小時戀愛青春電影，而且還是跟女孩子一起看，實在是有點頂不住……");
+        yield return NeXAS_Script.SM(7, -1, "", "男のワンルームに女子三人がひしめく、@nというシチュエーションと合わせて、@n最初は、いろいろ甘酸っぱい気分もしたけど……※三个女孩子挤在男生住的单间里，在这种状况下，内心中一开始确实有点酸酸甜甜的悸动……※三個女孩子擠在男生住的單間裡，在這種狀況下，內心中一開始確實有點酸酸甜甜的悸動……");
+        yield return NeXAS_Script.SM(7, -1, "", "正直、ちょっと疲れた。※可老实说，实在有点心累。※可老實說，實在有點心累。");
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.MIKI_U302EG2, new int[]{Aonatsu_Enum.MOVE_STOP, 20, -100, 0, 100});
+        yield return NeXAS_Script.BFO(400);
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U302EG2, "海希※海希※海希", "@v00010792「それじゃー、@n箸休めって感じでー、@t0300@hMIKI_U301EG3ゲームしよーよ！」※@v00010792「那作为茶歇小点，@t0300@hMIKI_U301EG3大家来玩游戏吧！」※@v00010792「那作為茶歇小點，@t0300@hMIKI_U301EG3大家來玩遊戲吧！」");
+        // This is the only DS that does not pass -1. Instead it passes POS_MIKI, MOVE_DOWN and 50.
+        yield return NeXAS_Script.DS(new int[]{NeXAS_Script.POS_MIKI, Aonatsu_Enum.MOVE_DOWN, 50});
+        yield return NeXAS_Script.ZSR(new int[]{131122, -400, 200});
+        yield return NeXAS_Script.SM(7, -1, "", "そう言いながら、@n海希は勝手にＴＶラックの中の据置ゲーム機を起動する。※海希一边说，一边自说自话地启动了电视柜里的台式游戏机。※海希一邊說，一邊自說自話地啟動了電視櫃裡的台式遊戲機。");
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.ZBG_RM_CHIHIRO_01A, 100, 200, 100});
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.YUI_U301EG2, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.CF(new int[]{50});
+        yield return NeXAS_Script.BP(Aonatsu_Enum.BGM_KOMOREBI, new int[]{});
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U301EG2, "結※结※結", "@v00020629「あっ！\u3000このゲーム、私知ってます」※@v00020629「啊！这个游戏我知道」※@v00020629「啊！這個遊戲我知道」");
+        yield return NeXAS_Script.SM(7, -1, "", "ゲームのタイトル画面を見た瞬間、@n仲手川が嬉しそうな声を上げる。※看到游戏标题画面的瞬间，仲手川就开心地喊了起来。※看到遊戲標題畫面的瞬間，仲手川就開心地喊了起來。");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_A301BS, "ことね※琴音※琴音", "@v00030433「少し前なら意外ですね、と言ってましたけど……@n今ではあんまり驚きませんね」※@v00030433「今天之前我可能还会大呼意外……但现在已经有点见怪不怪了」※@v00030433「今天之前我可能還會大呼意外……但現在已經有點見怪不怪了」");
+        yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「仲手川って、格ゲーもやるんだ」※「仲手川，你还会玩格斗游戏啊」※「仲手川，你還會玩格鬥遊戲啊」");
+        yield return NeXAS_Script.SM(7, -1, "", "海希が適当に起動したゲームは、@n先月発売された人気格闘ゲームシリーズの最新作だ。※海希随手启动的游戏，是上个月发售的人气格斗游戏最新作。※海希隨手啟動的遊戲，是上個月發售的人氣格鬥遊戲最新作。");
+        yield return NeXAS_Script.SM(7, -1, "", "ちなみに、俺は格闘ゲームがかなり下手だ。※顺便一提，我不太会打格斗游戏。※順便一提，我不太會打格鬥遊戲。");
+        yield return NeXAS_Script.SM(7, -1, "", "いつも海希にボコボコにされて、@nちゃちな敗北感をかみ締めている。※我总是被海希打得落花流水，品尝到些微的挫败感。※我總是被海希打得落花流水，品嚐到些微的挫敗感。");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U302BS, "結※结※結", "@v00020630「はい。自宅では禁止されていたので、@nよくレオナちゃんという@n友だちの家で遊んでいたんです」※@v00020630「嗯。在家里我被禁止打游戏，所以我常去一个叫蕾欧娜的朋友家里玩」※@v00020630「嗯。在家裡我被禁止打遊戲，所以我常去一個叫蕾歐娜的朋友家裡玩」");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A301EG2, "海希※海希※海希", "@v00010793「おおっ？@nじゃあユイちゃんのお手並み拝見ということで！」※@v00010793「噢？那我得好好领教领教你的实力了！」※@v00010793「噢？那我得好好領教領教你的實力了！」");
+        yield return NeXAS_Script.SM(7, -1, "", "海希がコントローラーを仲手川に手渡す。※海希把手柄交给仲手川。※海希把手把交給仲手川。");
+        yield return NeXAS_Script.DW();
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.EV_YUI_03A, 0, 0, 100});
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.CF(new int[]{50});
+        yield return NeXAS_Script.SW(new int[]{});
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_0301EG3, "千尋※千寻※千尋", "@v00040668「じゃあ、俺は家主特権ってことで」※@v00040668「那我就先行使房主特权了」※@v00040668「那我就先行使房主特權了」");
+        yield return NeXAS_Script.BFO(200);
+        yield return NeXAS_Script.SM(7, -1, "", "そして、始まる仲手川と千尋の対戦。@k※于是，第一场是仲手川对战千寻。@k※於是，第一場是仲手川對戰千尋。@k");
+        yield return NeXAS_Script.SP("Chime15", 100);
+        yield return NeXAS_Script.WT(new int[]{50});
+        yield return NeXAS_Script.BFP(Aonatsu_Enum.BGM_BATTLE, 100, 40, 0);
+        yield return NeXAS_Script.SFP(0, "Fighting01#", new int[]{50, 70});
+        yield return NeXAS_Script.WM();
+        yield return NeXAS_Script.SM(7, -1, "", "ちなみに千尋は、@n俺がボコボコにされる海希よりも、@nさらに腕前が上だったりするのだが──※顺便一提，千寻的实力比把我狠虐的海希还要强——※順便一提，千尋的實力比把我狠虐的海希還要強——");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A301KT, "海希※海希※海希", "@v00010794「あれ……いい勝負？」※@v00010794「咦……打得好激烈」※@v00010794「咦……打得好激烈」");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_A301KT, "ことね※琴音※琴音", "@v00030434「私、このゲームに詳しくないですけど、@nむしろ仲手川先輩が押してないですか？」※@v00030434「我不太懂这款游戏，但仲手川学姐应该更占优吧？」※@v00030434「我不太懂這款遊戲，但仲手川學姐應該更占優吧？」");
+        yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「まさか、千尋と互角に戦える@n相手がいるなんて……」※「没想到会有人能跟千寻打得不相上下……」※「沒想到會有人能跟千尋打得不相上下……」");
+        yield return NeXAS_Script.SM(7, -1, "", "千尋は運動神経がいい、@nすなわち動体視力も優れている。※千寻运动神经很好，所以他的动态视力也很棒。※千尋運動神經很好，所以他的動態視力也很棒。");
+        yield return NeXAS_Script.SM(7, -1, "", "千尋とゲーセンに行く時は、@n格闘ゲームで１０人抜きなどザラにある光景なのに。※我跟着千寻去游戏机房时，用格斗游戏连穿十人的场面也不是稀罕事。※我跟著千尋去遊戲機房時，用格鬥遊戲連穿十人的場面也不是稀罕事。");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_0301KT, "千尋※千寻※千尋", "@v00040669「やるじゃねーか……。@nしかも、ピーキーなそいつを使って……」※@v00040669「有一手啊……而且用的还是偏门角色……」※@v00040669「有一手啊……而且用的還是偏門角色……」");
+        yield return NeXAS_Script.SM(7, -1, "", "千尋が使用しているキャラは、@nいわゆるオーソドックスなカテゴリーに分類されるだろう。※千寻自己使用的，应该是属于那种正统派的角色吧。※千尋自己使用的，應該是屬於那種正統派的角色吧。");
+        yield return NeXAS_Script.SM(7, -1, "", "全てのステータスが平均値ではあるが、@nその代わり、突き抜けた特性もない。※所有属性都很平均，但相对地并没有什么突出的特长。※所有屬性都很平均，但相對地並沒有什麼突出的特長。");
+        yield return NeXAS_Script.SM(2, -1, "結※结※結", "@v00020631「はい。私、このキャラが好きで、@nもうかれこれ１０年使ってるんです！」※@v00020631「嗯。我喜欢这个角色，已经用了有十年了！」※@v00020631「嗯。我喜歡這個角色，已經用了有十年了！」");
+        yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「１０年も！？」※「十年？！」※「十年？！」");
+        yield return NeXAS_Script.SM(7, -1, "", "対して、仲手川が使っているのは、@nゴリゴリのパワータイプだ。※而仲手川使用的，是肌肉发达的力量型角色。※而仲手川使用的，是肌肉發達的力量型角色。");
+        yield return NeXAS_Script.SM(7, -1, "", "動きは鈍いが、一撃の威力は全キャラクターの中で随一。※动作很慢，但一次攻击的威力在全角色中是一等一的。※動作很慢，但一次攻擊的威力在全角色中是一等一的。");
+        yield return NeXAS_Script.SM(7, -1, "", "ぶっちゃけ、濃すぎる見た目と使いづらさで、@n人気はいまひとつだ。※坦白说，这角色因为个性鲜明的外形和过高的操作难度，人气并不高。※坦白說，這角色因為個性鮮明的外形和過高的操作難度，人氣並不高。");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A301KT, "海希※海希※海希", "@v00010795「好きって……@t0220@hMIKI_A302OD2ユイちゃんは、@nムキムキマッチョなおじさんが好きなの？」※@v00010795「喜欢……@t0220@hMIKI_A302OD2你喜欢这种肌肉发达的大叔？」※@v00010795「喜歡……@t0220@hMIKI_A302OD2你喜歡這種肌肉發達的大叔？」");
+        yield return NeXAS_Script.SM(2, -1, "結※结※結", "@v00020632「んー、外見は、特別好きではないんですけど、@n全く違った自分になれるって、素敵じゃないですか？」※@v00020632「嗯，外表上倒说不上特别喜欢，但能够成为一个完全不同的自己，这种体验不觉得很棒吗？」※@v00020632「嗯，外表上倒說不上特別喜歡，但能夠成為一個完全不同的自己，這種體驗不覺得很棒嗎？」");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A301AS, "海希※海希※海希", "@v00010796「あー、まあ、@nユイちゃんとは真逆だね。見た目は」※@v00010796「啊，确实，跟你是两个极端，仅从外表来看的话」※@v00010796「啊，確實，跟你是兩個極端，僅從外表來看的話」");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_0302OD, "千尋※千寻※千尋", "@v00040670「くそっ！\u3000どうして押されてんだよ！」※@v00040670「可恶！为什么我会被压制啊！」※@v00040670「可惡！為什麼我會被壓制啊！」");
+        yield return NeXAS_Script.SM(7, -1, "", "ぼんやりとした会話を広げる仲手川と海希の横で、@n悲痛な叫び声を上げる千尋。※仲手川漫不经心地跟海希说话，而另一边的千寻却在发出悲痛的吼叫。※仲手川漫不經心地跟海希說話，而另一邊的千尋卻在發出悲痛的吼叫。");
+        yield return NeXAS_Script.SM(7, -1, "", "なんだかんだで、@nこの格闘ゲームシリーズは歴史が長い。@n初代が発売されたのは２０年以上前か。※毕竟这个格斗游戏系列的历史很长啊。第一代发售已经是二十多年以前的事了。※畢竟這個格鬥遊戲系列的歷史很長啊。第一代發售已經是二十多年以前的事了。");
+        yield return NeXAS_Script.SM(7, -1, "", "仲手川はこのマッチョキャラを@n１０年使ってると言ってたから、@nすべての技の特性が身体に染み付いているのかもしれない。※仲手川刚才说她使用这个肌肉男已经有十年之久，那说明他所有招式的特性可能都已经了然于心。※仲手川剛才說她使用這個肌肉男已經有十年之久，那說明他所有招式的特性可能都已經瞭然於心。");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A301EG3, "海希※海希※海希", "@v00010797「いいぞー、ユイちゃんがんばれー！@nちーくんの鼻をへし折っちゃえー！」※@v00010797「很好，小结加油！让小千狠狠地吃瘪吧——！」※@v00010797「很好，小結加油！讓小千狠狠地吃癟吧——！」");
+        yield return NeXAS_Script.SM(7, -1, "", "千尋が不利なのを認めて、@n海希はここぞとばかりに仲手川の応援に回る。※看到千寻落于下风，海希便趁热打铁地开始为仲手川加油鼓劲。※看到千尋落於下風，海希便趁熱打鐵地開始為仲手川加油打氣。");
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.ZEV_YUI_03A, 0, -350, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSR(new int[]{50, NeXAS_Script.GetScrollXS() - 100});
+        yield return NeXAS_Script.XCF(20);
+        yield return NeXAS_Script.SM(2, -1, "結※结※結", "@v00020633「はいっ、任せてください！」※@v00020633「好，包在我身上！」※@v00020633「好，包在我身上！」");
+        // One sentence is split across two calls. This SM ends every segment with @e, and the AM
+        // on the next line carries the rest in the same three-language order. The two lines must
+        // be edited together so the segments stay aligned.
+        yield return NeXAS_Script.SM(7, -1, "", "そして、海希の声援に応えるように、@n仲手川は千尋に１本も取らせずに@e※于是乎，就像是为了回应海希的声援，仲手川居然没让千寻赢上任何一局，@e※於是乎，就像是為了回應海希的聲援，仲手川居然沒讓千尋贏上任何一局，@e");
+        yield return NeXAS_Script.AM("@n５連勝を飾るのであった。@k※@n５取得了五连胜。@k※@n５取得了五連勝。@k");
+        yield return NeXAS_Script.BFO(200);
+        yield return NeXAS_Script.SFO(new int[]{0, 50});
+        yield return NeXAS_Script.SP("Punch08", 100);
+        yield return NeXAS_Script.SP("Hit_SwordReboundForcefield", 100);
+        yield return NeXAS_Script.SK(50, 8, 1);
+        yield return NeXAS_Script.RLO(Aonatsu_Enum.RULE_LIGHT | 262144, 50);
+        yield return NeXAS_Script.WT(new int[]{50});
+        yield return NeXAS_Script.SP("Crash_BodyImpactWall02", 100);
+        yield return NeXAS_Script.WM();
+        yield return NeXAS_Script.DW();
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.ZEV_YUI_03A, -100, -350, 100});
+        yield return NeXAS_Script.LI(100);
+        yield return NeXAS_Script.SW(new int[]{});
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_0301KT, "千尋※千寻※千尋", "@v00040671「マジかよ……。@nイカサマじゃねーだろーな？」※@v00040671「真的假的啊……你不会是作弊了吧？」※@v00040671「真的假的啊……你不會是作弊了吧？」");
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.EV_YUI_03A, 0, 0, 100});
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.BP(Aonatsu_Enum.BGM_KOMOREBI, new int[]{});
+        yield return NeXAS_Script.CF(new int[]{50});
+        yield return NeXAS_Script.SM(2, -1, "結※结※結", "@v00020634「ふふっ、タネも仕掛けもありませんよ？@n伊達に１０年お付き合いしてませんから」※@v00020634「呵呵，我可完全没有耍诈赖皮哦。我跟这个角色可不是白打了十年交道的」※@v00020634「呵呵，我可完全沒有耍詐賴皮哦。我跟這個角色可不是白打了十年交道的」");
+        yield return NeXAS_Script.SM(7, -1, "", "仲手川はコントローラーを握ったまま小首をかしげ、@nとなりの千尋に微笑みかけた。※仲手川拿着手柄，侧过脑袋朝身旁的千寻微笑道。※仲手川拿著手把，側過腦袋朝身旁的千尋微笑道。");
+        yield return NeXAS_Script.DW();
+        yield return NeXAS_Script.BFO(200);
+        yield return NeXAS_Script.FO(100);
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.WT(new int[]{150});
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.BG_RM_CHIHIRO_01A, 0, 0, 100});
+        yield return NeXAS_Script.CF(new int[]{100});
+        yield return NeXAS_Script.BP(Aonatsu_Enum.BGM_ODAYAKA, new int[]{});
+        yield return NeXAS_Script.SW(new int[]{});
+        yield return NeXAS_Script.SM(7, -1, "", "そして、ゲームも一段落して、@nまったりとみんなで駄弁る時間へと移っていく。※于是游戏环节也告一段落，我们迎来了谈天侃地的闲聊时间。※於是遊戲環節也告一段落，我們迎來了談天侃地的閒聊時間。");
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.ZBG_RM_CHIHIRO_01A, 200, 200, 100});
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.KOTONE_U302BS, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.CF(new int[]{50});
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_U302BS, "ことね※琴音※琴音", "@v00030435「それにしても、@n仲手川先輩が濃ゆいゲーマーだったとは……」※@v00030435「不过话说回来，真没想到仲手川学姐竟是个重度游戏玩家……」※@v00030435「不過話說回來，真沒想到仲手川學姐竟是個重度遊戲玩家……」");
+        yield return NeXAS_Script.SM(7, -1, "", "ポテチをほお張りながら、@n椎野が呆れ気味に言った。※椎野一边往嘴里猛塞薯片，一边无奈地说道。※椎野一邊往嘴裡猛塞洋芋片，一邊無奈地說道。");
+        yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「人は見かけによらないというか……」※「人不可貌相啊……」※「人不可貌相啊……」");
+        yield return NeXAS_Script.SM(7, -1, "", "仲手川の本性……というか趣味が明らかになるたび、@n俺たちは驚いてしまう。※每当仲手川的本性……或者说她的又一个兴趣爱好暴露出来时，我们都会吓一跳。※每當仲手川的本性……或者說她的又一個興趣愛好暴露出來時，我們都會嚇一跳。");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_U301BS, "千尋※千寻※千尋", "@v00040672「言っちゃ悪いが、さっきの映画といい、@nオタク気質だよな」※@v00040672「说句不好听的，再算上刚才的电影鉴赏，你还真是有股御宅族气质啊」※@v00040672「說句不好聽的，再算上剛才的電影鑑賞，你還真是有股御宅族氣質啊」");
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.MIKI_U301EG, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U301EG, "海希※海希※海希", "@v00010798「オタクっていうか……一旦興味を持つと、@nとことん突き詰めるよね～」※@v00010798「也不算御宅族……准确地说就是那种一产生兴趣就会全身心钻进去的性格吧～」※@v00010798「也不算御宅族……準確地說就是那種一產生興趣就會全心全意鑽進去的性格吧～」");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_A302KM, "ことね※琴音※琴音", "@v00030436「七葉って、ミッションスクール系というか、@n超がつくほどのお嬢様学園ですよね？@nそんなんで、校内で浮きませんでしたか？」※@v00030436「七叶应该属于那种教会学校，或者说是超级大小姐学校吧？你这样在学校里不会被孤立吗？」※@v00030436「七葉應該屬於那種教會學校，或者說是超級大小姐學校吧？你這樣在學校裡不會被孤立嗎？」");
+        yield return NeXAS_Script.ZSR(new int[]{131122, 300, 200});
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.YUI_U301BS, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100});
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U301BS, "結※结※結", "@v00020635「むしろ、七葉では、一緒にゲームしたり、@nアニメ見たりする友だちが多かったです」※@v00020635「在七叶时跟我一起玩游戏看动画的朋友反而更多」※@v00020635「在七葉時跟我一起玩遊戲看動畫的朋友反而更多」");
+        yield return NeXAS_Script.SM(7, -1, "", "ぶしつけな疑問を飛ばす椎野に、@n仲手川は笑顔のまま首を横に振る。※面对椎野的口无遮拦，仲手川还是笑着摇了摇头并解释道。※面對椎野的口無遮攔，仲手川還是笑著搖了搖頭並解釋道。");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U302EG3, "結※结※結", "@v00020636「ゲーム仲間のレオナちゃんは、@nコスプレしてイベントに出たりしてますよ？@n@t0500@hYUI_U302EG私も、ちょっとだけお手伝いしたことがあるんです」※@v00020636「我的游戏玩伴蕾欧娜还扮装去参加过活动哦。@t0500@hYUI_U302EG那时我也帮过一点忙」※@v00020636「我的遊戲玩伴蕾歐娜還扮裝去參加過活動哦。@t0500@hYUI_U302EG那時我也幫過一點忙」");
+        yield return NeXAS_Script.ZSR(new int[]{131122, 200, 200});
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.MIKI_U302BS, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U302BS, "海希※海希※海希", "@v00010799「おー、いいなー、コスプレ。@nあたしも一度してみたいんだよね」※@v00010799「哦，真不错，扮装啊。我也想尝试看看」※@v00010799「哦，真不錯，扮裝啊。我也想嘗試看看」");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A302KM, "千尋※千寻※千尋", "@v00040673「お前がコスプレって……何すんだよ？」※@v00040673「你玩扮装……你要扮成谁？」※@v00040673「你玩扮裝……你要扮成誰？」");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U302OD, "海希※海希※海希", "@v00010800「うーん……@t0150@hMIKI_U302HEメイドさん？@n@t0280@hMIKI_U302EG2ほら、これでも看板娘だし」※@v00010800「唔……@t0150@hMIKI_U302HE女仆？@t0280@hMIKI_U302EG2我好歹也是我们家店铺的一大招牌嘛」※@v00010800「唔……@t0150@hMIKI_U302HE女僕？@t0280@hMIKI_U302EG2我好歹也是我們家店鋪的一大招牌嘛」");
+        yield return NeXAS_Script.SM(7, -1, "", "二人の会話を気のないふりして聞き、@n海希のＭＩＣＯでのメイド姿を@n思わず想像してしまったのは内緒だ。※我没法告诉他们，我装作没什么兴趣的样子旁听两人的对话，结果还忍不住想象起了海希在ＭＩＣＯ穿女仆装的模样。※我沒辦法告訴他們，我裝作沒什麼興趣的樣子旁聽兩人的對話，結果還忍不住想像起了海希在ＭＩＣＯ穿女僕裝的模樣。");
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.KOTONE_U302HE, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_U302HE, "ことね※琴音※琴音", "@v00030437「なるほど……@nつまり、意外でもなんでもないのかもですね」※@v00030437「原来如此……也就是说，可能一切都说得通了」※@v00030437「原來如此……也就是說，可能一切都說得通了」");
+        yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「え？\u3000というと？」※「哎？你的意思是？」※「哎？你的意思是？」");
+        yield return NeXAS_Script.SM(7, -1, "", "椎野は訳知り顔になって、※椎野换上一副神秘兮兮的表情。※椎野換上一副神秘兮兮的表情。");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_U302BS, "ことね※琴音※琴音", "@v00030438「七葉って割と、@n外と隔離されたような学園じゃないですか？@n特に男子との関わりはないですし」※@v00030438「七叶其实是那种跟外界隔离的学校吧？跟男生的接触更是少之又少」※@v00030438「七葉其實是那種跟外界隔離的學校吧？跟男生的接觸更是少之又少」");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A301BS, "海希※海希※海希", "@v00010801「ああ、だよねー。学園祭の入場券も、@n基本身内にしか配布されないって話だし」※@v00010801「嗯，是啊。听说文化节的入场券基本也只发给亲属」※@v00010801「嗯，是啊。聽說文化節的入場券基本上也只發給親屬」");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_U302KM, "ことね※琴音※琴音", "@v00030439「そんな閉ざされた環境により、外の世界への妄想が@nどんどん溜まっていって……」※@v00030439「由于那种封闭的环境，对外面的世界的妄想不断累积……」※@v00030439「由於那種封閉的環境，對外面的世界的妄想不斷累積……」");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_U301KM, "ことね※琴音※琴音", "@v00030440「その感情の解放手段が、@nゲームとかコスプレとかになっているのでは……」※@v00030440「而纾解这种情绪的手段，对她们而言就是游戏和扮装等等……」※@v00030440「而紓解這種情緒的手段，對她們而言就是遊戲和扮裝等等……」");
+        yield return NeXAS_Script.SM(7, -1, "", "少し、というか、@nかなり意地悪な椎野の見解だけど――※来自椎野的见解可以说有一些，不，应该说是相当不怀好意——※來自椎野的見解可以說有一些，不，應該說是相當不懷好意——");
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.ZBG_RM_CHIHIRO_01A, 300, 200, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.YUI_U301AS, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100});
+        yield return NeXAS_Script.ZSR(new int[]{100, NeXAS_Script.GetScrollXS() + 100});
+        yield return NeXAS_Script.XCF(50);
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U301AS, "結※结※結", "@v00020637「あはは……確かにそうかもしれませんね。@n私も映画やアニメで妄想を広げて、@nそれが実際の行動に影響しちゃいましたから」※@v00020637「哈哈……可能真的如你所说吧。毕竟我的确通过电影和动画扩展了妄想，从而影响到了自己的实际行为」※@v00020637「哈哈……可能真的如你所說吧。畢竟我的確通過電影和動畫擴展了妄想，從而影響到了自己的實際行為」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U302EG3, "結※结※結", "@v00020638「でも、だからこそ、@nみなさんと再会することができたんですよ？」※@v00020638「但正因如此，我才得以遇到大家不是吗？」※@v00020638「但正因如此，我才得以遇到大家不是嗎？」");
+        yield return NeXAS_Script.SM(7, -1, "", "あくまでも前向きな仲手川。※仲手川永远都这么积极乐观。※仲手川永遠都這麼積極樂觀。");
+        yield return NeXAS_Script.SM(7, -1, "", "その性格は素直に尊敬できるし、@n見習いたいとも思う。※我觉得她的性格真的值得我们尊敬和学习。※我覺得她的性格真的值得我們尊敬和學習。");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U302KT, "結※结※結", "@v00020639「それに……なんと言ったらいいんでしょう、@n@t0460@hYUI_U302BS男性関係？\u3000が激しい子も、七葉にいましたよ？」※@v00020639「而且……该怎么说呢，@t0460@hYUI_U302BS七叶之中也不是没有大搞男女关系的女孩哦」※@v00020639「而且……該怎麼說呢，@t0460@hYUI_U302BS七葉之中也不是沒有大搞男女關係的女孩哦」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U301BS, "結※结※結", "@v00020640「しっかりメイクしたり、@nスカートを短くしたりとか」※@v00020640「比如化浓妆，穿短裙之类的」※@v00020640「比如化濃妝，穿短裙之類的」");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_A301BS, "ことね※琴音※琴音", "@v00030441「へぇ～、それも意外ですね。@nでも、七葉の子が本気になれば、かなりモテるでしょうね。@n素材のほかに、七葉ってブランドがありますし」※@v00030441「什么？这也很让人意外啊。但七叶的学生只要有心，想变得受欢迎也并非难事吧。除了自身素质出众之外，七叶这块招牌还摆在那呢」※@v00030441「什麼？這也很讓人意外啊。但七葉的學生只要有心，想變得受歡迎也並非難事吧。除了自身素質出眾之外，七葉這塊招牌還擺在那呢」");
+        yield return NeXAS_Script.SM(7, -1, "", "ブランドとは大げさかもしれないが、@n実際にお嬢様学園という単語には、強い訴求力がある。※这个说法可能有点夸张了，不过事实上大小姐学校这个词确实具有很强的吸引力。※這個說法可能有點誇張了，不過事實上大小姐學校這個詞確實具有很強的吸引力。");
+        yield return NeXAS_Script.SM(7, -1, "", "実際俺も最初は、@n仲手川に対してかなり身構えてしまったし……※其实我一开始，在仲手川面前也有些紧张……※其實我一開始，在仲手川面前也有些緊張……");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A302EG, "千尋※千寻※千尋", "@v00040674「ははっ、お嬢様学園ってーのは、@n猫かぶりの巣窟みたいなもんだな」※@v00040674「哈哈，大小姐学园简直就像个装纯女的巢穴啊」※@v00040674「哈哈，大小姐學園簡直就像個裝純女的巢穴啊」");
+        yield return NeXAS_Script.SM(7, -1, "", "仲手川いわく、七葉の女の子たちは、@n『本校の生徒として恥ずかしくない行動を』と、@n厳しく律されているらしかったが……※按仲手川所说，七叶学生的一大戒条便是“行为不得令本校蒙羞”……※按仲手川所說，七葉學生的一大戒條便是“行為不得令本校蒙羞”……");
+        yield return NeXAS_Script.SM(7, -1, "", "現実は、いい意味で、割とゆるいのかもしれない。※但实际上从褒义上来讲，其实好像管得没那么严。※但實際上從褒義上來講，其實好像管得沒那麼嚴。");
+        yield return NeXAS_Script.SM(7, -1, "", "…………あれ？\u3000だとしたら。※…………咦？既然如此……※…………咦？既然如此……");
+        yield return NeXAS_Script.SM(7, -1, "", "仲手川が@r九里学@ウチ@に来た理由って、@nやっぱり男友だち優先だったのかな……※仲手川会转来九里丘学园，多半应该还是为了找男性朋友吧……※仲手川會轉來九里丘學園，多半應該還是為了找男性朋友吧……");
+        yield return NeXAS_Script.ZSR(new int[]{131122, 200, 200});
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.MIKI_U302IK2, new int[]{Aonatsu_Enum.MOVE_STOP, 20, -100, 0, 100});
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U302IK2, "海希※海希※海希", "@v00010802「もー、ちーくんもコトちゃんも、@n七葉の子を@r一括@ひとくく@りにしたらダメだよ？」※@v00010802「真是的，小千小琴，你们不能对七叶的学生一概而论啊」※@v00010802「真是的，小千小琴，你們不能對七葉的學生一概而論啊」");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U301BS, "海希※海希※海希", "@v00010803「うちの学校に色々な子がいるように、@n七葉にも色々な子がいるはずなんだからさ」※@v00010803「就像我们学校有各种各样的学生一样，七叶的学生肯定也是有好有坏的」※@v00010803「就像我們學校有各式各樣的學生一樣，七葉的學生肯定也是有好有壞的」");
+        yield return NeXAS_Script.SM(7, -1, "", "あくまでも軽い海希の口調だったが、@n千尋と椎野には、少々耳が痛い言葉だったようだ。※虽然海希的口气不重，但千寻和椎野似乎被训得颇为狼狈。※雖然海希的口氣不重，但千尋和椎野似乎被訓得頗為狼狽。");
+        yield return NeXAS_Script.SM(7, -1, "", "……俺もちょっと反省。※……我也必须反省一下。※……我也必須反省一下。");
+        yield return NeXAS_Script.DS(new int[]{-1});
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.YUI_U302EG2, new int[]{Aonatsu_Enum.MOVE_STOP, 20, -100, 0, 100});
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U302EG2, "結※结※結", "@v00020641「でも、私は……@n七葉を出てきて良かったですよ？」※@v00020641「但是我……很庆幸自己离开了七叶」※@v00020641「但是我……很慶幸自己離開了七葉」");
+        yield return NeXAS_Script.SM(7, -1, "", "ポツリ、と仲手川はそんな言葉を漏らす。※仲手川忽然冒出了这么一句话来。※仲手川忽然冒出了這麼一句話來。");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U302EG3, "結※结※結", "@v00020642「こうして、達観さんにお会いできて……@n@t0470@hYUI_U302EG……海希さん、千尋さん、ことねちゃんにも会えて……@n毎日が本当に楽しくて充実してるんです」※@v00020642「像这样遇到达观……@t0470@hYUI_U302EG……遇到海希、千寻，还有小琴……每天真的过得很快乐很充实」※@v00020642「像這樣遇到達觀……@t0470@hYUI_U302EG……遇到海希、千尋，還有小琴……每天真的過得很快樂很充實」");
+        yield return NeXAS_Script.SM(7, -1, "", "そう言って、仲手川は無邪気な笑みを浮かべる。※仲手川边说边露出了纯真的笑容。※仲手川邊說邊露出了純真的笑容。");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_A302IK2, "ことね※琴音※琴音", "@v00030442「今、及川先輩以外が、@n思いっきり『その他』扱いでしたね」※@v00030442「刚才的话，除了及川学长之外，其他人明显被当成非重要人物了」※@v00030442「剛才的話，除了及川學長之外，其他人明顯被當成非重要人物了」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U301SK2, "結※结※結", "@v00020643「ああああ！\u3000ごめんなさいそういうわけでは！」※@v00020643「啊啊啊啊！对不起我不是那个意思的！」※@v00020643「啊啊啊啊！對不起我不是那個意思的！」");
+        yield return NeXAS_Script.SM(7, -1, "", "最初は、俺の中で、@n謎の転校生でしかなかった彼女だったが……※一开始在我心目中只是个神秘转学生的她……※一開始在我心目中只是個神秘轉學生的她……");
+        yield return NeXAS_Script.SM(7, -1, "", "今では、しっかりと自分を持っている@n素敵な女の子、という認識に変わりつつあることを@n改めて気づかされるのだった。※如今在我心中是一位拥有鲜明自我的出色女生。我再度察觉到了自己对她的认识正不断改变。※如今在我心中是一位擁有鮮明自我的出色女生。我再度察覺到了自己對她的認識正不斷改變。");
+        yield return NeXAS_Script.DW();
+        yield return NeXAS_Script.WT(new int[]{120});
+        yield return NeXAS_Script.BFO(200);
+        yield return NeXAS_Script.SFO(new int[]{0, 200});
+        yield return NeXAS_Script.SEFadeOutBG(200);
+        // The method closes in this order: BFO and SFO, SEFadeOutBG, FO(400), DelGraphicAll,
+        // EventModeEnd, then LoadNextEvent. LoadNextEvent is the last step produced; after it the
+        // enumerator reports no further items.
+        yield return NeXAS_Script.FO(400);
+        yield return NeXAS_Script.DelGraphicAll();
+        yield return NeXAS_Script.EventModeEnd();
+        yield return NeXAS_Script.LoadNextEvent();
+    }
+}
