@@ -29,7 +29,7 @@ public class Aonatsu_AdvDisplayData
 	{
 		Aonatsu_AdvDisplayData.CurrentDisplayData.gEventNo = NeXAS_Script.GetEventNo();
 		Aonatsu_AdvDisplayData.CurrentDisplayData.VisualSaveData = NeXAS_VisualManager.CurrentDisplayData;
-		Aonatsu_AdvDisplayData.CurrentDisplayData.AudioSaveData = NORVIRIX_AudioManager.CurrentAudioData;
+		Aonatsu_AdvDisplayData.CurrentDisplayData.AudioSaveData = GX4_AudioManager.CurrentAudioData;
 		// The backlog is updated before the NeXAS data is read, so the snapshot includes it.
 		if (updateBackLog)
 		{
@@ -39,7 +39,7 @@ public class Aonatsu_AdvDisplayData
 		Aonatsu_AdvDisplayData.PreviousSavePointData = NORVIRIX.DeepCopyHelper.DeepCopy<Aonatsu_AdvDisplayData>(Aonatsu_AdvDisplayData.CurrentDisplayData);
 	}
 
-	public NeXAS_VisualSaveData GetVisualSaveData()
+	public PrivaNo_VisualSaveData GetVisualSaveData()
 	{
 		return Aonatsu_AdvDisplayData.CurrentDisplayData.VisualSaveData;
 	}
@@ -60,7 +60,7 @@ public class Aonatsu_AdvDisplayData
 			yield break;
 		}
 		NeXAS_Script.SetEventNo(Aonatsu_AdvDisplayData.LoadingData.gEventNo);
-		yield return NeXAS_ScriptExecuter.Instance.StartCoroutine(NORVIRIX_AudioManager.RestoreAudio(Aonatsu_AdvDisplayData.LoadingData.AudioSaveData));
+		yield return NeXAS_ScriptExecuter.Instance.StartCoroutine(GX4_AudioManager.RestoreAudio(Aonatsu_AdvDisplayData.LoadingData.AudioSaveData));
 		yield return NeXAS_ScriptExecuter.Instance.StartCoroutine(NeXAS_Script.RestoreNeXAS(Aonatsu_AdvDisplayData.LoadingData.NeXASSaveData));
 		// A save with no visual data clears the screen instead, and ClearPrevious is skipped.
 		if (Aonatsu_AdvDisplayData.LoadingData.VisualSaveData == null)
@@ -79,13 +79,13 @@ public class Aonatsu_AdvDisplayData
 		Aonatsu_AdvDisplayData.LoadingData = null;
 		GallanexButtonSystem.ClearButton();
 		yield return NeXAS_ScriptExecuter.Instance.StartCoroutine(NeXAS_VisualManager.ClearDisplay());
-		yield return NeXAS_ScriptExecuter.Instance.StartCoroutine(NORVIRIX_AudioManager.ClearAudio());
+		yield return NeXAS_ScriptExecuter.Instance.StartCoroutine(GX4_AudioManager.ClearAudio());
 		yield break;
 	}
 
-	public NeXAS_VisualSaveData VisualSaveData;
+	public PrivaNo_VisualSaveData VisualSaveData;
 
-	public NORVIRIX_AudioSaveData AudioSaveData;
+	public GX4_AudioSaveData AudioSaveData;
 
 	public NeXAS_DisplaySaveData NeXASSaveData;
 

@@ -1115,7 +1115,7 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 			}
 			this.CGMode_CurPlaying[index] = 0;
 			image.sprite = GallanexAssetPackageManager.LoadSprite("T_" + ((ENUM_VISUAL)CGSets[0]).ToString(), NORVIRIX.SpritePackage.Thumbnail);
-			Button.ButtonClickedEvent clickEvent = new Button.ButtonClickedEvent();
+			UnityEngine.UI.Button.ButtonClickedEvent clickEvent = new UnityEngine.UI.Button.ButtonClickedEvent();
 			// The lambda captures index, which is the group's absolute position in the tab list
 			// and not the tile position. DisplayCG therefore gets the right group at any scroll
 			// offset.
@@ -1391,7 +1391,7 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 			}
 			this.ReplayMode_CurPlaying[index] = 0;
 			image.sprite = GallanexAssetPackageManager.LoadSprite(visual[0], NORVIRIX.SpritePackage.Thumbnail);
-			Button.ButtonClickedEvent clickEvent = new Button.ButtonClickedEvent();
+			UnityEngine.UI.Button.ButtonClickedEvent clickEvent = new UnityEngine.UI.Button.ButtonClickedEvent();
 			clickEvent.AddListener(delegate()
 			{
 				// chapterNo is captured, so the tile jumps to the scenario chapter and not to a
@@ -1616,7 +1616,7 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 		eventTrans.GetChild(0).GetComponent<DynamicSPM>().directNum = true;
 		eventTrans.GetChild(0).GetComponent<DynamicSPM>().index = value;
 		eventTrans.GetChild(0).GetComponent<DynamicSPM>().CallUpdate();
-		Button.ButtonClickedEvent clickEvent = new Button.ButtonClickedEvent();
+		UnityEngine.UI.Button.ButtonClickedEvent clickEvent = new UnityEngine.UI.Button.ButtonClickedEvent();
 		clickEvent.AddListener(delegate()
 		{
 			this.JumpEvent(value);

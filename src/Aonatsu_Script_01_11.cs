@@ -4,7 +4,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Playables;
 using UnityEngine.Video;
-using AsImpL;
 
 /// <summary>
 /// 蒼之楔 スクリプト : 秋

@@ -1,8 +1,6 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using ScenarioScript;
-using ScenarioScript.NeXAS;
 
 /// <summary>
 /// Holds only the static scene method below and keeps no state of its own, so each enumeration of

@@ -3,7 +3,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Serialization;
 using UnityEngine.EventSystems;
-using SPMData;
 using NORVIRIX;
 
 /// <summary>
@@ -253,7 +252,7 @@ public class BaseButton : PostEffectsBase, IPointerEnterHandler, IPointerExitHan
 	{
 		SPMFileLoader spmLoader = new SPMFileLoader();
 		// Reads the .spm file directly under the working directory, and takes spm_scale as 1.
-		SPMData.SPMData data = spmLoader.Load(Environment.CurrentDirectory + "/SPM/" + SPMName + ".spm");
+		SPMData data = spmLoader.Load(Environment.CurrentDirectory + "/SPM/" + SPMName + ".spm");
 		SPMAnimData animData = data.animData[Index];
 		SPMPageData pageData;
 		if (directNum)
@@ -321,7 +320,7 @@ public class BaseButton : PostEffectsBase, IPointerEnterHandler, IPointerExitHan
 			// Once set, this 1.5 scale stays for later updates.
 			spm_scale = new Vector2(1.5f, 1.5f);
 		}
-		SPMData.SPMData data = NeXAS_ResourceList.GetSPMData(NeXAS_VisualManager._SPMIndexDict[SPMName]);
+		SPMData data = NeXAS_ResourceList.GetSPMData(NeXAS_VisualManager._SPMIndexDict[SPMName]);
 		SPMAnimData animData = data.animData[Index];
 		SPMPageData pageData;
 		if (directNum)
@@ -489,24 +488,24 @@ public class BaseButton : PostEffectsBase, IPointerEnterHandler, IPointerExitHan
 	/// </summary>
 	[FormerlySerializedAsAttribute("Enter")]
 	[SerializeField]
-	private Button.ButtonClickedEvent m_Enter = new Button.ButtonClickedEvent();
+	private UnityEngine.UI.Button.ButtonClickedEvent m_Enter = new UnityEngine.UI.Button.ButtonClickedEvent();
 	[FormerlySerializedAsAttribute("Exit")]
 	[SerializeField]
-	private Button.ButtonClickedEvent m_Exit = new Button.ButtonClickedEvent();
+	private UnityEngine.UI.Button.ButtonClickedEvent m_Exit = new UnityEngine.UI.Button.ButtonClickedEvent();
 	[FormerlySerializedAsAttribute("Down")]
 	[SerializeField]
-	private Button.ButtonClickedEvent m_Down = new Button.ButtonClickedEvent();
+	private UnityEngine.UI.Button.ButtonClickedEvent m_Down = new UnityEngine.UI.Button.ButtonClickedEvent();
 	[FormerlySerializedAsAttribute("Up")]
 	[SerializeField]
-	private Button.ButtonClickedEvent m_Up = new Button.ButtonClickedEvent();
+	private UnityEngine.UI.Button.ButtonClickedEvent m_Up = new UnityEngine.UI.Button.ButtonClickedEvent();
 	[FormerlySerializedAsAttribute("onClick")]
 	[SerializeField]
-	private Button.ButtonClickedEvent m_OnClick = new Button.ButtonClickedEvent();
+	private UnityEngine.UI.Button.ButtonClickedEvent m_OnClick = new UnityEngine.UI.Button.ButtonClickedEvent();
 	[FormerlySerializedAsAttribute("onClick_Right")]
 	[SerializeField]
-	private Button.ButtonClickedEvent m_OnClick_Right = new Button.ButtonClickedEvent();
+	private UnityEngine.UI.Button.ButtonClickedEvent m_OnClick_Right = new UnityEngine.UI.Button.ButtonClickedEvent();
 
-	public void SetClickEvent(Button.ButtonClickedEvent buttonClickedEvent)
+	public void SetClickEvent(UnityEngine.UI.Button.ButtonClickedEvent buttonClickedEvent)
 	{
 		m_OnClick = buttonClickedEvent;
 	}

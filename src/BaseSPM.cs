@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Serialization;
-using SPMData;
 
 /// <summary>
 /// Image cut from an SPM page. When isPlaying is set, it cycles through the animation's patterns
@@ -148,7 +147,7 @@ public class BaseSPM : PostEffectsBase
 	public void LoadSPMData()
 	{
 		SPMFileLoader spmLoader = new SPMFileLoader();
-		SPMData.SPMData data = spmLoader.Load(Environment.CurrentDirectory + "/SPM/" + SPMName + ".spm");
+		SPMData data = spmLoader.Load(Environment.CurrentDirectory + "/SPM/" + SPMName + ".spm");
 		SPMAnimData animData = data.animData[Index];
 		int no = animData.patData[0].pageNo[0];
 		SPMPageData pageData = data.pageData[Index];
@@ -179,7 +178,7 @@ public class BaseSPM : PostEffectsBase
 				SPMName = "KeyboardButton";
 			}
 		}
-		SPMData.SPMData data = NeXAS_ResourceList.GetSPMData(NeXAS_VisualManager._SPMIndexDict[SPMName]);
+		SPMData data = NeXAS_ResourceList.GetSPMData(NeXAS_VisualManager._SPMIndexDict[SPMName]);
 		SPMAnimData animData = data.animData[Index];
 		no = animData.patData[no].pageNo[0];
 		SPMPageData pageData = data.pageData[Index];
@@ -207,7 +206,7 @@ public class BaseSPM : PostEffectsBase
 				SPMName = "KeyboardButton";
 			}
 		}
-		SPMData.SPMData data = NeXAS_ResourceList.GetSPMData(NeXAS_VisualManager._SPMIndexDict[SPMName]);
+		SPMData data = NeXAS_ResourceList.GetSPMData(NeXAS_VisualManager._SPMIndexDict[SPMName]);
 		curTime += Time.deltaTime;
 		int frame = data.animData[Index].patData[curNo].waitFrame;
 		// waitFrame counts 60 fps frames, and a pattern stays for waitFrame + 1 of them. For

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.IO;
 using System;
-using Aonatsu;
 
 //IOストリーム用
 using io = System.IO;
@@ -90,7 +89,7 @@ public class BinaryFileLoader : System.IDisposable
             this.index++;
         }
 
-        return Aonatsu.StringConverter.ConvertString_BIN_to_SJIS(bytes);
+        return StringConverter.ConvertString_BIN_to_SJIS(bytes);
     }
 
     /// <summary>
@@ -114,7 +113,8 @@ public class BinaryFileLoader : System.IDisposable
 			
         }
 
-        return Aonatsu.StringConverter.ConvertString_BIN_to_SJIS(bytes);
+        // The unused tail of the buffer is zero bytes, not part of the string.
+        return StringConverter.ConvertString_BIN_to_SJIS(bytes).TrimEnd('\0');
     }
 
     public bool IsEOF()

@@ -318,19 +318,19 @@ public class GX4_AdvCamera : MonoBehaviour
     #region ノイズエフェクトを処理する
 
     RasterNoiseEffect GetNoiseEffecter(RasterNoiseEffect.NoiseEffectMode _mode) {
-        if (_mode == RasterNoiseEffect.NoiseEffectMode.Horizontal)
+        if (_mode == RasterNoiseEffect.NoiseEffectMode.Noise_X)
             return _NoiseXEffect;
         else
             return _NoiseYEffect;
     }
     void SetNoiseEffecter(RasterNoiseEffect _effect, RasterNoiseEffect.NoiseEffectMode _mode) {
-        if (_mode == RasterNoiseEffect.NoiseEffectMode.Horizontal)
+        if (_mode == RasterNoiseEffect.NoiseEffectMode.Noise_X)
             _NoiseXEffect = _effect;
         else
             _NoiseYEffect = _effect;
     }
     NORVIRIX.Fade GetNoiseFader(RasterNoiseEffect.NoiseEffectMode _mode) {
-        if (_mode == RasterNoiseEffect.NoiseEffectMode.Horizontal)
+        if (_mode == RasterNoiseEffect.NoiseEffectMode.Noise_X)
             return _NoiseXFader;
         else
             return _NoiseYFader;
@@ -378,7 +378,7 @@ public class GX4_AdvCamera : MonoBehaviour
             NORVIRIX.Fading.FadeIn
         ));
 
-        if ( _noiseMagnitude < 0.01f || _noiseMagnitude < 0.01f) {
+        if ( _noiseRade < 0.01f || _noiseMagnitude < 0.01f) {
             Destroy(_Effecter);
             SetNoiseEffecter(null, _mode);
         }

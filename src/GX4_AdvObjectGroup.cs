@@ -534,6 +534,74 @@ public class GX4_AdvObjectGroup : GX4_AdvObject
 		}, _fadeTime, _ease, Fading.FadeIn));
 	}
 
+	/// <summary>
+	/// As the sprite object's: the task is started first, then every earlier parallel task is
+	/// stopped, so only the new one goes on.
+	/// </summary>
+	public override IEnumerator DoParallelTaskForce(IEnumerator _task)
+	{
+		uint key = BitUtility.MakeHash32();
+		Coroutine value = StartCoroutine(_task);
+		foreach (KeyValuePair<uint, Coroutine> item in ParallelTasks)
+		{
+			StopCoroutine(item.Value);
+		}
+		ParallelTasks.Add(key, value);
+		yield return value;
+		ParallelTasks.Remove(key);
+	}
+
+	public override IEnumerator MoveObject(float _fadeTime, Easing _ease, Vector2 _targetPos)
+	{
+		Vector2 initPos = Trans2D().Position;
+		yield return StartCoroutine(Fade.FloatFade(delegate(float f)
+		{
+			Trans2D().Position = Vector2.Lerp(initPos, _targetPos, f);
+		}, _fadeTime, _ease, Fading.FadeIn));
+	}
+
+	public override IEnumerator ZoomObject(float _fadeTime, Easing _ease, Vector2 _targetZoom)
+	{
+		Vector2 initZoom = Trans2D().ZoomRate;
+		yield return StartCoroutine(Fade.FloatFade(delegate(float f)
+		{
+			Trans2D().ZoomRate = Vector2.Lerp(initZoom, _targetZoom, f);
+		}, _fadeTime, _ease, Fading.FadeIn));
+	}
+
+	public override IEnumerator RotateObject(float _fadeTime, Easing _ease, int _targetRotate)
+	{
+		float initRotate = Trans2D().ZRotation;
+		yield return StartCoroutine(Fade.FloatFade(delegate(float f)
+		{
+			Trans2D().ZRotation = Mathf.Lerp(initRotate, _targetRotate, f);
+		}, _fadeTime, _ease, Fading.FadeIn));
+	}
+
+	public override void MirrorObject(bool horizontal, bool vertical)
+	{
+		// Vertical sets Flip; horizontal sets Mirror.
+		Trans2D().Flip = vertical;
+		Trans2D().Mirror = horizontal;
+	}
+
+	/// <summary>
+	/// A group has no second alpha factor and no blink alpha, and a strip of particles is no
+	/// button, so these do nothing (as on the text object).
+	/// </summary>
+	public override void SetAlphaByF(float _f)
+	{
+	}
+
+	public override IEnumerator StartBlink(float _BlinkCycle, float _minBrightness, float _maxBrightness)
+	{
+		yield break;
+	}
+
+	public override void ButtonObject(int _objectID, int _objectID_ON, string button_name = "", int button_tag = 1, int select_tag = 1, int jud_tag = 0)
+	{
+	}
+
 	public void ClipObjectGroup(int _pos_x, int _pos_y, int _pos_w, int _pos_h)
 	{
 		ClipX = _pos_w;

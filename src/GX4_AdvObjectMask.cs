@@ -379,6 +379,23 @@ public class GX4_AdvObjectMask : GX4_AdvObject
         ParallelTasks.Remove(hash);
     }
 
+    /// <summary>
+    /// As the sprite object's: the task is started first, then every earlier parallel task is
+    /// stopped, so only the new one goes on.
+    /// </summary>
+    public override IEnumerator DoParallelTaskForce(IEnumerator _task)
+    {
+        uint hash = BitUtility.MakeHash32();
+        Coroutine c = StartCoroutine(_task);
+        foreach (var item in this.ParallelTasks)
+        {
+            this.StopCoroutine(item.Value);
+        }
+        ParallelTasks.Add(hash, c);
+        yield return c;
+        ParallelTasks.Remove(hash);
+    }
+
     //--------- task ---------//
     public enum ShaderType
     {

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using NORVIRIX;
-using Rect = GX4.Rect;
 using System.Linq;
 using zalraRel;
 using UnityEngine.Rendering;

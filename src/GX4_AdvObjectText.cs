@@ -3,9 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine.UI;
 using zalraRel;
-using AV;
 using NORVIRIX;
-using Aonatsu_Datas;
 
 [RequireComponent(typeof(Text))]
 public class GX4_AdvObjectText : GX4_AdvObject {
@@ -200,7 +198,7 @@ public class GX4_AdvObjectText : GX4_AdvObject {
         yield return StartCoroutine(Fade.FloatFade((float f)=>{
             // Starts from the current alpha, so a fade begun mid-way continues without a jump.
             FadeAlpha = Mathf.Lerp(initAlpha, _targetValue, f);
-        }, _fadeTime, _ease));
+        }, _fadeTime, _ease, Fading.FadeIn));
     }
 
     public override void SetAlphaByF(float _f) {
@@ -210,14 +208,14 @@ public class GX4_AdvObjectText : GX4_AdvObject {
         Vector2 initZoom = Trans2D().ZoomRate;
         yield return StartCoroutine(Fade.FloatFade((float f) => {
             Trans2D().ZoomRate = Vector2.Lerp(initZoom, _targetZoom, f);
-        }, _fadeTime, _ease));
+        }, _fadeTime, _ease, Fading.FadeIn));
     }
 
     public override IEnumerator MoveObject(float _fadeTime, Easing _ease, Vector2 _targetPos) {
         Vector2 initPos = Trans2D().Position;
         yield return StartCoroutine(Fade.FloatFade((float f) => {
             Trans2D().Position = Vector2.Lerp(initPos, _targetPos, f);
-        }, _fadeTime, _ease));
+        }, _fadeTime, _ease, Fading.FadeIn));
     }
 
     public override IEnumerator RotateObject(float _fadeTime, Easing _ease, int _targetRotate) {
@@ -225,7 +223,7 @@ public class GX4_AdvObjectText : GX4_AdvObject {
         Vector2 nowZoom = Trans2D().ZoomRate;
         yield return StartCoroutine(Fade.FloatFade((float f) => {
             Trans2D().ZRotation = Mathf.Lerp(initRotate, _targetRotate, f);
-        }, _fadeTime, _ease));
+        }, _fadeTime, _ease, Fading.FadeIn));
     }
 
     public override void MirrorObject(bool horizontal, bool vertical) {

@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using AV;
-using Aonatsu_Datas;
 using zalraRel;
 using NORVIRIX;
 

@@ -1702,12 +1702,12 @@ public class GX4_AdvTextWindow : MonoBehaviour
         }
     }
 
-    public IEnumerator DispMessage(NeXAS_MessageDataContainer _dataCont, FaceDispMode _dispMode, bool _isKeySkippable, bool _isNoWait, bool _inGame)
+    public IEnumerator DispMessage(NeXAS_MessageDataContainer _dataCont, FaceDispMode _dispMode, bool _isKeySkippable, bool _isNoWait, bool _inGame = false)
     {
         yield return StartCoroutine(DispMessageCommon(_dataCont, _dispMode, 0, 0, _isKeySkippable, _isNoWait, _inGame));
     }
 
-    public IEnumerator DispMessageCnf(NeXAS_MessageDataContainer _dataCont, FaceDispMode _dispMode, bool _isKeySkippable, bool _isNoWait, bool _inGame)
+    public IEnumerator DispMessageCnf(NeXAS_MessageDataContainer _dataCont, FaceDispMode _dispMode, bool _isKeySkippable, bool _isNoWait, bool _inGame = false)
     {
         yield return StartCoroutine(DispMessageSample(_dataCont, _dispMode, 0, 0, _isKeySkippable, _isNoWait, _inGame));
     }
@@ -1957,7 +1957,7 @@ public class GX4_AdvTextWindow : MonoBehaviour
     /// Returns true only when a VOICE entry was found and played. Unless add is set, queued voices
     /// are cleared first, even when no voice is found.
     /// </summary>
-    public static bool searchVoiceAndPlay(int _charID, IEnumerable<NeXAS_MessageData> _messageDatas, bool execStop, bool add = false)
+    public static bool searchVoiceAndPlay(int _charID, IEnumerable<NeXAS_MessageData> _messageDatas, bool execStop = true, bool add = false)
     {
         UnityEngine.Debug.Log("searchVoiceAndPlay:" + add);
 

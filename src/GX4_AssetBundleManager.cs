@@ -50,6 +50,18 @@ public static class GX4_AssetBundleManager
         return _bundle;
     }
 
+    public static T LoadAsset<T>(string _path) where T : UnityEngine.Object
+    {
+        AssetBundle _bundle = LoadAsset_AB(_path);
+        if (_bundle == null)
+        {
+            return null;
+        }
+        T _asset = _bundle.LoadAsset<T>(_path);
+        _bundle.Unload(false);
+        return _asset;
+    }
+
     private static AssetBundle _SEAssetBundle = null;
     private static AssetBundle _BVAssetBundle = null;
     private static AssetBundle _EffectPrefabAssetBundle = null;

@@ -160,20 +160,21 @@ public class GX4_AssetPackageManager : MonoBehaviour
             }
         }
         // A package value with no case here leaves ret null, which triggers the warning below.
+        // Pictures come from where the game keeps them: visuals and stands from the packs
+        // GallanexAssetPackageManager reads, faces and effects from Resources.
         switch (_package)
         {
             case SpritePackage.Visual:
-                Debug.Log(_VisualPack);
-                yield return _instance.StartCoroutine(_VisualPack.LoadAssetBytes(_bitmapName, (_b) => { ret = _b; }));
-                break;
             case SpritePackage.Stand:
-                yield return _instance.StartCoroutine(_StandPack.LoadAssetBytes(_bitmapName, (_b) => { ret = _b; }));
+                Texture2D _tex = GallanexAssetPackageManager.LoadTex(_bitmapName, _package);
+                ret = CompressTexture(_tex);
+                if (_tex != null) Destroy(_tex);
                 break;
             case SpritePackage.Face:
-                yield return _instance.StartCoroutine(_FacePack.LoadAssetBytes(_bitmapName, (_b) => { ret = _b; }));
+                ret = CompressTexture(Resources.Load<Texture2D>(Script.PATH_FACE + _bitmapName));
                 break;
             case SpritePackage.Effect:
-                yield return _instance.StartCoroutine(_EffectPack.LoadAssetBytes(_bitmapName, (_b) => { ret = _b; }));
+                ret = CompressTexture(Resources.Load<Texture2D>(Script.PATH_VISUAL + _bitmapName));
                 break;
         }
         if (ret == null)
@@ -182,6 +183,15 @@ public class GX4_AssetPackageManager : MonoBehaviour
         }
         _applyAction(ret);
         ret = null;
+    }
+
+    /// <summary>
+    /// The picture as the compressed Bitmap32 the callers decompress; null for none.
+    /// </summary>
+    static byte[] CompressTexture(Texture2D _tex)
+    {
+        if (_tex == null) return null;
+        return new Bitmap32(_tex, _tex.width, _tex.height).EncodeToCompress();
     }
 
     /// <summary>

@@ -73,6 +73,9 @@ public class GallanexAssetPackageManager : MonoBehaviour
         if (Directory.Exists(Environment.CurrentDirectory + "/Update"))
         {
             string[] files = Directory.GetFiles(Environment.CurrentDirectory + "/Update");
+            // Sorted by name, so a later name is a later pack whatever order the file system
+            // lists them in.
+            Array.Sort(files, StringComparer.OrdinalIgnoreCase);
 
             // The lists are static and outlive this component, so they are emptied before
             // refilling to avoid holding the same pack twice.
@@ -121,8 +124,7 @@ public class GallanexAssetPackageManager : MonoBehaviour
     public static AudioClip LoadVoice(string name)
     {
         // Update packs are searched from the last list entry back, so a later entry overrides
-        // earlier ones and the base pack. The list order is the order GetFiles returned, which is
-        // not guaranteed to be sorted.
+        // earlier ones and the base pack. The list is in file name order.
         for (int i = _VoiceUpdates.Count - 1; i >= 0; --i)
         {
             if (_VoiceUpdates[i].CheckExistAsset(name))

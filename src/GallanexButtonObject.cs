@@ -15,15 +15,15 @@ public class GallanexButtonObject : MonoBehaviour, IPointerEnterHandler, IPointe
     /// </summary>
     [FormerlySerializedAs("Enter")]
     [SerializeField]
-    private Button.ButtonClickedEvent m_Enter = new Button.ButtonClickedEvent();
+    private UnityEngine.UI.Button.ButtonClickedEvent m_Enter = new UnityEngine.UI.Button.ButtonClickedEvent();
 
     [FormerlySerializedAs("Exit")]
     [SerializeField]
-    private Button.ButtonClickedEvent m_Exit = new Button.ButtonClickedEvent();
+    private UnityEngine.UI.Button.ButtonClickedEvent m_Exit = new UnityEngine.UI.Button.ButtonClickedEvent();
 
     [FormerlySerializedAs("onClick")]
     [SerializeField]
-    private Button.ButtonClickedEvent m_OnClick = new Button.ButtonClickedEvent();
+    private UnityEngine.UI.Button.ButtonClickedEvent m_OnClick = new UnityEngine.UI.Button.ButtonClickedEvent();
 
     public void OnPointerEnter(PointerEventData eventData)
     {

@@ -18,15 +18,15 @@ public class GallanexSaveMask : PostEffectsBase, IPointerEnterHandler, IEventSys
 
     [FormerlySerializedAsAttribute("Enter")]
     [SerializeField]
-    private Button.ButtonClickedEvent m_Enter = new Button.ButtonClickedEvent();
+    private UnityEngine.UI.Button.ButtonClickedEvent m_Enter = new UnityEngine.UI.Button.ButtonClickedEvent();
 
     [FormerlySerializedAsAttribute("Exit")]
     [SerializeField]
-    private Button.ButtonClickedEvent m_Exit = new Button.ButtonClickedEvent();
+    private UnityEngine.UI.Button.ButtonClickedEvent m_Exit = new UnityEngine.UI.Button.ButtonClickedEvent();
 
     [FormerlySerializedAsAttribute("onClick")]
     [SerializeField]
-    private Button.ButtonClickedEvent m_OnClick = new Button.ButtonClickedEvent();
+    private UnityEngine.UI.Button.ButtonClickedEvent m_OnClick = new UnityEngine.UI.Button.ButtonClickedEvent();
 
     public void OnPointerEnter(PointerEventData eventData)
     {

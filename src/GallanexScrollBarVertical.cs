@@ -18,7 +18,7 @@ public class GallanexScrollBarVertical : MonoBehaviour, IPointerEnterHandler, IP
 
     [FormerlySerializedAs("onClick")]
     [SerializeField]
-    private Button.ButtonClickedEvent m_OnClick = new Button.ButtonClickedEvent();
+    private UnityEngine.UI.Button.ButtonClickedEvent m_OnClick = new UnityEngine.UI.Button.ButtonClickedEvent();
 
     public float dstValue = 0f;
 

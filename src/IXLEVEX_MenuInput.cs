@@ -1,4 +1,3 @@
-using OtomeCommon;
 using UnityEngine;
 
 

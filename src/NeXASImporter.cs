@@ -1,6 +1,5 @@
 using UnityEngine;
 using NORVIRIX;
-using Aonatsu;
 
 
 /// <summary>

@@ -1,4 +1,3 @@
-using Aonatsu;
 
 /// <summary>
 /// チャプターのデータ

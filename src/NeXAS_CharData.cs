@@ -1,4 +1,3 @@
-using Aonatsu;
 
 /// <summary>
 /// キャラクター定義のデータ

@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using Aonatsu;
 
 public class NeXAS_DebugScriptJump : MonoBehaviour {
 

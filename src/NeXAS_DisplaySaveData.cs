@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using Aonatsu;
 
 /// <summary>
 /// Serializable, so the public fields are written with the save. The count and the top and bottom

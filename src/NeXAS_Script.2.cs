@@ -3,9 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 
 public partial class NeXAS_Script {
-  private static int[] se;
   private static int gEventNo;
-  public static Dictionary<int, Coroutine> taskIDTable;
+  public static Dictionary<int, Coroutine> taskIDTable = new Dictionary<int, Coroutine>();
   /// <summary>
   /// The per-character sound helpers below are identical except for their names. The file depends
   /// only on the suffix: TEL plays "Tel16#", SMPARAM plays "Bell02#", MAIL plays "Chime15" and
@@ -434,7 +433,7 @@ public partial class NeXAS_Script {
 	return (INeXAS_Script)new NeXAS_Script.Order_SetFlg(Aonatsu_Enum.FLG_SE_NOSTOP,0);
   }
 
-  public static INeXAS_Script SEFadeBG(int tm, int vol)
+  public static INeXAS_Script SEFadeBG(int tm, int vol = 0)
   {
     return (INeXAS_Script) new NeXAS_Script.Order_SEFadeBG(tm, vol);
   }
@@ -856,7 +855,7 @@ public partial class NeXAS_Script {
   /// <summary>
   /// wait_flag selects between StartCoroutine and StartCoroutineWait. Nothing else differs.
   /// </summary>
-  public static Coroutine SetRoutine(IEnumerator _routine, bool wait_flag)
+  public static Coroutine SetRoutine(IEnumerator _routine, bool wait_flag = true)
   {
     if (!wait_flag)
     {
@@ -1648,8 +1647,10 @@ public partial class NeXAS_Script {
     }
     NeXAS_Settings.SetEventFlg(event_no, _GP0, _GP1);
   }
-  public static void CancelNextJump(string str)
+  public static void CancelNextJump(string str = "")
   {
+    NeXAS_Settings.ScriptJumpMode = false;
+    NeXAS_Settings.ExecScriptJumpMode = false;
   }
   #endregion	●function	SetEventFlg
 
@@ -1717,7 +1718,7 @@ public partial class NeXAS_Script {
   /// <summary>
   /// sepia defaults to 0 when only the character is given.
   /// </summary>
-  public static INeXAS_Script OpenChatMessage(int chr, int sepia = 0)
+  public static INeXAS_Script OpenChatMessage(int chr = 0, int sepia = 0)
   {
     return (INeXAS_Script) new NeXAS_Script.Order_OpenChatMessage(chr, sepia);
   }

@@ -9,7 +9,7 @@ public partial class NeXAS_Script
 {
     public static bool in_script = false;
 
-    public static NeXAS_DisplaySaveData CurrentDisplaySaveData = null;
+    public static NeXAS_DisplaySaveData CurrentDisplaySaveData = new NeXAS_DisplaySaveData();
 
     public static NeXAS_VisualData[] gVisualData;
 

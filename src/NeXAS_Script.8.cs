@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Drawing.Imaging;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Video;
@@ -699,7 +698,7 @@ public partial class NeXAS_Script
         public IEnumerator WaitFade()
         {
             // This always waits for the pending fade, because it has no isWait argument.
-            SetRoutine(NeXAS_VisualManager.Fader_WaitFade(), isWait: true);
+            SetRoutine(NeXAS_VisualManager.Fader_WaitFade(), wait_flag: true);
             yield break;
         }
     }
@@ -876,7 +875,7 @@ public partial class NeXAS_Script
                     if (Aonatsu_GameData.GetAutoSkipRead() && !Aonatsu_System.GetSkipA())
                     {
                         NeXAS_Settings.AutoSkipReadMode = true;
-                        Aonatsu.StartSkip(isRead: true);
+                        Aonatsu.StartSkip(skipAll: false);
                     }
                     AlradyFlag = true;
                     NeXAS_Settings.ExecScriptAlradyFlag = true;
@@ -884,11 +883,11 @@ public partial class NeXAS_Script
                     // for lines that only pass through GetSkipA.
                     if (flag)
                     {
-                        GX4_AdvTextWindowMain.SetCurrentTextReaded(value: true);
+                        GX4_AdvTextWindowMain.SetCurrentTextReaded(_isReaded: true);
                     }
                     // While MENU_KEY_SC_FIRST is held or GetSkipF is on, the script-mode flags are
                     // left as they are.
-                    if (!Aonatsu_MenuInput.KeyChkNow(Aonatsu_MenuInput.MENU_KEY_STS.MENU_KEY_SC_FIRST, false) && !Aonatsu_System.GetSkipF())
+                    if (!IXLEVEX_MenuInput.KeyChkNow(IXLEVEX_MenuInput.MENU_KEY_STS.MENU_KEY_SC_FIRST, false) && !Aonatsu_System.GetSkipF())
                     {
                         // The script skip mode was turned off while the execution flag was still
                         // set, so the flag is dropped and fade speed returns to normal.
@@ -906,10 +905,10 @@ public partial class NeXAS_Script
                         }
                         // When the window is visible and not cancelled, a read line is skipped
                         // automatically if either setting stops only on read lines.
-                        if (GX4_AdvTextWindowMain.DispState_User && !GX4_AdvTextWindowMain.KeyCheckCancel && (Aonatsu_GameData.GetFastestDispIfKidoku() == Aonatsu_CnfInfo.UPDATE_STOP_STS.UPDATE_STOP_READ || Aonatsu_GameData.GetAutoSkipKidoku() == Aonatsu_CnfInfo.UPDATE_STOP_STS.UPDATE_STOP_READ))
+                        if (GX4_AdvTextWindowMain.DispState_User && !GX4_AdvTextWindowMain.KeyCheckCancel && (Aonatsu_GameData.GetFastestDispIfKidoku() == Aonatsu_CnfInfo.MESSAGE_READSPEED_STS.MESSAGE_READSPEED_ON || Aonatsu_GameData.GetAutoSkipKidoku() == Aonatsu_CnfInfo.MESSAGE_READSKIP_STS.MESSAGE_READSKIP_ON))
                         {
                             NeXAS_Settings.ExecForcePlayVoice = true;
-                            if (Aonatsu_GameData.GetAutoSkipKidoku() == Aonatsu_CnfInfo.UPDATE_STOP_STS.UPDATE_STOP_READ)
+                            if (Aonatsu_GameData.GetAutoSkipKidoku() == Aonatsu_CnfInfo.MESSAGE_READSKIP_STS.MESSAGE_READSKIP_ON)
                             {
                                 // ExecForcePlayVoice stays true only for the fastest-display
                                 // setting; the auto-skip setting turns it back off.
@@ -925,12 +924,12 @@ public partial class NeXAS_Script
                     if (NeXAS_Settings.ExecScriptSkipReadMode)
                     {
                         // An unread line always ends a skip that was limited to read lines.
-                        Aonatsu.EndSkip(isRead: true);
+                        Aonatsu.EndSkip(force: true);
                     }
                     AlradyFlag = false;
                     NeXAS_Settings.ExecScriptAlradyFlag = false;
-                    GX4_AdvTextWindowMain.SetCurrentTextReaded(value: false);
-                    if (!Aonatsu_MenuInput.KeyChkNow(Aonatsu_MenuInput.MENU_KEY_STS.MENU_KEY_SC_FIRST, false) && !Aonatsu_System.GetSkipF())
+                    GX4_AdvTextWindowMain.SetCurrentTextReaded(_isReaded: false);
+                    if (!IXLEVEX_MenuInput.KeyChkNow(IXLEVEX_MenuInput.MENU_KEY_STS.MENU_KEY_SC_FIRST, false) && !Aonatsu_System.GetSkipF())
                     {
                         if (!NeXAS_Settings.ScriptSkipMode)
                         {
@@ -942,7 +941,7 @@ public partial class NeXAS_Script
                         }
                         else if (Aonatsu_GameData.GetMessageSkipConf() == Aonatsu_CnfInfo.MESSAGE_MSGSKIP_STS.MESSAGE_MSGSKIP_READ && NeXAS_Settings.ExecScriptSkipMode)
                         {
-                            Aonatsu.EndSkip(isRead: false);
+                            Aonatsu.EndSkip(force: false);
                         }
                         if (!NeXAS_Settings.ScriptJumpMode)
                         {
@@ -1091,7 +1090,7 @@ public partial class NeXAS_Script
                 yield break;
             }
             // Read lines drop the key wait when auto skip is set to stop only on read lines.
-            if (GX4_AdvTextWindowMain.DispState_User && !GX4_AdvTextWindowMain.KeyCheckCancel && NeXAS_ScriptExecuter.ScriptState.isKeyWaiting && AlradyFlag && Aonatsu_GameData.GetAutoSkipKidoku() == Aonatsu_CnfInfo.UPDATE_STOP_STS.UPDATE_STOP_READ)
+            if (GX4_AdvTextWindowMain.DispState_User && !GX4_AdvTextWindowMain.KeyCheckCancel && NeXAS_ScriptExecuter.ScriptState.isKeyWaiting && AlradyFlag && Aonatsu_GameData.GetAutoSkipKidoku() == Aonatsu_CnfInfo.MESSAGE_READSKIP_STS.MESSAGE_READSKIP_ON)
             {
                 NeXAS_ScriptExecuter.ScriptState.isKeyWaiting = false;
             }

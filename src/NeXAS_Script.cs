@@ -1,6 +1,7 @@
 using UnityEngine;
 using System;
 using System.Collections;
+using NORVIRIX;
 
 public partial class NeXAS_Script {
 	private static Action break_action;
@@ -20,13 +21,14 @@ public partial class NeXAS_Script {
 	public const int XSTAY = -2;
 	
 	public static float SeWaitTime = 0.0f;
+	public static int wait_no_skip;
 	private int select;
 	public static int SelectedMenuNum;
 	public static Coroutine ExecMessageCoroutine;
 	public static bool AlradyFlag;
 	public static float MoveWaitTime;
-	private static int[] se;
-	private static string[] bgname;
+	private static int[] se = new int[5];
+	private static string[] bgname = new string[5];
 	public static event Action SetMessageCompleteEvent;
 
 	private static int GetVisualWidth() {

@@ -137,7 +137,7 @@ public class NeXAS_ScriptExecuter : MonoBehaviour {
             nowScriptParams.FromLoadData = true;
         }
 
-        _instance.StartCoroutine("ScriptLoop" , nowScriptParams);
+        _instance.StartCoroutine("SimpleScriptLoop" , nowScriptParams);
     }
 
     /// <summary>

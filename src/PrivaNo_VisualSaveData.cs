@@ -5,7 +5,7 @@ using UnityEngine;
 /// <summary>
 /// Save snapshot of the screen. The vCG_ fields and the lower-case scroll fields hold plane 0.
 /// Plane 1 keeps its copy in ExtraPlaneVisualContainers[0]. The same-named properties below pick
-/// between them using PrivaNo_VisualManager.Plane.
+/// between them using NeXAS_VisualManager.Plane.
 /// </summary>
 [Serializable]
 public class PrivaNo_VisualSaveData
@@ -54,7 +54,7 @@ public class PrivaNo_VisualSaveData
 		public int RotateValue;
 
 		/// <summary>
-		/// Filled from PrivaNo_VisualManager.Plane when SearchStandContainer_PositionID_Add creates
+		/// Filled from NeXAS_VisualManager.Plane when SearchStandContainer_PositionID_Add creates
 		/// the container.
 		/// </summary>
 		public int Plane;
@@ -366,7 +366,7 @@ public class PrivaNo_VisualSaveData
 	{
 		for (int i = 0; i < StandContainers.Count; i++)
 		{
-			if (StandContainers[i].Position == _standPosition && StandContainers[i].Plane == PrivaNo_VisualManager.Plane)
+			if (StandContainers[i].Position == _standPosition && StandContainers[i].Plane == NeXAS_VisualManager.Plane)
 			{
 				return i;
 			}
@@ -386,7 +386,7 @@ public class PrivaNo_VisualSaveData
 			return num;
 		}
 		StandContainers.Add(new StandContainer());
-		StandContainers[StandContainers.Count - 1].Plane = PrivaNo_VisualManager.Plane;
+		StandContainers[StandContainers.Count - 1].Plane = NeXAS_VisualManager.Plane;
 		return StandContainers.Count - 1;
 	}
 
@@ -398,7 +398,7 @@ public class PrivaNo_VisualSaveData
 	{
 		for (int i = 0; i < StandContainers.Count; i++)
 		{
-			if (PrivaNo_VisualManager.FindStandData(StandContainers[i].StandID).charIndex == _characterID)
+			if (NeXAS_VisualManager.FindStandData(StandContainers[i].StandID).charIndex == _characterID)
 			{
 				return StandContainers[i];
 			}
@@ -418,7 +418,7 @@ public class PrivaNo_VisualSaveData
 		}
 		for (int i = 0; i < StandContainers.Count; i++)
 		{
-			if (PrivaNo_VisualManager.FindStandData(StandContainers[i].StandID).charIndex == PrivaNo_VisualManager.FindStandData(_characterID).charIndex)
+			if (NeXAS_VisualManager.FindStandData(StandContainers[i].StandID).charIndex == NeXAS_VisualManager.FindStandData(_characterID).charIndex)
 			{
 				return true;
 			}
@@ -441,7 +441,7 @@ public class PrivaNo_VisualSaveData
 		{
 			for (int i = 0; i < StandContainers.Count; i++)
 			{
-				if (StandContainers[i].Plane == PrivaNo_VisualManager.Plane)
+				if (StandContainers[i].Plane == NeXAS_VisualManager.Plane)
 				{
 					StandContainers.RemoveAt(i);
 					// Step back so the element that shifted into slot i is still checked.
@@ -452,7 +452,7 @@ public class PrivaNo_VisualSaveData
 		}
 		for (int num = 0; num < StandContainers.Count; num++)
 		{
-			if (StandContainers[num].Position == _positionID && StandContainers[num].Plane == PrivaNo_VisualManager.Plane)
+			if (StandContainers[num].Position == _positionID && StandContainers[num].Plane == NeXAS_VisualManager.Plane)
 			{
 				StandContainers.RemoveAt(num);
 				break;
@@ -548,7 +548,7 @@ public class PrivaNo_VisualSaveData
 	{
 		get
 		{
-			if (PrivaNo_VisualManager.Plane == 1)
+			if (NeXAS_VisualManager.Plane == 1)
 			{
 				CheckExtraPlaneContainersCount();
 				return ExtraPlaneVisualContainers[0].VCG_visualID;
@@ -557,7 +557,7 @@ public class PrivaNo_VisualSaveData
 		}
 		set
 		{
-			if (PrivaNo_VisualManager.Plane == 1)
+			if (NeXAS_VisualManager.Plane == 1)
 			{
 				CheckExtraPlaneContainersCount();
 				ExtraPlaneVisualContainers[0].VCG_visualID = value;
@@ -573,7 +573,7 @@ public class PrivaNo_VisualSaveData
 	{
 		get
 		{
-			if (PrivaNo_VisualManager.Plane == 1)
+			if (NeXAS_VisualManager.Plane == 1)
 			{
 				CheckExtraPlaneContainersCount();
 				return ExtraPlaneVisualContainers[0].VCG_filterAttr;
@@ -582,7 +582,7 @@ public class PrivaNo_VisualSaveData
 		}
 		set
 		{
-			if (PrivaNo_VisualManager.Plane == 1)
+			if (NeXAS_VisualManager.Plane == 1)
 			{
 				CheckExtraPlaneContainersCount();
 				ExtraPlaneVisualContainers[0].VCG_filterAttr = value;
@@ -598,7 +598,7 @@ public class PrivaNo_VisualSaveData
 	{
 		get
 		{
-			if (PrivaNo_VisualManager.Plane == 1)
+			if (NeXAS_VisualManager.Plane == 1)
 			{
 				CheckExtraPlaneContainersCount();
 				return ExtraPlaneVisualContainers[0].VCG_param1;
@@ -607,7 +607,7 @@ public class PrivaNo_VisualSaveData
 		}
 		set
 		{
-			if (PrivaNo_VisualManager.Plane == 1)
+			if (NeXAS_VisualManager.Plane == 1)
 			{
 				CheckExtraPlaneContainersCount();
 				ExtraPlaneVisualContainers[0].VCG_param1 = value;
@@ -623,7 +623,7 @@ public class PrivaNo_VisualSaveData
 	{
 		get
 		{
-			if (PrivaNo_VisualManager.Plane == 1)
+			if (NeXAS_VisualManager.Plane == 1)
 			{
 				CheckExtraPlaneContainersCount();
 				return ExtraPlaneVisualContainers[0].VCG_param2;
@@ -632,7 +632,7 @@ public class PrivaNo_VisualSaveData
 		}
 		set
 		{
-			if (PrivaNo_VisualManager.Plane == 1)
+			if (NeXAS_VisualManager.Plane == 1)
 			{
 				CheckExtraPlaneContainersCount();
 				ExtraPlaneVisualContainers[0].VCG_param2 = value;
@@ -648,7 +648,7 @@ public class PrivaNo_VisualSaveData
 	{
 		get
 		{
-			if (PrivaNo_VisualManager.Plane == 1)
+			if (NeXAS_VisualManager.Plane == 1)
 			{
 				CheckExtraPlaneContainersCount();
 				return ExtraPlaneVisualContainers[0].VCG_param3;
@@ -657,7 +657,7 @@ public class PrivaNo_VisualSaveData
 		}
 		set
 		{
-			if (PrivaNo_VisualManager.Plane == 1)
+			if (NeXAS_VisualManager.Plane == 1)
 			{
 				CheckExtraPlaneContainersCount();
 				ExtraPlaneVisualContainers[0].VCG_param3 = value;
@@ -673,7 +673,7 @@ public class PrivaNo_VisualSaveData
 	{
 		get
 		{
-			if (PrivaNo_VisualManager.Plane == 1)
+			if (NeXAS_VisualManager.Plane == 1)
 			{
 				CheckExtraPlaneContainersCount();
 				return ExtraPlaneVisualContainers[0].VCG_ZoomRateX;
@@ -682,7 +682,7 @@ public class PrivaNo_VisualSaveData
 		}
 		set
 		{
-			if (PrivaNo_VisualManager.Plane == 1)
+			if (NeXAS_VisualManager.Plane == 1)
 			{
 				CheckExtraPlaneContainersCount();
 				ExtraPlaneVisualContainers[0].VCG_ZoomRateX = value;
@@ -698,7 +698,7 @@ public class PrivaNo_VisualSaveData
 	{
 		get
 		{
-			if (PrivaNo_VisualManager.Plane == 1)
+			if (NeXAS_VisualManager.Plane == 1)
 			{
 				CheckExtraPlaneContainersCount();
 				return ExtraPlaneVisualContainers[0].VCG_ZoomRateY;
@@ -707,7 +707,7 @@ public class PrivaNo_VisualSaveData
 		}
 		set
 		{
-			if (PrivaNo_VisualManager.Plane == 1)
+			if (NeXAS_VisualManager.Plane == 1)
 			{
 				CheckExtraPlaneContainersCount();
 				ExtraPlaneVisualContainers[0].VCG_ZoomRateY = value;
@@ -723,7 +723,7 @@ public class PrivaNo_VisualSaveData
 	{
 		get
 		{
-			if (PrivaNo_VisualManager.Plane == 1)
+			if (NeXAS_VisualManager.Plane == 1)
 			{
 				CheckExtraPlaneContainersCount();
 				return ExtraPlaneVisualContainers[0].VCG_ZoomCenterX;
@@ -732,7 +732,7 @@ public class PrivaNo_VisualSaveData
 		}
 		set
 		{
-			if (PrivaNo_VisualManager.Plane == 1)
+			if (NeXAS_VisualManager.Plane == 1)
 			{
 				CheckExtraPlaneContainersCount();
 				ExtraPlaneVisualContainers[0].VCG_ZoomCenterX = value;
@@ -748,7 +748,7 @@ public class PrivaNo_VisualSaveData
 	{
 		get
 		{
-			if (PrivaNo_VisualManager.Plane == 1)
+			if (NeXAS_VisualManager.Plane == 1)
 			{
 				CheckExtraPlaneContainersCount();
 				return ExtraPlaneVisualContainers[0].VCG_ZoomCenterY;
@@ -757,7 +757,7 @@ public class PrivaNo_VisualSaveData
 		}
 		set
 		{
-			if (PrivaNo_VisualManager.Plane == 1)
+			if (NeXAS_VisualManager.Plane == 1)
 			{
 				CheckExtraPlaneContainersCount();
 				ExtraPlaneVisualContainers[0].VCG_ZoomCenterY = value;
@@ -773,7 +773,7 @@ public class PrivaNo_VisualSaveData
 	{
 		get
 		{
-			if (PrivaNo_VisualManager.Plane == 1)
+			if (NeXAS_VisualManager.Plane == 1)
 			{
 				CheckExtraPlaneContainersCount();
 				return ExtraPlaneVisualContainers[0].VCG_Alpha;
@@ -782,7 +782,7 @@ public class PrivaNo_VisualSaveData
 		}
 		set
 		{
-			if (PrivaNo_VisualManager.Plane == 1)
+			if (NeXAS_VisualManager.Plane == 1)
 			{
 				CheckExtraPlaneContainersCount();
 				ExtraPlaneVisualContainers[0].VCG_Alpha = value;
@@ -802,7 +802,7 @@ public class PrivaNo_VisualSaveData
 	{
 		get
 		{
-			if (PrivaNo_VisualManager.Plane == 1)
+			if (NeXAS_VisualManager.Plane == 1)
 			{
 				CheckExtraPlaneContainersCount();
 				return ExtraPlaneVisualContainers[0].IsEffectScroll;
@@ -811,7 +811,7 @@ public class PrivaNo_VisualSaveData
 		}
 		set
 		{
-			if (PrivaNo_VisualManager.Plane == 1)
+			if (NeXAS_VisualManager.Plane == 1)
 			{
 				CheckExtraPlaneContainersCount();
 				ExtraPlaneVisualContainers[0].IsEffectScroll = value;
@@ -827,7 +827,7 @@ public class PrivaNo_VisualSaveData
 	{
 		get
 		{
-			if (PrivaNo_VisualManager.Plane == 1)
+			if (NeXAS_VisualManager.Plane == 1)
 			{
 				CheckExtraPlaneContainersCount();
 				return ExtraPlaneVisualContainers[0].EffectScrollX;
@@ -836,7 +836,7 @@ public class PrivaNo_VisualSaveData
 		}
 		set
 		{
-			if (PrivaNo_VisualManager.Plane == 1)
+			if (NeXAS_VisualManager.Plane == 1)
 			{
 				CheckExtraPlaneContainersCount();
 				ExtraPlaneVisualContainers[0].EffectScrollX = value;
@@ -852,7 +852,7 @@ public class PrivaNo_VisualSaveData
 	{
 		get
 		{
-			if (PrivaNo_VisualManager.Plane == 1)
+			if (NeXAS_VisualManager.Plane == 1)
 			{
 				CheckExtraPlaneContainersCount();
 				return ExtraPlaneVisualContainers[0].EffectScrollY;
@@ -861,7 +861,7 @@ public class PrivaNo_VisualSaveData
 		}
 		set
 		{
-			if (PrivaNo_VisualManager.Plane == 1)
+			if (NeXAS_VisualManager.Plane == 1)
 			{
 				CheckExtraPlaneContainersCount();
 				ExtraPlaneVisualContainers[0].EffectScrollY = value;

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Aonatsu;
 using UnityEngine.Events;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
@@ -13,11 +12,11 @@ public class ScrollButton : MonoBehaviour, IPointerEnterHandler, IPointerExitHan
 {
 
     [FormerlySerializedAs("Down")]
-	[SerializeField] private Button.ButtonClickedEvent m_Down = new Button.ButtonClickedEvent();
+	[SerializeField] private UnityEngine.UI.Button.ButtonClickedEvent m_Down = new UnityEngine.UI.Button.ButtonClickedEvent();
     [FormerlySerializedAs("Up")]
-    [SerializeField] private Button.ButtonClickedEvent m_Up = new Button.ButtonClickedEvent();
+    [SerializeField] private UnityEngine.UI.Button.ButtonClickedEvent m_Up = new UnityEngine.UI.Button.ButtonClickedEvent();
     [FormerlySerializedAs("onClick")]
-    [SerializeField] private Button.ButtonClickedEvent m_OnClick = new Button.ButtonClickedEvent();
+    [SerializeField] private UnityEngine.UI.Button.ButtonClickedEvent m_OnClick = new UnityEngine.UI.Button.ButtonClickedEvent();
     
     
     public void OnPointerEnter(PointerEventData eventData){}

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections;
-using Aonatsu;
 using System.Collections.Generic;
 using NORVIRIX;
 public class SystemSeManager : MonoBehaviour

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Drawing;
 using System.Windows.Forms;
-using Aonatsu;
 using System;
 
 /// <summary>

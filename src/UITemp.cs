@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections;
-using Aonatsu;
 using NORVIRIX;
 using UnityEngine.UI;
 

@@ -30,7 +30,7 @@ public static class UnityExtensions {
     /// text comes back unchanged. Example: "A※B※C" with language 1 gives "B". A language index past
     /// the last part throws.
     /// </summary>
-    public static string GetLanText(string text)
+    public static string GetLanText(this string text)
     {
 		string[] _ElemAsSplittedByLanguage = text.Split( new char[]{ '※' } );
 
@@ -42,7 +42,7 @@ public static class UnityExtensions {
         return _ElemAsSplittedByLanguage[ (int)Aonatsu._Language ];
     }
 
-    public static string GetLanText(string text, int index)
+    public static string GetLanText(this string text, int index)
     {
         string[] _ElemAsSplittedByLanguage = text.Split(new char[] { '※' });
 

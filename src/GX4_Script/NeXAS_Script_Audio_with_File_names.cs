@@ -1,10 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
-using GX4_Data;
 using UnityEngine;
 
-namespace GX4_Script
-{
 	public partial class NeXAS_Script
 	{
 		public partial class Order_BGMFadeOut : INeXAS_Script
@@ -1654,4 +1651,3 @@ namespace GX4_Script
 			}
 		}
 	}
-}

@@ -229,6 +229,7 @@ namespace NORVIRIX
         {
             //画像スプライトを所持した立ち絵生成
             int fadeinTarget = SearchStandByPositionID(_positionID);
+            if (fadeinTarget < 0) yield break;
             AdvStandPict _target = Stands[fadeinTarget];
             _target.CharacterID = _characterID;
             _target.ShaderFilters = _ShaderFilters;
@@ -342,6 +343,7 @@ namespace NORVIRIX
         {
             int fromPict = SearchStandByPositionID(_positionIDFrom);
             int dstPict = SearchStandByPositionID(_positionIDTo);
+            if (fromPict < 0) yield break;
 
             if (dstPict != -1)//交換対象が存在する
             {
@@ -438,6 +440,7 @@ namespace NORVIRIX
 
         public static IEnumerator ZoomStand(int _positionID, Vector2 _ZoomTarget, float _FadeTime, Easing _Ease)
         {
+            if (SearchStandByPositionID(_positionID) < 0) yield break;
             GX4_AdvSprite _target = Stands[SearchStandByPositionID(_positionID)].StandSprite;
             Vector2 _first = _target.ZoomRate;
             _target.ZoomCenterOffset = new Vector2(0,540);
@@ -480,6 +483,7 @@ namespace NORVIRIX
 
         public static IEnumerator RotateStand(int _positionID, int _rotate_value, float _FadeTime, Easing _Ease)
         {
+            if (SearchStandByPositionID(_positionID) < 0) yield break;
             GX4_AdvSprite _target = Stands[SearchStandByPositionID(_positionID)].StandSprite;
             float _first = _target.ZRotation;
 

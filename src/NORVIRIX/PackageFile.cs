@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Collections;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
 using System;
@@ -18,7 +19,7 @@ namespace NORVIRIX
         public int HeaderByteLength;
         public byte FlagContainer;
         List<PFHeader> Headers;
-        Dictionary<string, PFHeader> HeaderDict;
+        public Dictionary<string, PFHeader> HeaderDict;
 
         public const int _BYTE_1_GET = 0b00000001;
         public const int _BYTE_1_REMOVE = 0b11111110;
@@ -35,6 +36,7 @@ namespace NORVIRIX
             }
             set
             {
+                FlagContainer = (byte)(value ? (FlagContainer | _BYTE_1_GET) : (FlagContainer & _BYTE_1_REMOVE));
             }
         }
         List<string> NowLoadingAsset = new List<string>();
@@ -44,6 +46,7 @@ namespace NORVIRIX
         {
             targetPath = _filePath;
             InitCache();
+            LoadHeader();
         }
         private System.Reflection.Assembly OnResolveAssembly(object sender, ResolveEventArgs args)
         {
@@ -57,6 +60,8 @@ namespace NORVIRIX
         }
         void LoadHeader()
         {
+            // A missing pack is an empty one: HeaderBytes stays null and nothing is found in it.
+            if (!File.Exists(targetPath)) { HeaderDict = new Dictionary<string, PFHeader>(StringComparer.OrdinalIgnoreCase); return; }
             var fs = new FileStream(targetPath, FileMode.Open);
             var headerBytesLength = new byte[HEADER_BYTE_LENGTH_BYTES_LENGTH];
             fs.Read(headerBytesLength, 0, HEADER_BYTE_LENGTH_BYTES_LENGTH);
@@ -77,11 +82,23 @@ namespace NORVIRIX
             Headers = null;
             Headers = new List<PFHeader>(_phObj.headers);
             HeaderDict = null;
-            HeaderDict = new Dictionary<string, PFHeader>();
+            HeaderDict = new Dictionary<string, PFHeader>(StringComparer.OrdinalIgnoreCase);
             foreach(PFHeader item in Headers)
             {
-                HeaderDict.Add(item.FileName.ToLower(), item);
+                HeaderDict.Add(item.FileName, item);
             }
+        }
+        public byte[] LoadByte(string _fileName)
+        {
+            PFHeader _header;
+            if (!HeaderDict.TryGetValue(_fileName, out _header)) return null;
+            var _bytes = new byte[_header.ByteLength];
+            using (var fs = new FileStream(targetPath, FileMode.Open, FileAccess.Read))
+            {
+                fs.Position = HEADER_BYTE_LENGTH_BYTES_LENGTH + HeaderByteLength + _header.readStartBytePos;
+                fs.Read(_bytes, 0, _bytes.Length);
+            }
+            return _bytes;
         }
         public bool CheckExistAsset(string _fileName)
         {
@@ -112,6 +129,11 @@ namespace NORVIRIX
         {
             _fileName = _fileName.ToLower();
             Debug.Log(_fileName);
+            if (CheckExistAsset(_fileName))
+            {
+                _applyAction(LoadByte(_fileName));
+                yield break;
+            }
             Texture2D tex = Resources.Load(ResPath.Visual_Path + _fileName) as Texture2D;
             if(tex == null)
             {
@@ -119,7 +141,7 @@ namespace NORVIRIX
             }
             Debug.Log(tex);
             var imagebytes = duplicateTexture(tex);
-        
+            _applyAction(imagebytes);
             yield break;
         }
         public void InitCache()
@@ -164,7 +186,20 @@ namespace NORVIRIX
         {
             ClearFiles();
         }
-        private static BinaryFormatter _binaryFormatter = new BinaryFormatter();
+        private static BinaryFormatter _binaryFormatter = new BinaryFormatter { Binder = new PFHeaderBinder() };
+        /// <summary>
+        /// The header is written as PackageFile&lt;T&gt;.PFHeaders of the writer's T and assembly;
+        /// it is read back as this PackageFile's own header types, whatever T or assembly wrote it.
+        /// </summary>
+        private class PFHeaderBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                if (typeName.StartsWith("NORVIRIX.PackageFile`1+PFHeaders")) return typeof(PFHeaders);
+                if (typeName.StartsWith("NORVIRIX.PackageFile`1+PFHeader")) return typeName.EndsWith("[]") ? typeof(PFHeader[]) : typeof(PFHeader);
+                return null;
+            }
+        }
         [System.Serializable]
         public class PFHeader
         {
