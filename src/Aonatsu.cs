@@ -728,7 +728,7 @@ public class Aonatsu : MonoBehaviour
     {
 
         //クイックロード
-        if (!NeXAS_SaveManager.ExistSaveData(1))
+        if (!NeXAS_SaveManager.ExistSaveData(1, false, true))
         {
             SystemSeManager.SystemSePlay("systemse_fail");
             return;

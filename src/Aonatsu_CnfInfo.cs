@@ -72,6 +72,20 @@ public struct Aonatsu_CnfInfo
 	}
 
 	/// <summary>
+	/// The six VolumeValueTbl slots as the config panel sets them and the audio manager reads
+	/// them: slots 4 and 5 (BTLSE and BTLVOICE above) hold the system SE and system voice volumes.
+	/// </summary>
+	public enum SOUND_VOLUME
+	{
+		ALL_MASTER = (int)SND_VOLUME_STS.SND_VOLUME_MASTER,
+		BGM = (int)SND_VOLUME_STS.SND_VOLUME_BGM,
+		SE = (int)SND_VOLUME_STS.SND_VOLUME_SE,
+		VOICE = (int)SND_VOLUME_STS.SND_VOLUME_VOICE,
+		SYSTEMSE = (int)SND_VOLUME_STS.SND_VOLUME_BTLSE,
+		SYSTEMVOICE = (int)SND_VOLUME_STS.SND_VOLUME_BTLVOICE,
+	}
+
+	/// <summary>
 	/// VOICE_CHARA_MAX (7) sizes VoiceCondTbl. Unlike FONT_COLOR_STS, this enum has no TATSUMI, so
 	/// equal names sit at different indices.
 	/// </summary>

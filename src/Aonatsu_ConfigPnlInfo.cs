@@ -863,7 +863,7 @@ public class Aonatsu_ConfigPnlInfo : MonoBehaviour
     {
         // For each heroine, a voice flag of OFF deactivates her system-voice button and gives both
         // her buttons a separate index pair. CallUpdateData then applies the system-voice indices.
-        if (Aonatsu_GameData.GetVoiceConf(Aonatsu_CnfInfo.VOICE_CHARA_STS.VOICE_CHARA_MIKI) == Aonatsu_CnfInfo.VOICEFLG.VOICEFLG_OFF)
+        if (Aonatsu_GameData.GetVoiceConf(Aonatsu_CnfInfo.VOICE_CHARA_STS.VOICE_CHARA_MIKI) == Aonatsu_CnfInfo.VOICE_COND_STS.VOICE_COND_LOCK)
         {
             SysVoice_MIKI_Btn.Active = false;
             SysVoice_MIKI_Btn.index  = 126;
@@ -884,7 +884,7 @@ public class Aonatsu_ConfigPnlInfo : MonoBehaviour
             SysVoice_MIKI_Btn.CallUpdate();
         }
 
-        if (Aonatsu_GameData.GetVoiceConf(Aonatsu_CnfInfo.VOICE_CHARA_STS.VOICE_CHARA_YUI) == Aonatsu_CnfInfo.VOICEFLG.VOICEFLG_OFF)
+        if (Aonatsu_GameData.GetVoiceConf(Aonatsu_CnfInfo.VOICE_CHARA_STS.VOICE_CHARA_YUI) == Aonatsu_CnfInfo.VOICE_COND_STS.VOICE_COND_LOCK)
         {
             SysVoice_YUI_Btn.index  = 128;
             SysVoice_YUI_Btn.index1 = 127;
@@ -905,7 +905,7 @@ public class Aonatsu_ConfigPnlInfo : MonoBehaviour
             Voice_YUI_Btn.CallUpdate();   
         }
 
-        if (Aonatsu_GameData.GetVoiceConf(Aonatsu_CnfInfo.VOICE_CHARA_STS.VOICE_CHARA_KOTONE) == Aonatsu_CnfInfo.VOICEFLG.VOICEFLG_OFF)
+        if (Aonatsu_GameData.GetVoiceConf(Aonatsu_CnfInfo.VOICE_CHARA_STS.VOICE_CHARA_KOTONE) == Aonatsu_CnfInfo.VOICE_COND_STS.VOICE_COND_LOCK)
         {
             SysVoice_KOTONE_Btn.Active = false;
             SysVoice_KOTONE_Btn.index  = 130;
@@ -926,7 +926,7 @@ public class Aonatsu_ConfigPnlInfo : MonoBehaviour
             Voice_KOTONE_Btn.CallUpdate();
         }
 
-        if (Aonatsu_GameData.GetVoiceConf(Aonatsu_CnfInfo.VOICE_CHARA_STS.VOICE_CHARA_CHIHIRO) == Aonatsu_CnfInfo.VOICEFLG.VOICEFLG_OFF)
+        if (Aonatsu_GameData.GetVoiceConf(Aonatsu_CnfInfo.VOICE_CHARA_STS.VOICE_CHARA_CHIHIRO) == Aonatsu_CnfInfo.VOICE_COND_STS.VOICE_COND_LOCK)
         {
             SysVoice_CHIHIRO_Btn.Active = false;
             SysVoice_CHIHIRO_Btn.index  = 132;
@@ -1251,7 +1251,7 @@ public class Aonatsu_ConfigPnlInfo : MonoBehaviour
 		// Hover previews run only when flag equals the opposite of the current setting. With the
 		// button already in the ON state a flag of 0 does nothing, and with NONE a flag of 1 does
 		// nothing, so a preview never shows the state already applied.
-		if (Aonatsu_GameData._ConfigData.OptionQuick == Aonatsu_CnfInfo.OPTION_QUICK_STS.OPTION_QUICK_BUTTON_ON && flag == 0)
+		if (Aonatsu_GameData._ConfigData.OptionQuick == Aonatsu_CnfInfo.OPTION_QUICK_STS.OPTION_QUICK_USE && flag == 0)
 		{
 			return;
 		}
@@ -1286,7 +1286,7 @@ public class Aonatsu_ConfigPnlInfo : MonoBehaviour
 
     public void DisplaySampleHideQuickConfig(int flag)
     {
-		if (Aonatsu_GameData._ConfigData.OptionQuick == Aonatsu_CnfInfo.OPTION_QUICK_STS.OPTION_QUICK_BUTTON_ON && flag == 0)
+		if (Aonatsu_GameData._ConfigData.OptionQuick == Aonatsu_CnfInfo.OPTION_QUICK_STS.OPTION_QUICK_USE && flag == 0)
 		{
 			return;
 		}
@@ -1956,7 +1956,6 @@ public class Aonatsu_ConfigPnlInfo : MonoBehaviour
         }
         MinimizeWindowWhenChange_Btn.Index_Using = value ^ 1;
         Aonatsu_GameData._ConfigData.MinimizeWindowWhenChange = (Aonatsu_CnfInfo.MINIMIZE_WINDOW_WHEN_CHANGE)value;
-        Aonatsu.SetScreenSleep(value == 0);
     }
 
     public void Minimize2Tray(int value)
@@ -1981,7 +1980,6 @@ public class Aonatsu_ConfigPnlInfo : MonoBehaviour
         }
         SaveHighQualityThumbnail_Btn.Index_Using = value ^ 1;
         Aonatsu_GameData._ConfigData.SaveHighQualityThumbnail = (Aonatsu_CnfInfo.SAVE_HIGH_QUALITY_THUMBNAIL)value;
-        Aonatsu.SetScreenSleep(value == 0);
     }
 
     public void SaveCheck(int value)
@@ -2741,7 +2739,7 @@ public class Aonatsu_ConfigPnlInfo : MonoBehaviour
                 Voice_MIKI_Btn.Index_Using = 1;
                 // A heroine whose voice flag is OFF gets the "b" variant of her background sprite.
                 // The male and female entries have no such check.
-                if (Aonatsu_GameData.GetVoiceConf(Aonatsu_CnfInfo.VOICE_CHARA_STS.VOICE_CHARA_MIKI) == Aonatsu_CnfInfo.VOICEFLG.VOICEFLG_OFF)
+                if (Aonatsu_GameData.GetVoiceConf(Aonatsu_CnfInfo.VOICE_CHARA_STS.VOICE_CHARA_MIKI) == Aonatsu_CnfInfo.VOICE_COND_STS.VOICE_COND_LOCK)
                 {
                     switch (Aonatsu._Language)
                     {
@@ -2774,7 +2772,7 @@ public class Aonatsu_ConfigPnlInfo : MonoBehaviour
                 break;
             case Aonatsu_CnfInfo.VOICE_CHARA_STS.VOICE_CHARA_YUI:
                 Voice_YUI_Btn.Index_Using    = 1;
-                if (Aonatsu_GameData.GetVoiceConf(Aonatsu_CnfInfo.VOICE_CHARA_STS.VOICE_CHARA_YUI) == Aonatsu_CnfInfo.VOICEFLG.VOICEFLG_OFF)
+                if (Aonatsu_GameData.GetVoiceConf(Aonatsu_CnfInfo.VOICE_CHARA_STS.VOICE_CHARA_YUI) == Aonatsu_CnfInfo.VOICE_COND_STS.VOICE_COND_LOCK)
                 {
                     switch (Aonatsu._Language)
                     {
@@ -2807,7 +2805,7 @@ public class Aonatsu_ConfigPnlInfo : MonoBehaviour
                 break;
             case Aonatsu_CnfInfo.VOICE_CHARA_STS.VOICE_CHARA_KOTONE:
                 Voice_KOTONE_Btn.Index_Using = 1;
-                if (Aonatsu_GameData.GetVoiceConf(Aonatsu_CnfInfo.VOICE_CHARA_STS.VOICE_CHARA_KOTONE) == Aonatsu_CnfInfo.VOICEFLG.VOICEFLG_OFF)
+                if (Aonatsu_GameData.GetVoiceConf(Aonatsu_CnfInfo.VOICE_CHARA_STS.VOICE_CHARA_KOTONE) == Aonatsu_CnfInfo.VOICE_COND_STS.VOICE_COND_LOCK)
                 {
                     switch (Aonatsu._Language)
                     {
@@ -2840,7 +2838,7 @@ public class Aonatsu_ConfigPnlInfo : MonoBehaviour
                 break;
             case Aonatsu_CnfInfo.VOICE_CHARA_STS.VOICE_CHARA_CHIHIRO:
                 Voice_CHIHIRO_Btn.Index_Using = 1;
-                if (Aonatsu_GameData.GetVoiceConf(Aonatsu_CnfInfo.VOICE_CHARA_STS.VOICE_CHARA_CHIHIRO) == Aonatsu_CnfInfo.VOICEFLG.VOICEFLG_OFF)
+                if (Aonatsu_GameData.GetVoiceConf(Aonatsu_CnfInfo.VOICE_CHARA_STS.VOICE_CHARA_CHIHIRO) == Aonatsu_CnfInfo.VOICE_COND_STS.VOICE_COND_LOCK)
                 {
                     switch (Aonatsu._Language)
                     {
@@ -3035,22 +3033,22 @@ public class Aonatsu_ConfigPnlInfo : MonoBehaviour
     {
         // Only the four wheel-direction entries feed MouseGesture. Any other mouse slot index
         // falls through without effect, so non-wheel bindings are stored only in MouseFunction.
-        if(i == (int)ENUM_MOUSE.MOUSE_WHEEL_UP)
+        if(i == (int)ENUM_MOUSE.DRAG_TOP)
         {
             MouseGesture.TopIndex = value;
             return;
         }
-        if(i == (int)ENUM_MOUSE.MOUSE_WHEEL_DOWN)
+        if(i == (int)ENUM_MOUSE.DRAG_BOT)
         {
             MouseGesture.BottomIndex = value;
             return;
         }
-        if(i == (int)ENUM_MOUSE.MOUSE_WHEEL_LEFT)
+        if(i == (int)ENUM_MOUSE.DRAG_LEFT)
         {
             MouseGesture.LeftIndex = value;
             return;
         }
-        if(i == (int)ENUM_MOUSE.MOUSE_WHEEL_RIGHT)
+        if(i == (int)ENUM_MOUSE.DRAG_RIGHT)
         {
             MouseGesture.RightIndex = value;
             return;

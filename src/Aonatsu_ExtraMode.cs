@@ -183,7 +183,7 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 		// first unlocked track.
 		this.cur_Music = -1;
 		this.LoopSts();
-		if (Aonatsu._Edition == Aonatsu.Edition.EG)
+		if (Aonatsu._Edition == Aonatsu.Edition.FENLEVAN)
 		{
 			this.SetEGEdition();
 		}
@@ -1114,7 +1114,7 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 				return;
 			}
 			this.CGMode_CurPlaying[index] = 0;
-			image.sprite = GallanexAssetPackageManager.LoadSprite("T_" + ((ENUM_VISUAL)CGSets[0]).ToString(), NORVIRIX.SpritePackage.Thumbnail);
+			image.sprite = GallanexAssetPackageManager.LoadSprite("T_" + NeXAS_Script.gVisualData[CGSets[0]].fileName, NORVIRIX.SpritePackage.Thumbnail);
 			UnityEngine.UI.Button.ButtonClickedEvent clickEvent = new UnityEngine.UI.Button.ButtonClickedEvent();
 			// The lambda captures index, which is the group's absolute position in the tab list
 			// and not the tile position. DisplayCG therefore gets the right group at any scroll
@@ -1139,7 +1139,7 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 				if (Aonatsu_GameData.GetNeXASSysFlg("CGFlag_" + CGSets[i].ToString()) == 1)
 				{
 					this.CGMode_CurPlaying[index] = i;
-					image.sprite = GallanexAssetPackageManager.LoadSprite("T_" + ((ENUM_VISUAL)CGSets[i]).ToString(), NORVIRIX.SpritePackage.Thumbnail);
+					image.sprite = GallanexAssetPackageManager.LoadSprite("T_" + NeXAS_Script.gVisualData[CGSets[i]].fileName, NORVIRIX.SpritePackage.Thumbnail);
 					flag = true;
 					break;
 				}
@@ -1147,7 +1147,7 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 			if (!flag)
 			{
 				this.CGMode_CurPlaying[index] = 0;
-				image.sprite = GallanexAssetPackageManager.LoadSprite("T_" + ((ENUM_VISUAL)CGSets[0]).ToString(), NORVIRIX.SpritePackage.Thumbnail);
+				image.sprite = GallanexAssetPackageManager.LoadSprite("T_" + NeXAS_Script.gVisualData[CGSets[0]].fileName, NORVIRIX.SpritePackage.Thumbnail);
 			}
 		}
 	}
@@ -1770,8 +1770,8 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 			{
 				Aonatsu_ExtraMode._instance.StartCoroutine(Aonatsu_ExtraMode._instance.ShowControlBar(0.15f));
 				Aonatsu_ExtraMode._instance.StartCoroutine(Aonatsu_ExtraMode._instance.ShowSoundBar(0.15f));
-			}, 0f, false);
-		}, false);
+			}, 0f);
+		});
 		yield break;
 	}
 
@@ -2064,8 +2064,8 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 			Aonatsu_ExtraMode.Mode = 0;
 			GallanexUIController.HideBlack(0f, delegate()
 			{
-			}, 0f, false);
-		}, false);
+			}, 0f);
+		});
 	}
 
 	/// <summary>
@@ -2148,7 +2148,7 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 			NeXAS_Script.StartCoroutine(NeXAS_Script.SetFlg(Aonatsu_Enum.FLG_EVENTMODE, new int[]
 			{
 				1
-			}, false));
+			}));
 			NeXAS_Script.ShowMenu();
 			NeXAS_Script.StartCoroutine(NeXAS_Script.Fade(new int[2]));
 			NeXAS_Script.LoadEvent(value, Array.Empty<int>());
@@ -2159,8 +2159,8 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 					0,
 					100
 				}));
-			}, 0f, false);
-		}, false);
+			}, 0f);
+		});
 	}
 
 	/// <summary>
@@ -2185,7 +2185,7 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 		NeXAS_Script.HideMenu();
 		NeXAS_Script.DW();
 		Aonatsu_GameData.InitBackLog();
-		NeXAS_Script.StartCoroutine(NeXAS_Script.SetFlg(Aonatsu_Enum.FLG_EVENTMODE, new int[1], false));
+		NeXAS_Script.StartCoroutine(NeXAS_Script.SetFlg(Aonatsu_Enum.FLG_EVENTMODE, new int[1]));
 		NeXAS_Script.HideMenu();
 		NeXAS_ScriptExecuter.LoadSimpleScript("Title", "TITLEBANK_BACK", -1);
 		NeXAS_ScriptExecuter.ClrPuseScript();
@@ -2211,8 +2211,8 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 				0,
 				100
 			}));
-			GallanexUIController.HideBlack(0.25f, null, 0f, false);
-		}, false);
+			GallanexUIController.HideBlack(0.25f, null, 0f);
+		});
 	}
 
 	/// <summary>

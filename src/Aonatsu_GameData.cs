@@ -162,7 +162,7 @@ public class Aonatsu_GameData
 	/// <summary>
 	/// Inserts a battle time into the three-entry ranking for _idstr, creating the entry if needed.
 	/// Lower is better, and a stored time of 0 counts as an empty slot. Returns the rank taken, or
-	/// RES_RANK_01_CNT when the time did not place.
+	/// RES_RANK_CNT when the time did not place.
 	/// </summary>
 	public static Aonatsu_SystemInfo.RES_RANK_STS UpdateBtltm(string _idstr, Aonatsu_SystemInfo.RES_Time _btltm)
 	{
@@ -170,7 +170,7 @@ public class Aonatsu_GameData
 		// Time as hundredths of a second. For example, 1 min 2 s 34 gives 6000 + 200 + 34 = 6234.
 		int newTime = _btltm.min * 60 * 100 + _btltm.sec * 100 + _btltm.mil;
 		Aonatsu_SystemInfo.RES_RANK_STS rank = Aonatsu_SystemInfo.RES_RANK_STS.RES_RANK_NO1;
-		for (; rank < Aonatsu_SystemInfo.RES_RANK_STS.RES_RANK_01_CNT; rank++)
+		for (; rank < Aonatsu_SystemInfo.RES_RANK_STS.RES_RANK_CNT; rank++)
 		{
 			int rankTime = Aonatsu_GameData._SystemData._Top3List[resultIx]._btltm[(int)rank].min * 60 * 100 + Aonatsu_GameData._SystemData._Top3List[resultIx]._btltm[(int)rank].sec * 100 + Aonatsu_GameData._SystemData._Top3List[resultIx]._btltm[(int)rank].mil;
 			// With <=, an equal time takes the higher rank and pushes the older record down.
@@ -200,7 +200,7 @@ public class Aonatsu_GameData
 	{
 		int resultIx = Aonatsu_GameData._ChkResultTbl(_idstr);
 		Aonatsu_SystemInfo.RES_RANK_STS rank = Aonatsu_SystemInfo.RES_RANK_STS.RES_RANK_NO1;
-		for (; rank < Aonatsu_SystemInfo.RES_RANK_STS.RES_RANK_01_CNT; rank++)
+		for (; rank < Aonatsu_SystemInfo.RES_RANK_STS.RES_RANK_CNT; rank++)
 		{
 			int rankForce = Aonatsu_GameData._SystemData._Top3List[resultIx]._force[(int)rank];
 			if (_force >= rankForce)
@@ -225,7 +225,7 @@ public class Aonatsu_GameData
 	{
 		int resultIx = Aonatsu_GameData._ChkResultTbl(_idstr);
 		Aonatsu_SystemInfo.RES_RANK_STS rank = Aonatsu_SystemInfo.RES_RANK_STS.RES_RANK_NO1;
-		for (; rank < Aonatsu_SystemInfo.RES_RANK_STS.RES_RANK_01_CNT; rank++)
+		for (; rank < Aonatsu_SystemInfo.RES_RANK_STS.RES_RANK_CNT; rank++)
 		{
 			int rankCombo = Aonatsu_GameData._SystemData._Top3List[resultIx]._combo[(int)rank];
 			if (_combo >= rankCombo)
@@ -744,7 +744,7 @@ public class Aonatsu_GameData
 	/// </summary>
 	public static float GetMessageSpeed_DispTimePerChar()
 	{
-		if (Aonatsu_GameData.GetFastestDispIfKidoku() == Aonatsu_CnfInfo.MESSAGE_READSPEED_STS.MESSAGE_READSPEED_USE && GX4_AdvTextWindowMain.CurrentTextIsReaded)
+		if (Aonatsu_GameData.GetFastestDispIfKidoku() == Aonatsu_CnfInfo.MESSAGE_READSPEED_STS.MESSAGE_READSPEED_ON && GX4_AdvTextWindowMain.CurrentTextIsReaded)
 		{
 			return 0f;
 		}
@@ -1294,17 +1294,17 @@ public class Aonatsu_GameData
 	}
 
 	/// <summary>
-	/// Numbers below SYS_EXWEP_01_01_Gun or at 9 and above read as false and are ignored by
+	/// Numbers below SYS_EXWEP_KANOU or at 9 and above read as false and are ignored by
 	/// SetExWepTbl.
 	/// </summary>
 	public static bool GetExWepTbl(Aonatsu_SystemInfo.SYS_EXWEP_STS exwep_no)
 	{
-		return 9 > (int)exwep_no && exwep_no >= Aonatsu_SystemInfo.SYS_EXWEP_STS.SYS_EXWEP_01_01_Gun && Aonatsu_GameData._SystemData.ExWepTbl[(int)exwep_no];
+		return 9 > (int)exwep_no && exwep_no >= Aonatsu_SystemInfo.SYS_EXWEP_STS.SYS_EXWEP_KANOU && Aonatsu_GameData._SystemData.ExWepTbl[(int)exwep_no];
 	}
 
 	public static void SetExWepTbl(Aonatsu_SystemInfo.SYS_EXWEP_STS exwep_no)
 	{
-		if (9 > (int)exwep_no && exwep_no >= Aonatsu_SystemInfo.SYS_EXWEP_STS.SYS_EXWEP_01_01_Gun)
+		if (9 > (int)exwep_no && exwep_no >= Aonatsu_SystemInfo.SYS_EXWEP_STS.SYS_EXWEP_KANOU)
 		{
 			Aonatsu_GameData._SystemData.ExWepTbl[(int)exwep_no] = true;
 		}
@@ -1591,7 +1591,7 @@ public class Aonatsu_GameData
 		Aonatsu_GameData._PlayData._adv_backlog_PlayFlg_tbl[Aonatsu_GameData._PlayData._adv_backlog_top] = Aonatsu_GameData._Previous_adv_PlayFlg;
 		// Audio data is stored as the current reference, while visual data below is deep-copied.
 		Aonatsu_GameData._PlayData._adv_backlog_AudioSaveData_tbl[Aonatsu_GameData._PlayData._adv_backlog_top] = Aonatsu_AdvDisplayData.GetCurrent().AudioSaveData;
-		Aonatsu_GameData._PlayData._adv_backlog_VisualSaveData_tbl[Aonatsu_GameData._PlayData._adv_backlog_top] = DeepCopyHelper.DeepCopy<NeXAS_VisualSaveData>(Aonatsu_AdvDisplayData.GetCurrent().VisualSaveData);
+		Aonatsu_GameData._PlayData._adv_backlog_VisualSaveData_tbl[Aonatsu_GameData._PlayData._adv_backlog_top] = DeepCopyHelper.DeepCopy<PrivaNo_VisualSaveData>(Aonatsu_AdvDisplayData.GetCurrent().VisualSaveData);
 		Aonatsu_GameData._PlayData._adv_backlog_top++;
 		if (Aonatsu_GameData._PlayData._adv_backlog_top >= 256)
 		{
@@ -1757,7 +1757,7 @@ public class Aonatsu_GameData
 		return Aonatsu_GameData._PlayData._adv_backlog_PlayFlg_tbl[curIx];
 	}
 
-	public static NeXAS_VisualSaveData GetBackLogVisualSaveDataRev(ref int readix)
+	public static PrivaNo_VisualSaveData GetBackLogVisualSaveDataRev(ref int readix)
 	{
 		int curIx = readix % 256;
 		if (curIx == Aonatsu_GameData._PlayData._adv_backlog_top - 1)
@@ -2101,7 +2101,7 @@ public class Aonatsu_GameData
 		// Each reverse read advances readix, so it is reset to backNum before every read to get
 		// all parts from the same entry.
 		readix = backNum;
-		playSave.PlayInfo[2]._AdvDispData.VisualSaveData = DeepCopyHelper.DeepCopy<NeXAS_VisualSaveData>(Aonatsu_GameData.GetBackLogVisualSaveDataRev(ref readix));
+		playSave.PlayInfo[2]._AdvDispData.VisualSaveData = DeepCopyHelper.DeepCopy<PrivaNo_VisualSaveData>(Aonatsu_GameData.GetBackLogVisualSaveDataRev(ref readix));
 		readix = backNum;
 		playSave.PlayInfo[2]._AdvDispData.AudioSaveData = DeepCopyHelper.DeepCopy<GX4_AudioSaveData>(Aonatsu_GameData.GetBackLogAudioSaveDataRev(ref readix));
 		playSave.PlayInfo[2]._adv_bankname = backLogRev._adv_bankname;

@@ -142,7 +142,7 @@ public struct Aonatsu_PlayInfo
 	/// </summary>
 	public Aonatsu_PlayInfo.BACKLOG_DAT[]	_adv_backlog_tbl;
 	public List<List<ADV_PLAY_FLG>>		_adv_backlog_PlayFlg_tbl; 
-	public NeXAS_VisualSaveData[]			_adv_backlog_VisualSaveData_tbl;
+	public PrivaNo_VisualSaveData[]			_adv_backlog_VisualSaveData_tbl;
 	public GX4_AudioSaveData[]				_adv_backlog_AudioSaveData_tbl;
 	
 	
@@ -371,7 +371,7 @@ public struct Aonatsu_PlayInfo
 			_adv_backlog_PlayFlg_tbl.Add( new List<ADV_PLAY_FLG>() );
 		}
 		
-		_adv_backlog_VisualSaveData_tbl	= new NeXAS_VisualSaveData[ADV_BACKLOG_CNT];
+		_adv_backlog_VisualSaveData_tbl	= new PrivaNo_VisualSaveData[ADV_BACKLOG_CNT];
 		_adv_backlog_AudioSaveData_tbl	= new GX4_AudioSaveData[ADV_BACKLOG_CNT];
 		
 		_adv_backlog_top = 0;

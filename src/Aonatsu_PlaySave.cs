@@ -21,6 +21,15 @@ public struct Aonatsu_PlaySave
 		PLAY,
 		SAVE_CT 
 	}
+
+	/// <summary>
+	/// PlayInfo slot read as a save's header: SAVE_ADV_INFO is the play data slot (PLAY, 2) that
+	/// Aonatsu_GameData.Backup_PlayData writes with _adv_save_info before a save.
+	/// </summary>
+	public enum SAVE_PLAYDATA_SEQ
+	{
+		SAVE_ADV_INFO = (int)PLAY_STS.PLAY
+	}
 	
 	/** ゲーム再開データ 初期化 **/
 	public Aonatsu_PlaySave( int _dummy )

@@ -172,7 +172,7 @@ public class Aonatsu_SLPnlInfo : MonoBehaviour
         int no = value + currentPage * pointPerPageNum;
         // Loading has no page limit, so auto and quick saves can be loaded. An empty slot is
         // refused before any confirmation opens.
-        if (!NeXAS_SaveManager.ExistSaveData(no)) { SystemSeManager.SystemSePlay("systemse_fail"); return; }
+        if (!NeXAS_SaveManager.ExistSaveData(no, false, false)) { SystemSeManager.SystemSePlay("systemse_fail"); return; }
         StartCoroutine(Aonatsu_CheckWindow.ShowCheckWindow(
            () =>
            { 
@@ -507,8 +507,8 @@ public class Aonatsu_SLPnlInfo : MonoBehaviour
 
             // テキスト
             int chapter = 0;
-            // A "SelectEvent" bank maps its phase name to chapters 21 to 26, and any other bank is
-            // matched by script name to its index. The break after the switch also leaves the
+            // A "SelectEvent" bank maps its phase name to its select-screen row (ChapterIndex),
+            // and any other bank is matched by script name to its index. The break after the switch also leaves the
             // loop. An unknown name keeps chapter 0.
             for (int j = 0; j < NeXAS_Script.gChapterData.Length; j++)
             {

@@ -306,7 +306,7 @@ public class Aonatsu_Script_SelectEvent
                     {
                         // With the chapter-start setting on, the jump stops at the next event
                         // through LoadNextEvent instead of going straight to the choice screen.
-                        if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_WHENCHAPTERSTART_STS.JUMPNEXTCHOICE_WHENCHAPTERSTART_YES == Aonatsu_GameData.GetJumpNextChoiceWhenChapterStart())
+                        if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_CHAPTER_STS.JUMPNEXTCHOICE_CHAPTER_STOP == Aonatsu_GameData.GetJumpNextChoiceWhenChapterStart())
                         {
                             NeXAS_Script.StartCoroutine(NeXAS_ScriptExecuter.JumpClearDisplay(delegate
                             {
@@ -340,13 +340,13 @@ public class Aonatsu_Script_SelectEvent
                         GallanexUIController.ShowBlack(0.5f, null);
                     }, delegate
                     {
-                        if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_WHENCHAPTERSTART_STS.JUMPNEXTCHOICE_WHENCHAPTERSTART_YES == Aonatsu_GameData.GetJumpNextChoiceWhenChapterStart())
+                        if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_CHAPTER_STS.JUMPNEXTCHOICE_CHAPTER_STOP == Aonatsu_GameData.GetJumpNextChoiceWhenChapterStart())
                         {
                             // With the chapter-start setting on, event 3 is the only place in this
                             // range where the OP/ED setting can start the opening.
                             if (eventNo == 3)
                             {
-                                if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_OP == Aonatsu_GameData.GetJumpNextChoiceOPED())
+                                if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_STOP == Aonatsu_GameData.GetJumpNextChoiceOPED())
                                 {
                                     NeXAS_Script.StartCoroutine(NeXAS_ScriptExecuter.JumpClearDisplay(delegate
                                     {
@@ -376,7 +376,7 @@ public class Aonatsu_Script_SelectEvent
                             // get the opening check.
                             if (eventNo <= 3 || eventNo == 17 || eventNo == 23)
                             {
-                                if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_OP == Aonatsu_GameData.GetJumpNextChoiceOPED())
+                                if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_STOP == Aonatsu_GameData.GetJumpNextChoiceOPED())
                                 {
                                     NeXAS_Script.StartCoroutine(NeXAS_ScriptExecuter.JumpClearDisplay(delegate
                                     {
@@ -417,7 +417,7 @@ public class Aonatsu_Script_SelectEvent
                         GallanexUIController.ShowBlack(0.5f, null);
                     }, delegate
                     {
-                        if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_WHENCHAPTERSTART_STS.JUMPNEXTCHOICE_WHENCHAPTERSTART_YES == Aonatsu_GameData.GetJumpNextChoiceWhenChapterStart())
+                        if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_CHAPTER_STS.JUMPNEXTCHOICE_CHAPTER_STOP == Aonatsu_GameData.GetJumpNextChoiceWhenChapterStart())
                         {
                             NeXAS_Script.StartCoroutine(NeXAS_ScriptExecuter.JumpClearDisplay(delegate
                             {
@@ -449,7 +449,7 @@ public class Aonatsu_Script_SelectEvent
                         GallanexUIController.ShowBlack(0.5f, null);
                     }, delegate
                     {
-                        if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_WHENCHAPTERSTART_STS.JUMPNEXTCHOICE_WHENCHAPTERSTART_YES == Aonatsu_GameData.GetJumpNextChoiceWhenChapterStart())
+                        if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_CHAPTER_STS.JUMPNEXTCHOICE_CHAPTER_STOP == Aonatsu_GameData.GetJumpNextChoiceWhenChapterStart())
                         {
                             NeXAS_Script.StartCoroutine(NeXAS_ScriptExecuter.JumpClearDisplay(delegate
                             {
@@ -481,7 +481,7 @@ public class Aonatsu_Script_SelectEvent
                         GallanexUIController.ShowBlack(0.5f, null);
                     }, delegate
                     {
-                        if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_WHENCHAPTERSTART_STS.JUMPNEXTCHOICE_WHENCHAPTERSTART_YES == Aonatsu_GameData.GetJumpNextChoiceWhenChapterStart())
+                        if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_CHAPTER_STS.JUMPNEXTCHOICE_CHAPTER_STOP == Aonatsu_GameData.GetJumpNextChoiceWhenChapterStart())
                         {
                             NeXAS_Script.StartCoroutine(NeXAS_ScriptExecuter.JumpClearDisplay(delegate
                             {
@@ -513,7 +513,7 @@ public class Aonatsu_Script_SelectEvent
                         GallanexUIController.ShowBlack(0.5f, null);
                     }, delegate
                     {
-                        if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_WHENCHAPTERSTART_STS.JUMPNEXTCHOICE_WHENCHAPTERSTART_YES == Aonatsu_GameData.GetJumpNextChoiceWhenChapterStart())
+                        if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_CHAPTER_STS.JUMPNEXTCHOICE_CHAPTER_STOP == Aonatsu_GameData.GetJumpNextChoiceWhenChapterStart())
                         {
                             NeXAS_Script.StartCoroutine(NeXAS_ScriptExecuter.JumpClearDisplay(delegate
                             {
@@ -552,11 +552,11 @@ public class Aonatsu_Script_SelectEvent
                             GallanexUIController.ShowBlack(0.5f, null);
                         }, delegate
                         {
-                            if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_WHENCHAPTERSTART_STS.JUMPNEXTCHOICE_WHENCHAPTERSTART_YES == Aonatsu_GameData.GetJumpNextChoiceWhenChapterStart())
+                            if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_CHAPTER_STS.JUMPNEXTCHOICE_CHAPTER_STOP == Aonatsu_GameData.GetJumpNextChoiceWhenChapterStart())
                             {
                                 if (eventNo == 52)
                                 {
-                                    if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_OP == Aonatsu_GameData.GetJumpNextChoiceOPED())
+                                    if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_STOP == Aonatsu_GameData.GetJumpNextChoiceOPED())
                                     {
                                         NeXAS_Script.StartCoroutine(NeXAS_ScriptExecuter.JumpClearDisplay(delegate
                                         {
@@ -593,7 +593,7 @@ public class Aonatsu_Script_SelectEvent
                             }
                             else
                             {
-                                if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_OP == Aonatsu_GameData.GetJumpNextChoiceOPED())
+                                if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_STOP == Aonatsu_GameData.GetJumpNextChoiceOPED())
                                 {
                                     NeXAS_Script.StartCoroutine(NeXAS_ScriptExecuter.JumpClearDisplay(delegate
                                     {
@@ -633,11 +633,11 @@ public class Aonatsu_Script_SelectEvent
                             GallanexUIController.ShowBlack(0.5f, null);
                         }, delegate
                         {
-                            if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_WHENCHAPTERSTART_STS.JUMPNEXTCHOICE_WHENCHAPTERSTART_YES == Aonatsu_GameData.GetJumpNextChoiceWhenChapterStart())
+                            if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_CHAPTER_STS.JUMPNEXTCHOICE_CHAPTER_STOP == Aonatsu_GameData.GetJumpNextChoiceWhenChapterStart())
                             {
                                 if (eventNo == 69)
                                 {
-                                    if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_OP == Aonatsu_GameData.GetJumpNextChoiceOPED())
+                                    if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_STOP == Aonatsu_GameData.GetJumpNextChoiceOPED())
                                     {
                                         NeXAS_Script.StartCoroutine(NeXAS_ScriptExecuter.JumpClearDisplay(delegate
                                         {
@@ -662,7 +662,7 @@ public class Aonatsu_Script_SelectEvent
                             }
                             else
                             {
-                                if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_OP == Aonatsu_GameData.GetJumpNextChoiceOPED())
+                                if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_STOP == Aonatsu_GameData.GetJumpNextChoiceOPED())
                                 {
                                     NeXAS_Script.StartCoroutine(NeXAS_ScriptExecuter.JumpClearDisplay(delegate
                                     {
@@ -694,11 +694,11 @@ public class Aonatsu_Script_SelectEvent
                             GallanexUIController.ShowBlack(0.5f, null);
                         }, delegate
                         {
-                            if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_WHENCHAPTERSTART_STS.JUMPNEXTCHOICE_WHENCHAPTERSTART_YES == Aonatsu_GameData.GetJumpNextChoiceWhenChapterStart())
+                            if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_CHAPTER_STS.JUMPNEXTCHOICE_CHAPTER_STOP == Aonatsu_GameData.GetJumpNextChoiceWhenChapterStart())
                             {
                                 if (eventNo == 86)
                                 {
-                                    if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_OP == Aonatsu_GameData.GetJumpNextChoiceOPED())
+                                    if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_STOP == Aonatsu_GameData.GetJumpNextChoiceOPED())
                                     {
                                         NeXAS_Script.StartCoroutine(NeXAS_ScriptExecuter.JumpClearDisplay(delegate
                                         {
@@ -723,7 +723,7 @@ public class Aonatsu_Script_SelectEvent
                             }
                             else
                             {
-                                if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_OP == Aonatsu_GameData.GetJumpNextChoiceOPED())
+                                if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_STOP == Aonatsu_GameData.GetJumpNextChoiceOPED())
                                 {
                                     NeXAS_Script.StartCoroutine(NeXAS_ScriptExecuter.JumpClearDisplay(delegate
                                     {
@@ -759,7 +759,7 @@ public class Aonatsu_Script_SelectEvent
                             GallanexUIController.ShowBlack(0.5f, null);
                         }, delegate
                         {
-                            if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_WHENCHAPTERSTART_STS.JUMPNEXTCHOICE_WHENCHAPTERSTART_YES == Aonatsu_GameData.GetJumpNextChoiceWhenChapterStart())
+                            if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_CHAPTER_STS.JUMPNEXTCHOICE_CHAPTER_STOP == Aonatsu_GameData.GetJumpNextChoiceWhenChapterStart())
                             {
                                 NeXAS_Script.StartCoroutine(NeXAS_ScriptExecuter.JumpClearDisplay(delegate
                                 {
@@ -796,13 +796,13 @@ public class Aonatsu_Script_SelectEvent
                         GallanexUIController.ShowBlack(0.5f, null);
                     }, delegate
                     {
-                        if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_WHENCHAPTERSTART_STS.JUMPNEXTCHOICE_WHENCHAPTERSTART_YES == Aonatsu_GameData.GetJumpNextChoiceWhenChapterStart())
+                        if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_CHAPTER_STS.JUMPNEXTCHOICE_CHAPTER_STOP == Aonatsu_GameData.GetJumpNextChoiceWhenChapterStart())
                         {
                             // With the chapter-start setting on, only event 52 itself leads into
                             // 01_24. Earlier events in the range stop at the next event.
                             if (eventNo == 52)
                             {
-                                if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_OP == Aonatsu_GameData.GetJumpNextChoiceOPED())
+                                if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_STOP == Aonatsu_GameData.GetJumpNextChoiceOPED())
                                 {
                                     NeXAS_Script.StartCoroutine(NeXAS_ScriptExecuter.JumpClearDisplay(delegate
                                     {
@@ -835,7 +835,7 @@ public class Aonatsu_Script_SelectEvent
                         }
                         else
                         {
-                            if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_OP == Aonatsu_GameData.GetJumpNextChoiceOPED())
+                            if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_STOP == Aonatsu_GameData.GetJumpNextChoiceOPED())
                             {
                                 NeXAS_Script.StartCoroutine(NeXAS_ScriptExecuter.JumpClearDisplay(delegate
                                 {
@@ -877,11 +877,11 @@ public class Aonatsu_Script_SelectEvent
                         GallanexUIController.ShowBlack(0.5f, null);
                     }, delegate
                     {
-                        if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_WHENCHAPTERSTART_STS.JUMPNEXTCHOICE_WHENCHAPTERSTART_YES == Aonatsu_GameData.GetJumpNextChoiceWhenChapterStart())
+                        if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_CHAPTER_STS.JUMPNEXTCHOICE_CHAPTER_STOP == Aonatsu_GameData.GetJumpNextChoiceWhenChapterStart())
                         {
                             if (eventNo == 69)
                             {
-                                if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_OP == Aonatsu_GameData.GetJumpNextChoiceOPED())
+                                if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_STOP == Aonatsu_GameData.GetJumpNextChoiceOPED())
                                 {
                                     NeXAS_Script.StartCoroutine(NeXAS_ScriptExecuter.JumpClearDisplay(delegate
                                     {
@@ -906,7 +906,7 @@ public class Aonatsu_Script_SelectEvent
                         }
                         else
                         {
-                            if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_OP == Aonatsu_GameData.GetJumpNextChoiceOPED())
+                            if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_STOP == Aonatsu_GameData.GetJumpNextChoiceOPED())
                             {
                                 NeXAS_Script.StartCoroutine(NeXAS_ScriptExecuter.JumpClearDisplay(delegate
                                 {
@@ -941,11 +941,11 @@ public class Aonatsu_Script_SelectEvent
                         GallanexUIController.ShowBlack(0.5f, null);
                     }, delegate
                     {
-                        if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_WHENCHAPTERSTART_STS.JUMPNEXTCHOICE_WHENCHAPTERSTART_YES == Aonatsu_GameData.GetJumpNextChoiceWhenChapterStart())
+                        if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_CHAPTER_STS.JUMPNEXTCHOICE_CHAPTER_STOP == Aonatsu_GameData.GetJumpNextChoiceWhenChapterStart())
                         {
                             if (eventNo == 86)
                             {
-                                if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_OP == Aonatsu_GameData.GetJumpNextChoiceOPED())
+                                if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_STOP == Aonatsu_GameData.GetJumpNextChoiceOPED())
                                 {
                                     NeXAS_Script.StartCoroutine(NeXAS_ScriptExecuter.JumpClearDisplay(delegate
                                     {
@@ -970,7 +970,7 @@ public class Aonatsu_Script_SelectEvent
                         }
                         else
                         {
-                            if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_OP == Aonatsu_GameData.GetJumpNextChoiceOPED())
+                            if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_STOP == Aonatsu_GameData.GetJumpNextChoiceOPED())
                             {
                                 NeXAS_Script.StartCoroutine(NeXAS_ScriptExecuter.JumpClearDisplay(delegate
                                 {
@@ -1004,7 +1004,7 @@ public class Aonatsu_Script_SelectEvent
                     },
                     delegate
                     {
-                        if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_OP == Aonatsu_GameData.GetJumpNextChoiceOPED())
+                        if (Aonatsu_CnfInfo.JUMPNEXTCHOICE_OPED_STS.JUMPNEXTCHOICE_OPED_STOP == Aonatsu_GameData.GetJumpNextChoiceOPED())
                         {
                             NeXAS_Script.StartCoroutine(NeXAS_ScriptExecuter.JumpClearDisplay(delegate
                             {
@@ -1446,7 +1446,7 @@ public class Aonatsu_Script_SelectEvent
         // The autosave runs only after WaitObject, once the screen is fully shown and before the
         // buttons are live.
         yield return NeXAS_Script.WaitObject();
-        if (Aonatsu_GameData._ConfigData.AutosaveSelect == Aonatsu_CnfInfo.AUTOSAVESELECT_STATUS.AUTOSAVESELECT_ON)
+        if (Aonatsu_GameData._ConfigData.AutosaveSelect == Aonatsu_CnfInfo.AUTOSAVE_SELECT_STS.AUTOSAVE_SELECT_USE)
         {
             NeXAS_SaveManager.SavePlaydatAuto();
         }

@@ -294,7 +294,7 @@ public class Aonatsu_Script_Title {
         NeXAS_Script.ButtonObject(14, "", 1, 1, 1);
         NeXAS_Script.ButtonObject(15, "", 1, 1, 1);
         NeXAS_Script.ButtonObject(16, "", 1, 1, 1);
-        if (Aonatsu._Edition == Aonatsu.Edition.BRANOVIK) {
+        if (Aonatsu._Edition == Aonatsu.Edition.GIGA) {
             NeXAS_Script.ButtonObject(17, "", 1, 1, 1);
         }
         NeXAS_Script.ButtonObject(18, "", 1, 1, 1);

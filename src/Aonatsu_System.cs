@@ -203,7 +203,10 @@ public class Aonatsu_System : MonoBehaviour {
         G_SaveLoadF = false;
         G_LoadFileNo = -1;
 
-        g_gameMode = GAME_MODE.INIT;
+        // GameEntry runs the one boot (system, config and read files, auto load, title script), so
+        // this starts at the title and _GameFuncInit's second boot, which stopped that title
+        // script and wiped an auto-loaded game, does not run.
+        g_gameMode = GAME_MODE.TITLE;
         g_gameModeSub = (int)INIT_SUB_STS.INIT;
         g_startFC = false;
 
@@ -676,7 +679,7 @@ public class Aonatsu_System : MonoBehaviour {
 
             //システムファイルロード
             NeXAS_SaveManager.SYSLOAD_STS _sysld_sts = NeXAS_SaveManager.LoadSystemMenu();
-            if (_sysld_sts == NeXAS_SaveManager.SYSLOAD_STS.SYSLOAD_SUCCESS) {
+            if (_sysld_sts == NeXAS_SaveManager.SYSLOAD_STS.SYSLOAD_OK) {
                 //次へ
                 _SetSubMode((int)INIT_SUB_STS.CNFLOAD);
             } else if (_sysld_sts == NeXAS_SaveManager.SYSLOAD_STS.SYSLOAD_NOTFOUND) {
@@ -698,7 +701,7 @@ public class Aonatsu_System : MonoBehaviour {
             case (int)INIT_SUB_STS.CNFLOAD:
             //コンフィグファイルロード
             NeXAS_SaveManager.CNFLOAD_STS _cnfld_sts = NeXAS_SaveManager.LoadConfigMenu();
-            if (_cnfld_sts == NeXAS_SaveManager.CNFLOAD_STS.CNFLOAD_SUCCESS) {
+            if (_cnfld_sts == NeXAS_SaveManager.CNFLOAD_STS.CNFLOAD_OK) {
                 //次へ
                 _SetSubMode((int)INIT_SUB_STS.AUTOLOAD);
             } else if (_cnfld_sts == NeXAS_SaveManager.CNFLOAD_STS.CNFLOAD_NOTFOUND) {
@@ -719,10 +722,10 @@ public class Aonatsu_System : MonoBehaviour {
             //自動ロード
             case (int)INIT_SUB_STS.AUTOLOAD:
             //自動ロードチェック
-            if (Aonatsu_GameData.GetAutoloadType() == AonatsuCommonFlag.FLAG_OFF)      //している
+            if (Aonatsu_GameData.GetAutoloadType() == Aonatsu_CnfInfo.OPTION_AUTO_STS.OPTION_AUTOLOAD_USE)      //している
             {
-                // Reached only when GetAutoloadType returns FLAG_OFF. A last number of -1 is
-                // treated as no save to resume.
+                // Reached only when auto load is in use. A last number of -1 is treated as no
+                // save to resume.
                 int _lastno = Aonatsu_GameData.GetLastNo();
                 int _fileno = _lastno;
                 if (_lastno != -1)                                                                          //データあり
@@ -822,7 +825,7 @@ public class Aonatsu_System : MonoBehaviour {
             _CheckLoopStart();
 
             //スクリプト再生へ
-            Aonatsu_GameData.SetSystemMode(Aonatsu_CnfInfo.SYSTEM_GET_MODE_STS.SYSTEM_GET_MODE_NONE);
+            Aonatsu_GameData.SetSystemMode(AO_MENUDEF.SYS_MODE_SCRIPT);
             _StartScript();
             break;
         }
@@ -1227,7 +1230,7 @@ public class Aonatsu_System : MonoBehaviour {
 
     public static void Menu_PlayBgm(int _bgmID) {
         // Runs on the persistent instance, so the fade continues across scene loads.
-        _instance.StartCoroutine(GX4_AudioManager.FadePlayBGM(_bgmID, 100, 100, 0, 0, 100));
+        _instance.StartCoroutine(GX4_AudioManager.FadePlayBGM(_bgmID, 100, 100, 0, 0, 100, 0));
     }
 
     public static void Menu_StopBgm() {

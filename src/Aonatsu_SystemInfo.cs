@@ -224,6 +224,7 @@ public struct Aonatsu_SystemInfo {
     }
 
     /// 対戦用構造体
+    [System.Serializable]
     public struct RES_Time {
         public int min;
         public int sec;

@@ -124,7 +124,7 @@ public class ControlBar : MonoBehaviour
 		}
 
 		// AUTOSKIP演出中リターン
-		if (AutoSkipMode.Mode != AutoSkipMode.AUTOSKIPMODE_STS.FREE || Aonatsu_System.GetSkipA() || Menu == MENU_STS.AUTOSKIP)
+		if (AutoSkipMode._ControlBar != AutoSkipMode.AUTOSKIPMODE_STS.FREE || Aonatsu_System.GetSkipA() || Menu == MENU_STS.AUTOSKIP)
 		{
 			return;
 		}

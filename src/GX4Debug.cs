@@ -30,6 +30,8 @@ public static class GX4Debug
         {
             return;
         }
+
+        Debug.Log(message);
     }
 
     /// <summary>

@@ -5,7 +5,8 @@ using System.Collections.Generic;
 public static class GX4_AudioClipManager
 {
     /// <summary>
-    /// A key mapped to null means a load is in progress. Every key is lowercased.
+    /// A key mapped to null means a load is in progress. Every key is lowercased and has no
+    /// extension, as the clip's name, which the SE managers hand to NoticePlayEndAndGC.
     /// </summary>
     static Dictionary<string, AudioClipContainer> SeClipCache = new Dictionary<string, AudioClipContainer>();
     public class AudioClipContainer
@@ -23,7 +24,8 @@ public static class GX4_AudioClipManager
     {
         // Keys are lowercased here and in NoticePlayEndAndGC, so both must agree for counting to
         // work.
-        _seName = _seName.ToLower();
+        string _seFile = _seName.ToLower();
+        _seName = System.IO.Path.GetFileNameWithoutExtension(_seFile);
 
         if (SeClipCache.ContainsKey(_seName))
         {
@@ -51,14 +53,14 @@ public static class GX4_AudioClipManager
 
             //Resourcesディレクトリ内のSEをロード
             AudioClip _clip = null;
-            var _seDataPath = Script.PATH_SE + _seName;
+            var _seDataPath = Script.PATH_SE + _seFile;
             // Drops the last four characters, e.g. "x.wav" becomes "x", because Resources.Load
             // takes a path without its extension.
             _seDataPath = _seDataPath.Substring(0, _seDataPath.Length - 4).Trim();
             _clip = Resources.Load<AudioClip>(_seDataPath);
             if (_clip == null)
             {
-                _seDataPath = Script.PATH_SYSTEM + _seName;
+                _seDataPath = Script.PATH_SYSTEM + _seFile;
                 _seDataPath = _seDataPath.Substring(0, _seDataPath.Length - 4).Trim();
                 _clip = Resources.Load<AudioClip>(_seDataPath);
             }

@@ -104,7 +104,7 @@ public class GX4_AudioManager : MonoBehaviour {
 		get {
 			// Returns the voice ducking factor only when the setting allows lowering BGM during
 			// voice. Otherwise it returns 1.0, meaning no ducking.
-			return (Aonatsu_GameData.GetDownBGMWhenPlayingVoice() == Aonatsu_CnfInfo.SOUND_VOL_DOWN.OK) ? _playingVoiceVol : 1.0f;
+			return (Aonatsu_GameData.GetDownBGMWhenPlayingVoice() == Aonatsu_CnfInfo.VOLUME_BGMDOWN_STS.VOLUME_BGMDOWN_ON) ? _playingVoiceVol : 1.0f;
 		}
 	}
 
@@ -114,7 +114,7 @@ public class GX4_AudioManager : MonoBehaviour {
 	/// <value>The user SE vol to voice play.</value>
 	public static float UserSEVol_PlayingVoice {
 		get {
-			return (Aonatsu_GameData.GetDownNeXASSEWhenPlayingVoice() == Aonatsu_CnfInfo.SOUND_VOL_DOWN.OK) ? _playingVoiceVol : 1.0f;
+			return (Aonatsu_GameData.GetDownNeXASSEWhenPlayingVoice() == Aonatsu_CnfInfo.VOLUME_SEDOWN_STS.VOLUME_SEDOWN_ON) ? _playingVoiceVol : 1.0f;
 		}
 	}
 
@@ -126,7 +126,7 @@ public class GX4_AudioManager : MonoBehaviour {
     {
         get
         {
-            return (Aonatsu_GameData.GetSeVolumeDownWhenIngameVoice() == Aonatsu_CnfInfo.SOUND_VOL_DOWN.OK) ? _playingVoiceVol : 1.0f;
+            return (Aonatsu_GameData.GetSeVolumeDownWhenIngameVoice() == Aonatsu_CnfInfo.GAMEOPT_SEDOWN_STS.GAMEOPT_SEDOWN_ON) ? _playingVoiceVol : 1.0f;
         }
     }
 
@@ -379,9 +379,9 @@ public class GX4_AudioManager : MonoBehaviour {
         CurrentAudioData.BgmFadeVolume = _targetVolume;
 
         // _fadeTime is in hundredths of a second here, so 150 gives 1.5 seconds. This fade acts
-        // only on the primary channel.
+        // only on the primary channel. The target is scaled by the track's DefaultVolume, as in FadePlayBGM.
         float _seconds = (float)_fadeTime / 100;
-        float _volume = (float)_targetVolume / 100;
+        float _volume = (float)((_targetVolume * NeXAS_Script.gBgmData[_BGMNo].DefaultVolume) / 100) / 100;
 
 		_instance.StartCoroutine(_instance._BGMChannelPrimary.FadeBGMVolume (_seconds, _volume));
 	}

@@ -121,7 +121,7 @@ public class GX4_InputManager : MonoBehaviour
             return false;
         }
         
-        if (GallanexUIController._UIState != GallanexUIController.UI_State.NORMAL)
+        if (GallanexUIController._UIState != ENUM_UISTATE.NORMAL)
         {
             return false;
         }
@@ -155,7 +155,7 @@ public class GX4_InputManager : MonoBehaviour
             return;
         }
 
-        if (Aonatsu_GameData.GetContinuePressToSkipMessage() == Aonatsu_CnfInfo.CONTINUE_PRESS.CONTINUE_PRESS_OFF)
+        if (Aonatsu_GameData.GetContinuePressToSkipMessage() == Aonatsu_CnfInfo.MESSAGE_TEXTSKIP_STS.MESSAGE_TEXTSKIP_OFF)
         {
             // Clears a held state left over when no advance input or left button is still down.
             _instance.OnReleasedMessageAdvanceButton();
@@ -167,7 +167,7 @@ public class GX4_InputManager : MonoBehaviour
                 // only when skip-all is set.
                 if (AdvKeyPressingTime > 1.5f && !Aonatsu_System.ChkMenuExec())
                 {
-                    if (Aonatsu_GameData.GetMessageSkipConf() == Aonatsu_CnfInfo.MESSAGE_SKIP.MESSAGE_SKIP_ALL)
+                    if (Aonatsu_GameData.GetMessageSkipConf() == Aonatsu_CnfInfo.MESSAGE_MSGSKIP_STS.MESSAGE_MSGSKIP_ALL)
                     {
                         EmitOnPressedKeyAdvanceEvent();
                         return;

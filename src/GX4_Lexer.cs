@@ -26,6 +26,7 @@ public class GX4_Lexer
     }
     public enum TOKEN_TYPE
     {
+        NONE,               // a word that matches no token (names, numbers)
         KEYWORD,
         EOL,
         ENUM,
@@ -252,7 +253,7 @@ public class GX4_Lexer
         {
             lexList.Add(NEW_EOL_LEX());
         }
-        token_type = TOKEN_TYPE.KEYWORD;
+        token_type = TOKEN_TYPE.NONE;
         word = "";
     }
 

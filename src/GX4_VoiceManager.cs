@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
+using NORVIRIX;
 
 /// <summary>
 /// Plays the main character voice and looping per-character voices. Initialize expects at least two
@@ -72,9 +73,9 @@ public class GX4_VoiceManager : MonoBehaviour
             return;
         }
 
-        // Effective volume is master × voice × per-character volume, e.g. 0.8 × 0.5 × 1.0 = 0.4.
-        // The character volume table is indexed by cur_CharaID - 1.
-        _VoiceChannelMain.volume = GX4_AudioManager.UserMasterVolume * GX4_AudioManager.UserVoiceVolume * GX4_AudioManager.GetCharaVolume(cur_CharaID - 1);
+        // Effective volume is master × voice × per-character volume × the volume set by SetViceVolume,
+        // e.g. 0.8 × 0.5 × 1.0 × 1.0 = 0.4. The character volume table is indexed by cur_CharaID - 1.
+        _VoiceChannelMain.volume = GX4_AudioManager.UserMasterVolume * GX4_AudioManager.UserVoiceVolume * GX4_AudioManager.GetCharaVolume(cur_CharaID - 1) * _VoiceVolume;
 
         if (_LoopVoiceFadeVolumes != null)
         {
@@ -107,6 +108,8 @@ public class GX4_VoiceManager : MonoBehaviour
     public static System.Collections.IEnumerator VoicePlay(int charaID, string voiceID, bool _waitVoice, bool execStop)
     {
         cur_CharaID = charaID;
+        // A message's @o volume is set after its voice starts and holds for that voice only.
+        _VoiceVolume = 1f;
 
         AudioClip voice = null;
 
@@ -277,8 +280,11 @@ public class GX4_VoiceManager : MonoBehaviour
     // ボイスのボリューム設定
     public static void SetViceVolume(float _volume)
     {
-        _instance._VoiceChannelMain.volume = _volume;
+        _VoiceVolume = _volume;
     }
+
+    // Set by SetViceVolume, applied by Update, reset by each VoicePlay.
+    static float _VoiceVolume = 1f;
 
     // ボイスのロック
     public System.Collections.IEnumerator WaitVoice(float _time)
@@ -314,7 +320,7 @@ public class GX4_VoiceManager : MonoBehaviour
         AudioSource _target = GetLoopVoiceAudioSource(_charaNo);
 
         AudioClip voice = null;
-        yield return _instance.StartCoroutine(GX4_AssetPackageManager.LoadVoiceAsync(voiceID, (_c) => { voice = _c; }));
+        voice = GallanexAssetPackageManager.LoadVoice(voiceID);
 
         if (_target.isPlaying)
         {
@@ -367,7 +373,7 @@ public class GX4_VoiceManager : MonoBehaviour
         AudioSource _target = GetLoopVoiceAudioSource(_charaNo);
 
         AudioClip voice = null;
-        yield return _instance.StartCoroutine(GX4_AssetPackageManager.LoadVoiceAsync(_voiceID, (_c) => { voice = _c; }));
+        voice = GallanexAssetPackageManager.LoadVoice(_voiceID);
 
         if (_target.isPlaying)
         {

@@ -140,7 +140,7 @@ public class GallanexUIController : MonoBehaviour
 			}
 			break;
 		case ENUM_QUICKCONFIG.OFF:
-			if (Input.mousePosition.x <= 330f * num && Input.mousePosition.y <= 420f * num && Aonatsu_GameData._ConfigData.OptionQuick == Aonatsu_CnfInfo.OPTION_QUICK.OPTION_QUICK_ON)
+			if (Input.mousePosition.x <= 330f * num && Input.mousePosition.y <= 420f * num && Aonatsu_GameData._ConfigData.OptionQuick == Aonatsu_CnfInfo.OPTION_QUICK_STS.OPTION_QUICK_USE)
 			{
 				this.ShowQuickConfig();
 			}

@@ -77,7 +77,7 @@ public class Gallanex_InputManager : MonoBehaviour
 
 
         /* ここからはマウスジェスチャー */
-        if (Aonatsu_MenuInput.MouseChkTrg(ENUM_MOUSE.MOUSE_MAX))
+        if (IXLEVEX_MenuInput.MouseChkTrg(ENUM_MOUSE.MOUSE_MAX))
         {
             MouseGesture.StartMouseGesture();
         }
@@ -104,16 +104,16 @@ public class Gallanex_InputManager : MonoBehaviour
 
     private static void CheckAndEmitKey(ENUM_KEY _key)
     {
-        if (Aonatsu_MenuInput.KeyChkTrg(_key))
+        if (IXLEVEX_MenuInput.KeyChkTrg(_key))
         {
         }
 
-        if (Aonatsu_MenuInput.KeyChkTrg(_key) && OnKeyPress != null)
+        if (IXLEVEX_MenuInput.KeyChkTrg(_key) && OnKeyPress != null)
         {
             OnKeyPress(_key);
         }
 
-        if (Aonatsu_MenuInput.KeyChkUp(_key) && OnKeyUp != null)
+        if (IXLEVEX_MenuInput.KeyChkUp(_key) && OnKeyUp != null)
         {
             OnKeyUp(_key);
         }
@@ -121,16 +121,16 @@ public class Gallanex_InputManager : MonoBehaviour
 
     private static void CheckAndEmitMouse(ENUM_MOUSE _mouse)
     {
-        if (Aonatsu_MenuInput.MouseChkTrg(_mouse))
+        if (IXLEVEX_MenuInput.MouseChkTrg(_mouse))
         {
         }
 
-        if (Aonatsu_MenuInput.MouseChkTrg(_mouse) && OnMousePress != null)
+        if (IXLEVEX_MenuInput.MouseChkTrg(_mouse) && OnMousePress != null)
         {
             OnMousePress(_mouse);
         }
 
-        if (Aonatsu_MenuInput.MouseChkUp(_mouse) && OnMouseUp != null)
+        if (IXLEVEX_MenuInput.MouseChkUp(_mouse) && OnMouseUp != null)
         {
             OnMouseUp(_mouse);
         }

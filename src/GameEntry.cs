@@ -99,10 +99,16 @@ public class GameEntry : MonoBehaviour
         if (timeCount == 1)
         {
             //システムメニューの読み込み
-            NeXAS_SaveManager.LoadSystemMenu();
-      
+            // A first run finds neither file, so the defaults are written out then.
+            if (NeXAS_SaveManager.LoadSystemMenu() == NeXAS_SaveManager.SYSLOAD_STS.SYSLOAD_NOTFOUND)
+            {
+                NeXAS_SaveManager.SaveSystemMenu();
+            }
 
-            NeXAS_SaveManager.LoadConfigMenu();
+            if (NeXAS_SaveManager.LoadConfigMenu() == NeXAS_SaveManager.CNFLOAD_STS.CNFLOAD_NOTFOUND)
+            {
+                NeXAS_SaveManager.SaveConfigMenu();
+            }
 
             NeXAS_Settings.AutoModeSpeed = Aonatsu_GameData.GetAutoSpeed();
             NeXAS_Settings.SkipModeSpeed = Aonatsu_GameData.GetSkipSpeed();
@@ -129,7 +135,7 @@ public class GameEntry : MonoBehaviour
             {
                 // Resumes the last save only when auto-load is on and a last save number exists,
                 // -1 meaning none. Otherwise the title script starts.
-                if (Aonatsu_GameData._ConfigData.OptionAutoLoad == OPTION_AUTOLOAD.ON && Aonatsu_GameData.GetLastNo() != -1)
+                if (Aonatsu_GameData._ConfigData.OptionAutoLoad == Aonatsu_CnfInfo.OPTION_AUTOLOAD_STS.OPTION_AUTOLOAD_ON && Aonatsu_GameData.GetLastNo() != -1)
                 {
                     //オートロード、直近があったらロードしてスクリプトスタート！
                     NeXAS_SaveManager.LoadPlaydatUser(Aonatsu_GameData.GetLastNo());

@@ -91,6 +91,32 @@ public class IXLEVEX_MenuInput : MonoBehaviour {
 
     private static IXLEVEX_MenuInput _instance;
 
+    // ENUM_KEY order: the Unity key each ENUM_KEY value stands for.
+    private static readonly KeyCode[] ENUM_KEY_CODE = {
+        KeyCode.Escape, KeyCode.F1, KeyCode.F2, KeyCode.F3, KeyCode.F4, KeyCode.F5, KeyCode.F6, KeyCode.F7,
+        KeyCode.F8, KeyCode.F9, KeyCode.F10, KeyCode.F11, KeyCode.F12,
+        KeyCode.Alpha1, KeyCode.Alpha2, KeyCode.Alpha3, KeyCode.Alpha4, KeyCode.Alpha5, KeyCode.Alpha6,
+        KeyCode.Alpha7, KeyCode.Alpha8, KeyCode.Alpha9, KeyCode.Alpha0, KeyCode.Equals, KeyCode.Caret,
+        KeyCode.Dollar, KeyCode.Backspace, KeyCode.Tab, KeyCode.Q, KeyCode.W, KeyCode.E, KeyCode.R, KeyCode.T,
+        KeyCode.Y, KeyCode.U, KeyCode.I, KeyCode.O, KeyCode.P, KeyCode.At, KeyCode.LeftBracket, KeyCode.Return,
+        KeyCode.CapsLock, KeyCode.A, KeyCode.S, KeyCode.D, KeyCode.F, KeyCode.G, KeyCode.H, KeyCode.J,
+        KeyCode.K, KeyCode.L, KeyCode.Plus, KeyCode.Asterisk, KeyCode.RightBracket, KeyCode.LeftShift,
+        KeyCode.Z, KeyCode.X, KeyCode.C, KeyCode.V, KeyCode.B, KeyCode.N, KeyCode.M, KeyCode.Less,
+        KeyCode.Greater, KeyCode.Question, KeyCode.Underscore, KeyCode.RightShift, KeyCode.LeftControl,
+        KeyCode.Space, KeyCode.RightControl,
+        KeyCode.KeypadDivide, KeyCode.KeypadMultiply, KeyCode.KeypadMinus, KeyCode.KeypadPlus,
+        KeyCode.KeypadEnter, KeyCode.Keypad0, KeyCode.KeypadPeriod, KeyCode.Keypad7, KeyCode.Keypad8,
+        KeyCode.Keypad9, KeyCode.Keypad4, KeyCode.Keypad5, KeyCode.Keypad6, KeyCode.Keypad1, KeyCode.Keypad2,
+        KeyCode.Keypad3,
+    };
+
+    // Per key and per button states (ENUM_KEY has more keys than the mask has bits): this frame's
+    // and last frame's, indexed by ENUM_KEY and ENUM_MOUSE (MOUSE_MAX, the drag, included).
+    private bool[] _KeyNowTbl = new bool[(int)ENUM_KEY.KEY_MAX];
+    private bool[] _KeyOldTbl = new bool[(int)ENUM_KEY.KEY_MAX];
+    private bool[] _MouseNowTbl = new bool[(int)ENUM_MOUSE.MOUSE_MAX + 1];
+    private bool[] _MouseOldTbl = new bool[(int)ENUM_MOUSE.MOUSE_MAX + 1];
+
     [SerializeField] private bool isInitialized = false;
 
     /// 初期化が済んでいない場合は、初期化実行
@@ -193,7 +219,7 @@ public class IXLEVEX_MenuInput : MonoBehaviour {
         }
 
         // 上下左右をパッドでもチェック
-        if (Aonatsu_GameData.GetJoypadUseSts() == JOYPAD_USE_STS.JOYPAD_USE_ON) {
+        if (Aonatsu_GameData.GetJoypadUseSts() == Aonatsu_CnfInfo.JOYPAD_USE_STS.JOYPAD_USE_ON) {
             if (_FirstV > 0.25f) {
                 _KeyNow |= 1 << (int)IXLEVEX_MenuInput.MENU_KEY_STS.MENU_KEY_UP;
             }
@@ -207,22 +233,22 @@ public class IXLEVEX_MenuInput : MonoBehaviour {
                 _KeyNow |= 1 << (int)IXLEVEX_MenuInput.MENU_KEY_STS.MENU_KEY_LT;
             }
             // Aとかも
-            if (Input.GetKey(_cnfInfo.JoypadBotTbl[(int)CNF_JOYBOT_TYPE.CNF_JOYBOT_A])) {
+            if (Input.GetKey(_cnfInfo.JoypadBotTbl[(int)Aonatsu_CnfInfo.JOYPAD_BOT_STS.JOYPAD_BOT_A])) {
                 _KeyNow |= 1 << (int)IXLEVEX_MenuInput.MENU_KEY_STS.MENU_KEY_A;
             }
-            if (Input.GetKey(_cnfInfo.JoypadBotTbl[(int)CNF_JOYBOT_TYPE.CNF_JOYBOT_B])) {
+            if (Input.GetKey(_cnfInfo.JoypadBotTbl[(int)Aonatsu_CnfInfo.JOYPAD_BOT_STS.JOYPAD_BOT_B])) {
                 _KeyNow |= 1 << (int)IXLEVEX_MenuInput.MENU_KEY_STS.MENU_KEY_B;
             }
-            if (Input.GetKey(_cnfInfo.JoypadBotTbl[(int)CNF_JOYBOT_TYPE.CNF_JOYBOT_C])) {
+            if (Input.GetKey(_cnfInfo.JoypadBotTbl[(int)Aonatsu_CnfInfo.JOYPAD_BOT_STS.JOYPAD_BOT_C])) {
                 _KeyNow |= 1 << (int)IXLEVEX_MenuInput.MENU_KEY_STS.MENU_KEY_C;
             }
-            if (Input.GetKey(_cnfInfo.JoypadBotTbl[(int)CNF_JOYBOT_TYPE.CNF_JOYBOT_D])) {
+            if (Input.GetKey(_cnfInfo.JoypadBotTbl[(int)Aonatsu_CnfInfo.JOYPAD_BOT_STS.JOYPAD_BOT_D])) {
                 _KeyNow |= 1 << (int)IXLEVEX_MenuInput.MENU_KEY_STS.MENU_KEY_D;
             }
-            if (Input.GetKey(_cnfInfo.JoypadBotTbl[(int)CNF_JOYBOT_TYPE.CNF_JOYBOT_E])) {
+            if (Input.GetKey(_cnfInfo.JoypadBotTbl[(int)Aonatsu_CnfInfo.JOYPAD_BOT_STS.JOYPAD_BOT_E])) {
                 _KeyNow |= 1 << (int)IXLEVEX_MenuInput.MENU_KEY_STS.MENU_KEY_E;
             }
-            if (Input.GetKey(_cnfInfo.JoypadBotTbl[(int)CNF_JOYBOT_TYPE.CNF_JOYBOT_START])) {
+            if (Input.GetKey(_cnfInfo.JoypadBotTbl[(int)Aonatsu_CnfInfo.JOYPAD_BOT_STS.JOYPAD_BOT_ST])) {
                 _KeyNow |= 1 << (int)IXLEVEX_MenuInput.MENU_KEY_STS.MENU_KEY_START;
             }
         }
@@ -242,19 +268,19 @@ public class IXLEVEX_MenuInput : MonoBehaviour {
             _KeyNow |= 1 << (int)IXLEVEX_MenuInput.MENU_KEY_STS.MENU_KEY_LT;
         }
         // A,B,C,D,E
-        if (Input.GetKey(_cnfInfo.KeyboardBotTbl[(int)CNF_KEYBOT_TYPE.CNF_KEYBOT_A])) {
+        if (Input.GetKey(_cnfInfo.KeyboardBotTbl[(int)Aonatsu_CnfInfo.KEYBOARD_BOT_STS.KEYBOARD_BOT_A])) {
             _KeyNow |= 1 << (int)IXLEVEX_MenuInput.MENU_KEY_STS.MENU_KEY_A;
         }
-        if (Input.GetKey(_cnfInfo.KeyboardBotTbl[(int)CNF_KEYBOT_TYPE.CNF_KEYBOT_B])) {
+        if (Input.GetKey(_cnfInfo.KeyboardBotTbl[(int)Aonatsu_CnfInfo.KEYBOARD_BOT_STS.KEYBOARD_BOT_B])) {
             _KeyNow |= 1 << (int)IXLEVEX_MenuInput.MENU_KEY_STS.MENU_KEY_B;
         }
-        if (Input.GetKey(_cnfInfo.KeyboardBotTbl[(int)CNF_KEYBOT_TYPE.CNF_KEYBOT_C])) {
+        if (Input.GetKey(_cnfInfo.KeyboardBotTbl[(int)Aonatsu_CnfInfo.KEYBOARD_BOT_STS.KEYBOARD_BOT_C])) {
             _KeyNow |= 1 << (int)IXLEVEX_MenuInput.MENU_KEY_STS.MENU_KEY_C;
         }
-        if (Input.GetKey(_cnfInfo.KeyboardBotTbl[(int)CNF_KEYBOT_TYPE.CNF_KEYBOT_D])) {
+        if (Input.GetKey(_cnfInfo.KeyboardBotTbl[(int)Aonatsu_CnfInfo.KEYBOARD_BOT_STS.KEYBOARD_BOT_D])) {
             _KeyNow |= 1 << (int)IXLEVEX_MenuInput.MENU_KEY_STS.MENU_KEY_D;
         }
-        if (Input.GetKey(_cnfInfo.KeyboardBotTbl[(int)CNF_KEYBOT_TYPE.CNF_KEYBOT_E])) {
+        if (Input.GetKey(_cnfInfo.KeyboardBotTbl[(int)Aonatsu_CnfInfo.KEYBOARD_BOT_STS.KEYBOARD_BOT_E])) {
             _KeyNow |= 1 << (int)IXLEVEX_MenuInput.MENU_KEY_STS.MENU_KEY_E;
         }
 
@@ -293,50 +319,50 @@ public class IXLEVEX_MenuInput : MonoBehaviour {
             _KeyNow |= 1 << (int)IXLEVEX_MenuInput.MENU_KEY_STS.MENU_KEY_F12;
         }
 
-        if (Input.GetKey(_cnfInfo.ShortcutBotTbl[(int)CNF_SHORTCUTBOT_TYPE.CNF_SHORTCUTBOT_FIRST])) {
+        if (Input.GetKey(_cnfInfo.ShortcutBotTbl[(int)Aonatsu_CnfInfo.SHORTCUT_BOT_STS.SHORTCUT_BOT_FIRST])) {
             _KeyNow |= 1 << (int)IXLEVEX_MenuInput.MENU_KEY_STS.MENU_KEY_SC_FIRST;
         }
-        if (Input.GetKey(_cnfInfo.ShortcutBotTbl[(int)CNF_SHORTCUTBOT_TYPE.CNF_SHORTCUTBOT_CAPTURE])) {
+        if (Input.GetKey(_cnfInfo.ShortcutBotTbl[(int)Aonatsu_CnfInfo.SHORTCUT_BOT_STS.SHORTCUT_BOT_CAPTURE])) {
             _KeyNow |= 1 << (int)IXLEVEX_MenuInput.MENU_KEY_STS.MENU_KEY_SC_CAPTURE;
         }
-        if (Input.GetKey(_cnfInfo.ShortcutBotTbl[(int)CNF_SHORTCUTBOT_TYPE.CNF_SHORTCUTBOT_FULLSC])) {
+        if (Input.GetKey(_cnfInfo.ShortcutBotTbl[(int)Aonatsu_CnfInfo.SHORTCUT_BOT_STS.SHORTCUT_BOT_SCREEN])) {
             _KeyNow |= 1 << (int)IXLEVEX_MenuInput.MENU_KEY_STS.MENU_KEY_SC_DISPCHG;
         }
-        if (Input.GetKey(_cnfInfo.ShortcutBotTbl[(int)CNF_SHORTCUTBOT_TYPE.CNF_SHORTCUTBOT_SAVE])) {
+        if (Input.GetKey(_cnfInfo.ShortcutBotTbl[(int)Aonatsu_CnfInfo.SHORTCUT_BOT_STS.SHORTCUT_BOT_SAVEMENU])) {
             _KeyNow |= 1 << (int)IXLEVEX_MenuInput.MENU_KEY_STS.MENU_KEY_SC_SAVEMENU;
         }
-        if (Input.GetKey(_cnfInfo.ShortcutBotTbl[(int)CNF_SHORTCUTBOT_TYPE.CNF_SHORTCUTBOT_LOAD])) {
+        if (Input.GetKey(_cnfInfo.ShortcutBotTbl[(int)Aonatsu_CnfInfo.SHORTCUT_BOT_STS.SHORTCUT_BOT_LOADMENU])) {
             _KeyNow |= 1 << (int)IXLEVEX_MenuInput.MENU_KEY_STS.MENU_KEY_SC_LOADMENU;
         }
-        if (Input.GetKey(_cnfInfo.ShortcutBotTbl[(int)CNF_SHORTCUTBOT_TYPE.CNF_SHORTCUTBOT_CONFIG])) {
+        if (Input.GetKey(_cnfInfo.ShortcutBotTbl[(int)Aonatsu_CnfInfo.SHORTCUT_BOT_STS.SHORTCUT_BOT_SETUP])) {
             _KeyNow |= 1 << (int)IXLEVEX_MenuInput.MENU_KEY_STS.MENU_KEY_SC_SETUPMENU;
         }
 
         // マウス確認
         if (Input.GetMouseButton(1)) {
-            int _mode = (int)Aonatsu_GameData.GetFuncConf(CONF_MOUSE_CLICK.CLICK_R);
+            int _mode = (int)Aonatsu_GameData.GetFuncConf((int)Aonatsu_CnfInfo.FUNC_KEY_STS.FUNC_KEY_RTCLICK);
             // Bit 24 is MENU_KEY_FUNC_CLOSE, so mode 0 lands there and mode 2 gives bit 26,
             // MENU_KEY_FUNC_SKIP. Modes 5..7 would reach the F10..F12 bits.
             _KeyNow |= 1 << (24 + _mode);
         }
         // Middle click is ignored while Aonatsu_System.ChkSaveLoadF() is true.
         if (Input.GetMouseButton(2) && !Aonatsu_System.ChkSaveLoadF()) {
-            int _mode = (int)Aonatsu_GameData.GetFuncConf(CONF_MOUSE_CLICK.CLICK_C);
+            int _mode = (int)Aonatsu_GameData.GetFuncConf((int)Aonatsu_CnfInfo.FUNC_KEY_STS.FUNC_KEY_WHEEL);
             _KeyNow |= 1 << (24 + _mode);
         }
 
         // These must come after the keyboard and pad reads. They take B, C and Ctrl from the mask
         // built above and add the configured function bit for each.
         if ((_KeyNow & (1 << (int)MENU_KEY_STS.MENU_KEY_B)) != 0) {
-            int _mode = (int)Aonatsu_GameData.GetFuncConf(CONF_MOUSE_CLICK.CLICK_ECNT);
+            int _mode = (int)Aonatsu_GameData.GetFuncConf((int)Aonatsu_CnfInfo.FUNC_KEY_STS.FUNC_KEY_BOTB);
             _KeyNow |= 1 << (24 + _mode);
         }
         if ((_KeyNow & (1 << (int)MENU_KEY_STS.MENU_KEY_C)) != 0) {
-            int _mode = (int)Aonatsu_GameData.GetFuncConf(CONF_MOUSE_CLICK.CLICK_RCNT);
+            int _mode = (int)Aonatsu_GameData.GetFuncConf((int)Aonatsu_CnfInfo.FUNC_KEY_STS.FUNC_KEY_BOTC);
             _KeyNow |= 1 << (24 + _mode);
         }
         if ((_KeyNow & (1 << (int)MENU_KEY_STS.MENU_KEY_CTRL)) != 0) {
-            int _mode = (int)Aonatsu_GameData.GetFuncConf(CONF_MOUSE_CLICK.CLICK_Q);
+            int _mode = (int)Aonatsu_GameData.GetFuncConf((int)Aonatsu_CnfInfo.FUNC_KEY_STS.FUNC_KEY_CTRL);
             _KeyNow |= 1 << (24 + _mode);
         }
 
@@ -364,6 +390,24 @@ public class IXLEVEX_MenuInput : MonoBehaviour {
                 _KeyPush |= 1 << ii;
             }
         }
+
+        // キー・マウスボタン個別
+        for (int ii = 0; ii < (int)ENUM_KEY.KEY_MAX; ii++) {
+            _KeyOldTbl[ii] = _KeyNowTbl[ii];
+            _KeyNowTbl[ii] = Input.GetKey(ENUM_KEY_CODE[ii]);
+        }
+        System.Array.Copy(_MouseNowTbl, _MouseOldTbl, _MouseNowTbl.Length);
+        // RIGHT, MIDDLE, SIDE0 and SIDE1 are Unity's mouse buttons 1 to 4. The DRAG_* entries
+        // come only from MouseGesture.
+        for (int ii = (int)ENUM_MOUSE.RIGHT; ii <= (int)ENUM_MOUSE.SIDE1; ii++) {
+            _MouseNowTbl[ii] = Input.GetMouseButton(ii + 1);
+        }
+        // DRAGING is a right-button drag, measured by MouseGesture from the point where the button
+        // went down.
+        if (Input.GetMouseButtonDown(1)) {
+            MouseGesture.lastMousePosition = Input.mousePosition;
+        }
+        _MouseNowTbl[(int)ENUM_MOUSE.DRAGING] = Input.GetMouseButton(1);
     }
 
     //-------共通処理-------
@@ -418,6 +462,33 @@ public class IXLEVEX_MenuInput : MonoBehaviour {
         }
 
         return _ret;
+    }
+
+    /// <summary>
+    /// Per key checks for Gallanex_InputManager: true on the frame the key goes down (Trg) or up
+    /// (Up). Before an instance has run Update they read false.
+    /// </summary>
+    public static bool KeyChkTrg(ENUM_KEY _key) {
+        return _instance && _instance._KeyNowTbl[(int)_key] && !_instance._KeyOldTbl[(int)_key];
+    }
+
+    public static bool KeyChkUp(ENUM_KEY _key) {
+        return _instance && !_instance._KeyNowTbl[(int)_key] && _instance._KeyOldTbl[(int)_key];
+    }
+
+    /// <summary>
+    /// Same for the mouse buttons. DRAGING (MOUSE_MAX) is a state, not a press: it reads true on
+    /// every frame of the drag.
+    /// </summary>
+    public static bool MouseChkTrg(ENUM_MOUSE _mouse) {
+        if (_mouse == ENUM_MOUSE.DRAGING) {
+            return _instance && _instance._MouseNowTbl[(int)_mouse];
+        }
+        return _instance && _instance._MouseNowTbl[(int)_mouse] && !_instance._MouseOldTbl[(int)_mouse];
+    }
+
+    public static bool MouseChkUp(ENUM_MOUSE _mouse) {
+        return _instance && !_instance._MouseNowTbl[(int)_mouse] && _instance._MouseOldTbl[(int)_mouse];
     }
 
     /// <summary>

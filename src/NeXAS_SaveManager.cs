@@ -216,10 +216,10 @@ public static class NeXAS_SaveManager
 		GX4Debug.cLog("末尾:" + ix.ToString());
 
 		// ファイル保存の上限12件に達しているなら
-		if(ix > 12)
+		if(ix > 11)
 		{
 			//　一番最後を削除する。
-			ix = 12;
+			ix = 11;
 		}
 
 		// Shifting from the highest index down means each target has already been vacated. With
@@ -228,8 +228,8 @@ public static class NeXAS_SaveManager
 		for(int i = ix; i >= 1; i--)
 		{
 			// File.Move throws when the target exists, so the target is deleted first. When ix was
-			// clamped to 12, this deletes AutoSave013 and 012 takes its place, so 013 is the
-			// highest index this shift writes.
+			// clamped to 11, this deletes AutoSave012, the oldest, and 011 takes its place, so 012
+			// is the highest index this shift writes.
 			File.Delete(makeAutoSaveFileName(i+1));
 			File.Move(makeAutoSaveFileName(i), makeAutoSaveFileName(i+1));
 		}
@@ -253,13 +253,13 @@ public static class NeXAS_SaveManager
 		GX4Debug.cLog("末尾:" + ix.ToString());
 
 		// ファイル保存の上限6件に達しているなら
-		if(ix > 6)
+		if(ix > 5)
 		{
 			//　一番最後を削除する。
-			ix = 6;
+			ix = 5;
 		}
 
-		// Same shift as the auto chain but capped at 6, so QuickSave007 is the highest index
+		// Same shift as the auto chain but capped at 5, so QuickSave006 is the highest index
 		// written here.
 		for(int i = ix; i >= 1; i--)
 		{
@@ -274,16 +274,17 @@ public static class NeXAS_SaveManager
 	{
 		// D3 pads to three digits, so index 7 gives savePath\AutoSave007.dat.
 		// RenameAutoSaveFilesExist compares these full paths with Directory.GetFiles results, so
-		// both must be built from the same savePath.
-		return savePath + @"\" + "AutoSave" + _index.ToString("D3")
-			+ ".dat";
+		// both must be built from the same savePath and joined the way GetFiles joins them
+		// (Path.Combine: '\' on Windows, '/' under Mono on Linux).
+		return Path.Combine(savePath, "AutoSave" + _index.ToString("D3")
+			+ ".dat");
 	}
 
 	// 指定インデックス番のQuickセーブデータファイル名の取得(フルパスで)
 	private static string makeQuickSaveFileName(int _index)
 	{
-		return savePath + @"\" + "QuickSave" + _index.ToString("D3")
-			+ ".dat";
+		return Path.Combine(savePath, "QuickSave" + _index.ToString("D3")
+			+ ".dat");
 	}
 
 	// ハッシュ計算用文字列生成
@@ -771,7 +772,7 @@ public static class NeXAS_SaveManager
     {
         // UserSeのセーブの場合
         if ((NeXAS_SaveManager.ExistSaveData(_saveFileNum, false, false) == true)
-            && (int)(Aonatsu_GameData._ConfigData.AutosaveOverwrite) == (int)(Aonatsu_CnfInfo.CNF_AUTOSAVE_OVER_e.AUTOSAVE_OVER_ON))
+            && (int)(Aonatsu_GameData._ConfigData.AutosaveOverwrite) == (int)(Aonatsu_CnfInfo.AUTOSAVE_OVERWRITE_STS.AUTOSAVE_OVERWRITE_USE))
         {
             // オートセーブを更新する
             NeXAS_SaveManager.SavePlaydatAuto();
@@ -899,20 +900,20 @@ public static class NeXAS_SaveManager
 
             switch (Aonatsu_GameData.GetSystemMode())
             {
-                case Aonatsu_System.SYS_MODE.SYS_MODE_MENU:
+                case AO_MENUDEF.SYS_MODE_SETUP:
                     _dispmsg = AO_MENUDEF.SETUP_MENU_TXT;
                     break;
-                case Aonatsu_System.SYS_MODE.SYS_MODE_PLAY:
+                case AO_MENUDEF.SYS_MODE_SELECT:
                     // 注） _dispmsgは受け渡し用なのでいらないっす...
                     _dispmsg = string.Empty;
                     break;
-                case Aonatsu_System.SYS_MODE.SYS_MODE_TRIAL:
+                case AO_MENUDEF.SYS_MODE_BATTLE:
                     _dispmsg = AO_MENUDEF.BATTLE_MENU_TXT;
                     break;
-                case Aonatsu_System.SYS_MODE.SYS_MODE_SELBR:
+                case AO_MENUDEF.SYS_MODE_CHAPTER:
                     _dispmsg = AO_MENUDEF.IN_MENU_TXT + Aonatsu_NeXASUtil.GetChaptStr(NeXAS_ScriptExecuter.CurrentBankName) + AO_MENUDEF.CHAPTER_MENU_TXT + AO_MENUDEF.OUT_MENU_TXT;
                     break;
-                case Aonatsu_System.SYS_MODE.SYS_MODE_FINALLY:
+                case AO_MENUDEF.SYS_MODE_CLEAR:
                     _dispmsg = AO_MENUDEF.CLEAR_MENU_TXT;
                     break;
                 default:
@@ -1046,29 +1047,31 @@ public static class NeXAS_SaveManager
     // プレイファイルロード
     public static bool LoadPlaydat(int _loadFileNum, bool _isauto, bool _isautoLoad, bool _autosaveF, bool _isquick)
     {
+        LOAD_STS _sts = LOAD_STS.LOAD_STS_OK;
+
+        int _file_tmp = _loadFileNum;
+
+        // The chosen file is read before the auto save below shifts the AutoSave files up by one,
+        // so an auto slot (61 to 72 from the panel) loads the save it showed, not the one after.
+        Aonatsu_PlaySave _playTmp = _LoadPlayFile(_file_tmp, _isauto, _isquick, ref _sts);
+
         // Autoロードの場合
-        if ((int)(Aonatsu_GameData._ConfigData.AutosaveLoad) == (int)(Aonatsu_CnfInfo.CNF_AUTOLOAD_e.AUTOLOAD_ON))
+        if ((int)(Aonatsu_GameData._ConfigData.AutosaveLoad) == (int)(Aonatsu_CnfInfo.AUTOSAVE_LOAD_STS.AUTOSAVE_LOAD_USE))
         {
             // オートセーブを更新する
             NeXAS_SaveManager.SavePlaydatAuto();
         }
-            
-        LOAD_STS _sts = LOAD_STS.LOAD_STS_OK;
-
-        int _file_tmp = _loadFileNum;
 
         if (_isauto == true)
         {
             if (_autosaveF == true)
             {
-                // When the auto save at the top of this method has run, every AutoSave file has
-                // moved up by one. _autosaveF moves the index to where the chosen file now is,
-                // e.g. 3 becomes 4.
+                // When the auto save above has run, every AutoSave file has moved up by one.
+                // _autosaveF moves the recorded index to where the chosen file now is, e.g. 3
+                // becomes 4.
                 _file_tmp += 1;
             }
         }
-
-        Aonatsu_PlaySave _playTmp = _LoadPlayFile(_file_tmp, _isauto, _isquick, ref _sts);
 
         //セーブ情報のバックアップ取得
         if (_sts == LOAD_STS.LOAD_STS_OK)
@@ -1176,7 +1179,7 @@ public static class NeXAS_SaveManager
             }
         }
 
-        Aonatsu_PlaySave _playTmp = new Aonatsu_PlaySave(Aonatsu_PlaySave.SAVE_PLAYDATA_TYPE.SAVE_PLAYDATA_ZERO);
+        Aonatsu_PlaySave _playTmp = new Aonatsu_PlaySave(0);
         _playTmp._DataReset();
 
         if (File.Exists(_loadFileName) == true)
@@ -1209,7 +1212,7 @@ public static class NeXAS_SaveManager
             catch (InvalidCastException e)
             {
                 GX4Debug.cLog("プレイファイル破損?(キャスト不能)" + e.ToString());
-                _playTmp = new Aonatsu_PlaySave(Aonatsu_PlaySave.SAVE_PLAYDATA_TYPE.SAVE_PLAYDATA_ZERO);
+                _playTmp = new Aonatsu_PlaySave(0);
                 _LoadSts = LOAD_STS.LOAD_STS_ERROR;
                 _SaveStat.Close();
                 return _playTmp;
@@ -1225,7 +1228,7 @@ public static class NeXAS_SaveManager
             }
             else
             {
-                _playTmp = new Aonatsu_PlaySave(Aonatsu_PlaySave.SAVE_PLAYDATA_TYPE.SAVE_PLAYDATA_ZERO);
+                _playTmp = new Aonatsu_PlaySave(0);
                 _LoadSts = LOAD_STS.LOAD_STS_ERROR;
             }
             

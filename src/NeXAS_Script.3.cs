@@ -1425,16 +1425,4 @@ public partial class NeXAS_Script
             _time
         });
     }
-
-    /// <summary>
-    /// Static, so it is shared by every NeXAS_Script instance. It must be filled before LoadEvent
-    /// runs; a null array or an index out of range throws there.
-    /// </summary>
-    public static NeXAS_ChapterData[] gChapterData;
-
-    /// <summary>
-    /// Static and shared. The colour getters above index it directly, so it must be filled before
-    /// any text colour is read.
-    /// </summary>
-    public static NeXAS_FontColorData[] gFontColorData;
 }

@@ -11,8 +11,6 @@ public partial class NeXAS_Script
 
     public static NeXAS_DisplaySaveData CurrentDisplaySaveData = new NeXAS_DisplaySaveData();
 
-    public static NeXAS_VisualData[] gVisualData;
-
 
     //--------------------------------------------------------------------
     //NeXAS情報

@@ -54,11 +54,10 @@ public class NeXAS_SoundImporter : MonoBehaviour
 
         GX4Debug.Log(srcPath);
         // Only top-level files are copied, all within the same frame, and files of the same name
-        // are overwritten. The destination name is whatever follows the first backslash in the
-        // source path, or the whole path when there is none.
+        // are overwritten. The destination name is the source file's name.
         foreach (var srcFile in Directory.GetFiles(srcPath))
         {
-            var shrinkedPath = srcFile.Substring(srcFile.IndexOf('\\') + 1);
+            var shrinkedPath = Path.GetFileName(srcFile);
             GX4Debug.Log(srcFile + ", " + shrinkedPath);
             File.Copy(srcFile, destPath + "/" + shrinkedPath, true);
         }
@@ -69,6 +68,7 @@ public class NeXAS_SoundImporter : MonoBehaviour
     {
         yield return null;
         ImportBGM();
+        isImporting = false;
     }
 
     public void ImportBGM()
@@ -79,7 +79,7 @@ public class NeXAS_SoundImporter : MonoBehaviour
         GX4Debug.Log(srcPath);
         foreach (var srcFile in Directory.GetFiles(srcPath))
         {
-            var shrinkedPath = srcFile.Substring(srcFile.IndexOf('\\') + 1);
+            var shrinkedPath = Path.GetFileName(srcFile);
             GX4Debug.Log(srcFile + ", " + shrinkedPath);
             File.Copy(srcFile, destPath + "/" + shrinkedPath, true);
         }

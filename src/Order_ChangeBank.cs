@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 
 public partial class NeXAS_Script
@@ -26,8 +27,24 @@ public partial class NeXAS_Script
 
 		public IEnumerator ChangeBank(int _bankNo)
 		{
-			// The bank number is passed as its decimal string, so 3 becomes "3".
-			NeXAS_ScriptExecuter.ChangeBank(_bankNo.ToString());
+			// Numbered banks (Bank_5) take the number as it is. A script whose banks are named after
+			// its bank enum has no such bank, so the number becomes that enum's name: 3 in Title is
+			// TITLEBANK_MENU.
+			string _bankName = _bankNo.ToString();
+			Type _script = Type.GetType("Aonatsu_Script_" + NeXAS_ScriptExecuter.CurrentBankName);
+			if (_script != null && _script.GetMethod("Bank_" + _bankName) == null)
+			{
+				foreach (Type _enum in new Type[] { typeof(ENUM_TITLEBANK), typeof(ENUM_TITLEPREBANK), typeof(ENUM_SELEVENTBANK) })
+				{
+					string _name = Enum.GetName(_enum, _bankNo);
+					if (_name != null && _script.GetMethod("Bank_" + _name) != null)
+					{
+						_bankName = _name;
+						break;
+					}
+				}
+			}
+			NeXAS_ScriptExecuter.ChangeBank(_bankName);
 			yield break;
 		}
 	}

@@ -544,6 +544,7 @@ public class PrivaNo_VisualSaveData
 	/// On plane 1 this reads or writes the extra-plane entry, and a read can add that entry. Every
 	/// other plane value uses the plane-0 field. The properties that follow work the same way.
 	/// </summary>
+	[System.Xml.Serialization.XmlIgnore]
 	public int VCG_visualID
 	{
 		get
@@ -569,6 +570,7 @@ public class PrivaNo_VisualSaveData
 		}
 	}
 
+	[System.Xml.Serialization.XmlIgnore]
 	public int VCG_filterAttr
 	{
 		get
@@ -594,6 +596,7 @@ public class PrivaNo_VisualSaveData
 		}
 	}
 
+	[System.Xml.Serialization.XmlIgnore]
 	public int VCG_param1
 	{
 		get
@@ -619,6 +622,7 @@ public class PrivaNo_VisualSaveData
 		}
 	}
 
+	[System.Xml.Serialization.XmlIgnore]
 	public int VCG_param2
 	{
 		get
@@ -644,6 +648,7 @@ public class PrivaNo_VisualSaveData
 		}
 	}
 
+	[System.Xml.Serialization.XmlIgnore]
 	public int VCG_param3
 	{
 		get
@@ -669,6 +674,7 @@ public class PrivaNo_VisualSaveData
 		}
 	}
 
+	[System.Xml.Serialization.XmlIgnore]
 	public int VCG_ZoomRateX
 	{
 		get
@@ -694,6 +700,7 @@ public class PrivaNo_VisualSaveData
 		}
 	}
 
+	[System.Xml.Serialization.XmlIgnore]
 	public int VCG_ZoomRateY
 	{
 		get
@@ -719,6 +726,7 @@ public class PrivaNo_VisualSaveData
 		}
 	}
 
+	[System.Xml.Serialization.XmlIgnore]
 	public int VCG_ZoomCenterX
 	{
 		get
@@ -744,6 +752,7 @@ public class PrivaNo_VisualSaveData
 		}
 	}
 
+	[System.Xml.Serialization.XmlIgnore]
 	public int VCG_ZoomCenterY
 	{
 		get
@@ -769,6 +778,7 @@ public class PrivaNo_VisualSaveData
 		}
 	}
 
+	[System.Xml.Serialization.XmlIgnore]
 	public int VCG_Alpha
 	{
 		get
@@ -798,6 +808,7 @@ public class PrivaNo_VisualSaveData
 	/// Scroll is split the same way; the lower-case fields isEffectScroll, effectScrollX and
 	/// effectScrollY are plane 0's store.
 	/// </summary>
+	[System.Xml.Serialization.XmlIgnore]
 	public bool IsEffectScroll
 	{
 		get
@@ -823,6 +834,7 @@ public class PrivaNo_VisualSaveData
 		}
 	}
 
+	[System.Xml.Serialization.XmlIgnore]
 	public int EffectScrollX
 	{
 		get
@@ -848,6 +860,7 @@ public class PrivaNo_VisualSaveData
 		}
 	}
 
+	[System.Xml.Serialization.XmlIgnore]
 	public int EffectScrollY
 	{
 		get

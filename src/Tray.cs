@@ -30,6 +30,7 @@ public class Tray
         _notifyIcon.Icon = CustomTrayIcon(System.Environment.CurrentDirectory + "/icon.jpg", _width, _height);
         // The argument is the balloon timeout in milliseconds.
         _notifyIcon.ShowBalloonTip(2000);
+        _notifyIcon.MouseDoubleClick -= NotifyIcon_MouseDoubleClick; // one handler, however often the window is minimized
         _notifyIcon.MouseDoubleClick += NotifyIcon_MouseDoubleClick; //隐藏后双击来调用事件
 
         ShowTray();

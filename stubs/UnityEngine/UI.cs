@@ -183,6 +183,7 @@ namespace UnityEngine.UI
 
     public class Button : Selectable
     {
+        [Serializable]
         public class ButtonClickedEvent : UnityEvent { }
     }
 
@@ -193,12 +194,14 @@ namespace UnityEngine.UI
     /// </summary>
     public class InputField : Selectable, IPointerDownHandler
     {
+        [Serializable]
         public class SubmitEvent : UnityEvent<string> { }
 
         [SerializeField] string m_Text = "";
         [SerializeField] Text m_TextComponent;
         [SerializeField] SubmitEvent m_OnEndEdit = new SubmitEvent();
         [NonSerialized] bool m_AllowInput;
+        [NonSerialized] RectTransform m_CaretRectTrans;
 
         public string text
         {
@@ -237,6 +240,7 @@ namespace UnityEngine.UI
 
         internal override void EngineUpdate()
         {
+            if (m_TextComponent != null && m_CaretRectTrans == null) CreateCaret();
             if (!m_AllowInput) return;
             foreach (char ch in Input.inputString ?? "")
             {
@@ -245,9 +249,31 @@ namespace UnityEngine.UI
                 else if (!char.IsControl(ch)) text = m_Text + ch;
             }
         }
+
+        /// <summary>
+        /// As Unity's first mesh rebuild of an enabled field with a text component (here the frame
+        /// after): the caret object "&lt;name&gt; Input Caret" (RectTransform, LayoutElement that
+        /// ignores layout) becomes the first child of the text component's parent. Unity leaves it in
+        /// place when the field is destroyed.
+        /// </summary>
+        void CreateCaret()
+        {
+            var go = new GameObject(transform.name + " Input Caret", typeof(RectTransform));
+            go.hideFlags = HideFlags.DontSave;
+            go.transform.SetParent(m_TextComponent.transform.parent);
+            go.transform.SetAsFirstSibling();
+            go.layer = gameObject.layer;
+            m_CaretRectTrans = go.GetComponent<RectTransform>();
+            go.AddComponent<LayoutElement>().ignoreLayout = true;
+        }
     }
 
-    public class LayoutElement : UIBehaviour { }
+    public class LayoutElement : UIBehaviour
+    {
+        [SerializeField] bool m_IgnoreLayout;
+
+        public virtual bool ignoreLayout { get { return m_IgnoreLayout; } set { m_IgnoreLayout = value; } }
+    }
 
     public class Mask : UIBehaviour { }
 

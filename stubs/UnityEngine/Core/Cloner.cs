@@ -1,4 +1,5 @@
-// Stand-in for the Unity engine (UnityEngine.dll), core part: Object.Instantiate. A GameObject tree is
+// Stand-in for the Unity engine (UnityEngine.dll), core part: Object.Instantiate, and AddComponent's set-up
+// of serialized fields (InitSerialized, below). A GameObject tree is
 // copied as Unity's serializer does it: new component instances (field initialisers run), then the
 // serialized fields are copied - public or [SerializeField], not [NonSerialized], of serializable kinds
 // (primitives, enums, strings, Unity structs, Object references, [Serializable] classes/structs by value,
@@ -95,6 +96,22 @@ namespace UnityEngine
                     if (v != Skip) f.SetValue(dst, v);
                 }
             }
+        }
+
+        // AddComponent: as Unity's serializer leaves a new component, each serialized field of the script's
+        // classes that is still null after the constructor gets what Copy gives for null (a string "", a list
+        // or array empty, a [Serializable] class a new instance, itself filled so); Object fields stay null.
+        internal static void InitSerialized(object o, Type t, int depth = 0)
+        {
+            for (; t != null && t.Assembly != typeof(Object).Assembly && t != typeof(object) && t != typeof(ValueType); t = t.BaseType)
+                foreach (var f in Fields(t))
+                {
+                    if (f.GetValue(o) != null) continue;
+                    var v = Copy(null, f.FieldType, null, true, depth);
+                    if (v == Skip || v == null) continue;
+                    f.SetValue(o, v);
+                    if (IsSerializableClass(f.FieldType) && !f.FieldType.IsValueType) InitSerialized(v, f.FieldType, depth + 1);
+                }
         }
 
         static bool IsSerializableClass(Type t) =>

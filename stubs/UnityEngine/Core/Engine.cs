@@ -162,6 +162,7 @@ namespace UnityEngine.StandIn
         // ---- scene roots and activation ----
         internal static void AddRoot(GameObject go) { if (!go.m_isAsset) s_roots.Add(go); }
         internal static void RemoveRoot(GameObject go) => s_roots.Remove(go);
+        internal static void RootFirst(GameObject go) { if (s_roots.Remove(go)) s_roots.Insert(0, go); }
         internal static void MakeAsset(GameObject go)
         {
             RemoveRoot(go);

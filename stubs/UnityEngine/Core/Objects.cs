@@ -148,6 +148,7 @@ namespace UnityEngine
             if (type == typeof(RectTransform))
                 return m_transform as RectTransform ?? ToRectTransform();
             var c = AddRaw(type);
+            Cloner.InitSerialized(c, type);
             if (!m_building && activeInHierarchy) Engine.AwakeAndEnable(c);
             return c;
         }

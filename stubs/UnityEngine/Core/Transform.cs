@@ -35,6 +35,12 @@ namespace UnityEngine
             }
             if (was != m_go.activeInHierarchy && !m_go.m_building) { if (was) Engine.Deactivate(m_go); else Engine.Activate(m_go); }
         }
+        public void SetAsFirstSibling()
+        {
+            if (m_parent == null) { Engine.RootFirst(m_go); return; }
+            m_parent.m_children.Remove(this);
+            m_parent.m_children.Insert(0, this);
+        }
         public int childCount => m_children.Count;
         public int GetChildCount() => m_children.Count;
         public Transform GetChild(int index)

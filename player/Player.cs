@@ -1,0 +1,47 @@
+// The start: does the engine's part for the game in src/ (see ../../shared/DESIGN.md, "The start"). It makes in code
+// the objects the missing Unity scene held - only those the game's code reaches, with their real component classes,
+// the children the code finds by name or index and the inspector references nothing assigns in code - registers the
+// prefabs the code loads by Resources path, and runs the stand-in's player loop.
+// Usage: Player.exe --data DIR [--frames N] [--input FILE] [--dump N]
+//   --data DIR    the game folder (packs, SPM/, Resources/, Movie/), used as the working directory
+//   --frames N    frames to run (60 a second); default: until Application.Quit
+//   --input FILE  the stand-in's input script (format at the top of stubs/UnityEngine/Core/Input.cs)
+//   --dump N      print the stand-in's screen dump every N frames, and at the end
+using System;
+using System.IO;
+using UnityEngine;
+using UnityEngine.StandIn;
+
+public static class Player
+{
+    public static int Main(string[] args)
+    {
+        string data = null, input = null;
+        int frames = int.MaxValue, dump = 0;
+        for (int i = 0; i + 1 < args.Length; i += 2)
+            switch (args[i])
+            {
+                case "--data": data = args[i + 1]; break;
+                case "--frames": frames = int.Parse(args[i + 1]); break;
+                case "--input": input = Path.GetFullPath(args[i + 1]); break;
+                case "--dump": dump = int.Parse(args[i + 1]); break;
+                default: Console.Error.WriteLine("unknown option " + args[i]); return 2;
+            }
+        if (data == null || args.Length % 2 != 0)
+        {
+            Console.Error.WriteLine("usage: Player.exe --data DIR [--frames N] [--input FILE] [--dump N]");
+            return 2;
+        }
+        Directory.SetCurrentDirectory(data);
+        if (input != null) Engine.LoadInputScript(input);
+        Engine.DevelopmentBuild = true;   // the debug console (job 17) runs only in a development build
+
+        Engine.BeginScene();
+        Scene.Build();
+        Engine.EndScene();
+
+        Engine.Run(frames, frame => { if (dump > 0 && frame % dump == 0) ScreenDump.Print(Console.Out); });
+        if (dump > 0 && Time.frameCount % dump != 0) ScreenDump.Print(Console.Out);
+        return 0;
+    }
+}
