@@ -7,6 +7,10 @@
 //   --frames N    frames to run (60 a second); default: until Application.Quit
 //   --input FILE  the stand-in's input script (format at the top of stubs/UnityEngine/Core/Input.cs)
 //   --dump N      print the stand-in's screen dump every N frames, and at the end
+// The game runs in a window of Screen.width x Screen.height (1600x900 on its first run); the mouse of the input script
+// is in window pixels. The dump's UI lines are in window pixels too; its MESH lines are in the game's world (screen
+// centre at 0,0, 1920x1080 units): click those at ((x + 960) * h / 1080, (y + 540) * h / 1080), h the window height.
+// Example: player/example.input (title, Start, the first messages).
 using System;
 using System.IO;
 using UnityEngine;

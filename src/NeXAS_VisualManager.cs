@@ -607,6 +607,16 @@ public class NeXAS_VisualManager : MonoBehaviour
         Begin("visual");
         IEnumerator e = GX4_AdvBG.SetVisual(_visualID, MakeVisualSpriteData(vdata), filter.Filters, filter.Flip, filter.Mirror, scrollOffset, vdata.scrollPer);
         while (e.MoveNext()) yield return e.Current;
+        if (vdata.fileName == "")
+        {
+            // A colour entry (VISUAL_BLACK …): its picture is the entry's colour.
+            Texture2D tex = GX4_AdvBG.Visual_Front._GallanexTexture.mainTex;
+            Color32[] pixels = new Color32[tex.width * tex.height];
+            for (int i = 0; i < pixels.Length; i++) pixels[i] = vdata.color;
+            tex.SetPixels32(pixels);
+            tex.Apply();
+            tex.name = "colour " + (Color32)vdata.color;
+        }
         End("visual");
     }
 

@@ -5,6 +5,13 @@
 //   Voice.pac      a short silent WAV clip for each @v voice id of the opening chapter (src/Aonatsu_Script_00_*.cs)
 //   SPM/*.spm      an SPM layout for each UI screen and animation the code loads by name, also packed as SPM.pac
 //   icon.jpg       the blank 256x256 tray icon
+//   Resources/     silent WAV clips the code loads by Resources path (0.1 s; 10 s for a BGM, which loops): Bgm/<file>
+//                  for each BGM of the BGM table
+//                  (NeXAS_Script.gBgmData), Se/<name> for each SE the scenario and the code name (a name given with its extension
+//                  is looked up as System/<name without it>, as GX4_StaticSEManager does), System/<name> for the
+//                  system sounds (SystemSeManager.SystemSePlay); missing pictures need no file (a blank one stands in)
+//   Movie/         a stand-in asset bundle (stubs/UnityEngine/Core/Assets.cs) holding a 3 s clip for each movie the
+//                  scripts play (PlayMovie, SetMovieObject), per language (_S, _T) as Aonatsu_MoviePlayer names them
 // The packs are written with the game's own writer, NORVIRIX.PackageFile.WritePackageSync. Nothing here is game art:
 // only the names and sizes come from the game's tables and scenario.
 // Usage: mono MakeData.exe <data folder> [<src folder, default: <data folder>/../../src>]
@@ -19,17 +26,19 @@ using UnityEngine;
 
 public static class MakeData
 {
-    // SPM layouts by name: those the code names (SetAnimeObject, SetObjectGroup, PreMakingAtlas, BaseSPM's remap).
+    // SPM layouts by name: those the code names (SetAnimeObject, SetObjectGroup, PreMakingAtlas, BaseSPM's remap), and
+    // SystemUI, the one the start (player/Scene.cs) gives the UI parts it makes.
     static readonly string[] SPMNames =
     {
+        "SystemUI",
         "ChatFace", "ChatFaceOld", "ChatFrame1", "ChatFrame2", "ChatFrame3", "ChatFrameR1", "ChatFrameR2", "ChatFrameR3",
         "ED_Kotone", "ED_Miki", "ED_Yui", "KeyboardButton", "Rain", "Sakura", "SakuraSepia", "Select_BG",
         "Select_CharaKotone", "Select_CharaMiki", "Select_CharaYui", "SunLight01", "Title_Menu01", "Title_Menu02",
         "TitlePre_Menu", "stamp",
     };
     // Each layout holds this many entries: entry i is page i (one chip, the whole image 0) and animation i (one
-    // pattern showing page i), so any page or animation number below it is there.
-    const int SPMEntries = 64;
+    // pattern showing page i), so any page or animation number below it is there (the UI numbers its parts up to 164).
+    const int SPMEntries = 192;
     const int ChipWidth = 256, ChipHeight = 128;
 
     public static int Main(string[] args)
@@ -62,9 +71,27 @@ public static class MakeData
 
         File.WriteAllBytes(Path.Combine(data, "icon.jpg"), Blank(256, 256, new Color32(255, 255, 255, 255)).EncodeToJPG());
 
+        var scenario = string.Join("\n", Directory.GetFiles(src, "*.cs", SearchOption.AllDirectories).Select(File.ReadAllText));
+        var ses = Regex.Matches(scenario, @"\b(?:SP|SFP|SEPlay|SELoopPlay|SEFadePlay)\((?:-?[0-9]+, )?""([^""]+)""")
+            .Cast<Match>().Select(m => m.Groups[1].Value).Distinct().ToList();
+        var clips = NeXAS_Script.gBgmData.Select(b => "Bgm/" + b.FileName)
+            .Concat(ses.Select(n => Path.HasExtension(n) ? "System/" + Path.GetFileNameWithoutExtension(n) : "Se/" + n))
+            .Concat(new[] { "cancel", "cursor", "fail", "menu", "save", "select" }.Select(n => "System/systemse_" + n)).Distinct().ToList();
+        foreach (string clip in clips)
+        {
+            string path = Path.Combine(data, "Resources", clip + ".wav");
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.WriteAllBytes(path, clip.StartsWith("Bgm/") ? SilentWav(4000, 40000) : SilentWav(22050, 2205));
+        }
+        var movies = Regex.Matches(scenario, @"(?:PlayMovie|SetMovieObject)\((?:[0-9]+, )?""([^""]+)\.dat""").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().ToList();
+        Directory.CreateDirectory(Path.Combine(data, "Movie"));
+        foreach (string movie in movies)
+            foreach (string language in new[] { "_S", "_T" })
+                File.WriteAllText(Path.Combine(data, "Movie", movie + language + "_eg.dat"), "StandInAssetBundle\n" + movie + " | VideoClip | 3\n");
+
         Directory.Delete(work, true);
         Console.WriteLine("MakeData: " + visuals.Count + " visuals, " + stands.Count + " stands, " + voices.Count + " voices, "
-            + SPMNames.Length + " SPM layouts in " + data);
+            + SPMNames.Length + " SPM layouts, " + clips.Count + " clips, " + movies.Count + " movies in " + data);
         return 0;
     }
 
@@ -111,6 +138,11 @@ public static class MakeData
 
     // The SPM binary as SPMData.Load reads it: version, pages (with their chips), image names, pattern page count,
     // animations (with their patterns). Integers are little-endian 4 bytes, strings Shift_JIS ending in a zero byte.
+    // The title menus' buttons are objects anchored at the screen's bottom-left (SetAnimeObject(.., 720)); their pages
+    // are placed (pageRect) in a column above it, each hover page over its button, so that the buttons can be seen and
+    // clicked. The layout (page of the first hover, x, top of the lowest row) is placeholder; other layouts sit at 0,0.
+    static readonly Dictionary<string, int> TitleColumns = new Dictionary<string, int> { { "Title_Menu01", 1 }, { "Title_Menu02", 0 } };
+
     static byte[] Spm(string name)
     {
         var ms = new MemoryStream();
@@ -119,8 +151,10 @@ public static class MakeData
         w.Write(SPMEntries);
         for (int i = 0; i < SPMEntries; i++)
         {
+            int left = 0, top = 0;
+            if (TitleColumns.TryGetValue(name, out int first)) { left = 200; top = -730 + 110 * (((i - first) % 5 + 5) % 5); }
             w.Write(1); w.Write(ChipWidth); w.Write(ChipHeight);         // numChipData, pageWidth, pageHeight
-            Rect(w, 0, 0, ChipWidth, ChipHeight);                         // pageRect
+            Rect(w, left, top, left + ChipWidth, top + ChipHeight);       // pageRect
             w.Write(0u); w.Write(ChipWidth / 2); w.Write(ChipHeight / 2); // pageOption, rotateCenterX, rotateCenterY
             w.Write(0u);                                                  // hitFlag: no hit rects
             w.Write(0);                                                   // chip: imageNo

@@ -13,6 +13,7 @@
 //   mouseup B        mouse button B goes up
 //   wheel D          scroll wheel D notches this frame (+ away from the user): GetAxis("Mouse ScrollWheel") = D / 10
 //   type TEXT        TEXT (the rest of the line, no '#') is typed this frame: Input.inputString
+//   close            the user closes the window: Application.Quit(), as the window's close button does
 // As in Unity, a Return or Backspace key going down also types "\n" or "\b".
 // Example:  "2.5 click 0 960 540"  "3 key Space"  "4 wheel 1"
 using System;
@@ -85,6 +86,7 @@ namespace UnityEngine
                     case "mouseup": Up(MouseBase + (int)Num(f[2])); break;
                     case "wheel": s_wheel += Num(f[2]); break;
                     case "type": s_typed += string.Join(" ", f, 2, f.Length - 2); break;
+                    case "close": Application.Quit(); break;
                     default: throw new FormatException("input script: unknown command '" + f[1] + "'");
                 }
             }

@@ -19,7 +19,8 @@ namespace UnityEngine
         static string Root => Directory.GetCurrentDirectory().Replace('\\', '/');
         public static string dataPath => Root + "/Game_Data";
         public static string streamingAssetsPath => dataPath + "/StreamingAssets";
-        public static string persistentDataPath => Root + "/PersistentData";
+        // Unity keeps it under the user's config folder (~/.config/unity3d/... on Linux), not beside the game.
+        public static string persistentDataPath => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "unity3d").Replace('\\', '/');
         public static bool isEditor => false;
         public static bool runInBackground { get; set; }
         public static int targetFrameRate { get; set; } = -1;
