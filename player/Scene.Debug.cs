@@ -12,12 +12,17 @@ using UnityEngine.Video;
 
 static partial class Scene
 {
-    // GX4DebugConsole (job 17: Backslash in a development build) finds TopRight/Label and TopRight/Input.
+    // GX4DebugConsole (job 17: Backslash in a development build) finds TopRight/Label and TopRight/Input. It shows from
+    // the start (its Awake must run) over the game; its panel (the dump's "GX4DebugConsole/TopRight" line tells it shown
+    // or hidden) and its label let clicks through to the game beneath, as nothing in the code reads a click on them.
     static void DebugConsole()
     {
         var console = Canvas("GX4DebugConsole", typeof(GX4DebugConsole));
-        var corner = At(Add(console, "TopRight"), 560f, 340f, 800f, 400f);
-        Add(corner, "Label", typeof(Text));
+        var corner = At(Add(console, "TopRight", typeof(Image)), 560f, 340f, 800f, 400f);
+        var panel = corner.GetComponent<Image>();
+        panel.color = new Color(0f, 0f, 0f, 0.5f);
+        panel.raycastTarget = false;
+        Add(corner, "Label", typeof(Text)).GetComponent<Text>().raycastTarget = false;
         Add(corner, "Input", typeof(InputField));
     }
 }

@@ -22,19 +22,14 @@ static partial class Scene
     static readonly Type[] StyledText = { typeof(Text), typeof(TextEffect), typeof(Outline), typeof(Shadow) };
 
     // A horizontal slider: a holder (GallanexScrollBarHorizontal reads its parent's x), the bar, its knob (child 0).
-    static ScrollBarHorizontal HSlider(Transform parent, string name, UnityEngine.Object target = null, string method = null)
-    {
-        var bar = (ScrollBarHorizontal)Shape(Add<ScrollBarHorizontal>(Add(parent, name), "Bar"));
-        if (method != null) On(bar.GetComponent<GallanexScrollBarHorizontal>(), target, method);
-        return bar;
-    }
+    static ScrollBarHorizontal HSlider(Transform parent, string name) => (ScrollBarHorizontal)Shape(Add<ScrollBarHorizontal>(Add(parent, name), "Bar"));
 
     // A vertical scroll bar as the backlog and the extra mode use it: the bar (ScrollAuto on a click), its knob
     // (child 0: drag start/end; Top, Center, Bottom pieces) and the arrows (child 1: Up, Down).
     static ScrollBarVertical VScroll(Transform parent, string name, UnityEngine.Object target)
     {
         var bar = Add<ScrollBarVertical>(parent, name, typeof(SPMImage), typeof(GallanexScrollBarVertical));
-        At(bar.transform, 900f, 0f, 20f, 1000f);
+        At(bar.transform, 0f, 0f, 20f, 1000f);
         On(bar.GetComponent<GallanexScrollBarVertical>(), target, "ScrollAuto");
         var knob = Add<ScrollButton>(bar.transform, "Knob", typeof(Image));
         On(knob, target, "StartScrollReadlTime", "m_Down");
@@ -50,8 +45,8 @@ static partial class Scene
     }
 
     // The menus and system UI: GallanexUIController and what its fields and child indices reach, the
-    // confirm window, the control bar, auto/skip panel, mouse follow and gesture, backlog, extra mode, movie player,
-    // config panel and debug console. Each is its own canvas, in drawing order.
+    // control bar, auto/skip panel, mouse follow and gesture, backlog, extra mode, confirm window (and the black
+    // screen), movie player, config panel and debug console. Each is its own canvas, in drawing order.
     static void UI()
     {
         var movie = Canvas("MoviePlayer").gameObject.AddComponent<Aonatsu_MoviePlayer>();   // PlayMovie / SetMovieObject
@@ -69,8 +64,8 @@ static partial class Scene
         ui.TabBarCanvas = Stretch(Add(ui.transform, "TabBarCanvas"));
         var sysBar = At(Add(ui.SystemBarCanvas = Stretch(Add(ui.transform, "SystemBarCanvas")), "SystemBar"), 170f, -546f);
         ui.Sys_Save = Add<BaseButton>(sysBar, "Save"); ui.Sys_Load = Add<BaseButton>(sysBar, "Load"); ui.Sys_Config = Add<BaseButton>(sysBar, "Config");
-        foreach (var b in new[] { "Back", "Title", "Exit", "BackLog" }) Add(sysBar, b, typeof(BaseButton));
-        Row(sysBar, -300f, 0f, 100f, 0f, 90f, 90f);
+        foreach (var b in new[] { "Back", "Title", "Exit" }) Add(sysBar, b, typeof(BaseButton));
+        Row(sysBar, -300f, 0f, 100f, 0f, 90f, 40f);                                 // a strip below the screen's edge while hidden
         for (int i = 0; i < sysBar.childCount; i++) Hidden(sysBar.GetChild(i));
         ui.ControlBarCanvas = Stretch(Add(ui.transform, "ControlBarCanvas"));
         var cb = ControlBar(ui.ControlBarCanvas);
@@ -78,7 +73,6 @@ static partial class Scene
         On(sysBar.Find("Back").GetComponent<BaseButton>(), ui, "Back");
         On(sysBar.Find("Title").GetComponent<BaseButton>(), ui, "Title");
         On(sysBar.Find("Exit").GetComponent<BaseButton>(), ui, "QuitGame");
-        On(sysBar.Find("BackLog").GetComponent<BaseButton>(), cb, "BackLog_OnClick");
         ui.VoiceTimeGauge = At(Gauge(ui.transform, "VoiceTimeGauge"), -800f, -300f);
         ui.AutoTimeGauge = At(Gauge(ui.transform, "AutoTimeGauge"), -800f, -360f);
         ui.BgmName = At(BgmName(ui.transform, "BgmName"), 700f, 500f, 400f, 40f);
@@ -92,10 +86,10 @@ static partial class Scene
         ui._SaveBarNewIcon = (NewIcon)Shape(Add<NewIcon>(ui.SaveBar, "NewIcon"));
         Config(ui, cb);
 
-        CheckWindow();
         Mouse();
         BackLog();
         ExtraMode();
+        CheckWindow();                                                              // over the backlog and the extra mode
         DebugConsole();
     }
 
@@ -144,7 +138,7 @@ static partial class Scene
             c.gameObject.AddComponent<MeshRenderer>();
             c.gameObject.AddComponent<MeshFilter>();
         }
-        else if (c is NewIcon) Spm(c.gameObject.AddComponent<BaseSPM>());
+        else if (c is NewIcon) Spm(c.gameObject.AddComponent<BaseSPM>()).GetComponent<SPMImage>().raycastTarget = false;   // a mark over the slot it points at
         else if (c is ScrollBarHorizontal bar)
         {
             c.gameObject.AddComponent<SPMImage>();
@@ -165,6 +159,7 @@ static partial class Scene
         foreach (var name in new[] { "Fixed", "Close", "Voice", "Return", "BackLog", "Auto", "Skip", "Next", "Save", "Load", "Config", "Title" })
         {
             var b = Add<BaseButton>(cb.transform, name);
+            b.Active = false;                                                       // clickable once shown (ShowMenuCor)
             Set(cb, "_" + name, b);
             if (name != "Title") On(b, cb, name + "_OnClick");
         }
@@ -176,13 +171,19 @@ static partial class Scene
         asm.controlBar = AutoSkipMode.AUTOSKIPMODE_STS.FREE;                         // ControlBar.Update answers the mouse only then
         On(asm._Fixed = At(Add(asm.transform, "Fixed", typeof(BaseButton)), -250f, 0f).GetComponent<BaseButton>(), asm, "Fixed_OnClick");
         On(asm._Close = At(Add(asm.transform, "Close", typeof(BaseButton)), 250f, 0f).GetComponent<BaseButton>(), asm, "Close_OnClick");
-        asm._ScrollBar = HSlider(asm.transform, "ScrollBar", asm, "SetAutoSkipSpeed");
+        // The speed slider lies on the panel itself: GallanexScrollBarHorizontal maps the mouse from its parent's x.
+        asm._ScrollBar = (ScrollBarHorizontal)Shape(Add<ScrollBarHorizontal>(asm.transform, "ScrollBar"));
+        On(asm._ScrollBar.GetComponent<GallanexScrollBarHorizontal>(), asm, "SetAutoSkipSpeed");
+        asm._Fixed.Active = asm._Close.Active = asm._ScrollBar.Active = false;      // clickable once shown (ShowMenuCor)
         return cb;
     }
 }
 
 static partial class Scene
 {
+    static readonly string[] QuickButtons = { "Full", "Window", "Config", "SkipAll", "SkipRead", "QuickConfig_Btn" };
+    static readonly string[] QuickSliders = { "WindowAlpha", "MessageSpeed", "MasterVol", "VoicePlaySpeed" };
+
     // The quick config panel (GallanexUIController.QuickConfig, lower left; its sample copy in the config's ADV page):
     // child 0 the language-dependent frame with three button groups, children 1..4 the sliders.
     static Transform QuickConfig(Transform parent, string name, Aonatsu_ConfigPnlInfo cfg, ControlBar cb)
@@ -194,12 +195,12 @@ static partial class Scene
         for (int g = 0, n = 0; g < 3; g++)
         {
             var group = Add(frame, "Group" + g);
-            for (int i = 0; i < 3 - g; i++, n++) b[n] = At(Add(group, "Button" + i, typeof(BaseButton)), -100f + 100f * i, 100f - 60f * g).GetComponent<BaseButton>();
+            for (int i = 0; i < 3 - g; i++, n++) b[n] = At(Add(group, QuickButtons[n], typeof(BaseButton)), -100f + 100f * i, 100f - 60f * g).GetComponent<BaseButton>();
         }
         var sliders = new ScrollBarHorizontal[4];
-        for (int i = 0; i < 4; i++) At((sliders[i] = HSlider(qc, "Slider" + i)).transform.parent, -780f, -380f - 40f * i);
+        for (int i = 0; i < 4; i++) At((sliders[i] = HSlider(qc, QuickSliders[i])).transform.parent, -780f, -380f - 40f * i);
         if (sample) return qc;
-        // Full, Window, the config page, SkipAll, SkipRead, close; the sliders: window alpha, message speed, volume, voice speed
+        // Full, Window, the config page, SkipAll, SkipRead, quick config on/off; the sliders: window alpha, message speed, volume, voice speed
         cfg.Full_QuickConfig = b[0]; cfg.Window_QuickConfig = b[1]; cfg.SkipAll_QuickConfig = b[3]; cfg.SkipRead_QuickConfig = b[4];
         cfg.QuickConfig_Btn_QuickConfig = b[5];
         On(b[2], cb, "Config_OnClick");
@@ -269,6 +270,10 @@ static partial class Scene
         Commands(mice.parent, cfg, "Mouse_DownCmd", "Mouse_UpCmd", "Mouse_EnterCmd", "Mouse_ExitCmd");
 
         WireConfig(cfg);
+        // Each page slider in a holder that carries its place (GallanexScrollBarHorizontal maps the mouse from its parent's x).
+        foreach (var f in typeof(Aonatsu_ConfigPnlInfo).GetFields())
+            if (f.GetValue(cfg) is ScrollBarHorizontal bar && bar.transform.parent.name == "Controls")
+                bar.transform.SetParent(Add(bar.transform.parent, bar.name), false);
         for (int i = 0; i < ConfigPages.Length; i++) Grid(Page(i));
         Grid(keys, -880f, 0f, 12, 150f, 50f); Grid(keys.parent.GetChild(2), -880f, -300f, 12, 150f, 50f);
         Grid(mice, -880f, 0f, 12, 150f, 50f); Grid(mice.parent.GetChild(1), -880f, -300f, 12, 150f, 50f);
@@ -397,7 +402,7 @@ static partial class Scene
         var panel = Stretch(Add(log.transform, "BackLogPanel"));
         Stretch(Add(panel, "Bg1", typeof(Image)));
         Stretch(Add(panel, "Content", typeof(Image)));
-        log._ScrollBar = VScroll(Add(panel, "Scroll"), "Bar", log);
+        log._ScrollBar = VScroll(At(Add(panel, "Scroll"), 900f, 0f), "Bar", log);
     }
 
     // Aonatsu_ExtraMode (CG, music, replay, event modes): everything under Root, which its Awake hides.
@@ -417,6 +422,7 @@ static partial class Scene
             var tabBar = At(Add(m, "Tabs"), -600f, 420f);
             for (int t = 0; t < tabs[i]; t++) On(At(Add(tabBar, "Tab" + t, typeof(BaseButton)), 120f * t, 0f).GetComponent<BaseButton>(), ex, select[i], t);
             Add(m, "Items");
+            m.gameObject.SetActive(false);
         }
         for (int i = 0; i < 3; i++) Add(At(Add(ex.ReplayMode.GetChild(1), "Replay" + i), -500f + 500f * i, 0f), "Tile", typeof(SPMImage), typeof(BaseButton));
         for (int i = 0; i < 20; i++)
@@ -425,25 +431,25 @@ static partial class Scene
             On(item.GetComponent<BaseButton>(), ex, "PlayMusic", i);
             Add(item, "Frame", typeof(SPMImage));
         }
-        var bar = At(Add(root, "BarButtons"), -200f, 515f);
+        var bar = Stretch(Add(root, "BarButtons"));
         foreach (var (name, mode) in new[] { ("BarButton_CG", 1), ("BarButton_Music", 2), ("BarButton_Replay", 4), ("BarButton_Event", 8) })
         {
             var b = Add<BaseButton>(bar, name);
             On(b, ex, "ChangeMode", mode);
             Set(ex, name, b);
         }
-        Row(bar, 0f, 0f, 155f, 0f);
+        Row(bar, 235f, 515.5f, 155f, 0f);                                            // the edition's layout: SetEGEdition
         ex.ControlBar = At(Add(root, "ControlBar"), 860f, 500f);
         On(Add<BaseButton>(ex.ControlBar, "Return"), ex, "HideMode");
-        ex.SoundBar = At(Add(root, "SoundBar"), 0f, -480f);
+        ex.SoundBar = Stretch(Add(root, "SoundBar"));                                // ShowSoundBar slides it up from y -54
         Ds(ex.SoundBar, "Frame");
         foreach (var name in new[] { "Play", "PreMusic", "NextMusic", "StopMusic", "CycleType" })
             On(Add<BaseButton>(ex.SoundBar, name), ex, name == "Play" ? "PlayMusic" : name == "CycleType" ? "ChangeLoopSts" : name);
-        Row(ex.SoundBar, -300f, 0f, 120f, 0f);
+        Row(ex.SoundBar, -300f, -480f, 120f, 0f);
         ex.SoundBar_Play = ex.SoundBar.GetChild(1).GetComponent<BaseButton>();
         ex.SoundBar_CycleType = ex.SoundBar.GetChild(5).GetComponent<BaseButton>();
-        ex.BgmName = At(Add(ex.SoundBar, "BgmName", typeof(Text)), 400f, 0f, 400f, 40f).GetComponent<Text>();
-        ex.BgmTime = At(Add(ex.SoundBar, "BgmTime", typeof(Text)), 700f, 0f, 200f, 40f).GetComponent<Text>();
+        ex.BgmName = At(Add(ex.SoundBar, "BgmName", typeof(Text)), 400f, -480f, 400f, 40f).GetComponent<Text>();
+        ex.BgmTime = At(Add(ex.SoundBar, "BgmTime", typeof(Text)), 700f, -480f, 200f, 40f).GetComponent<Text>();
         ex.ScrollBar = Add(root, "ScrollBar");
         ex._ScrollBar = VScroll(ex.ScrollBar, "Bar", ex);
     }
@@ -503,14 +509,16 @@ static partial class Scene
         var entry = Prefab("Prefabs/BackLogTextWindow", typeof(RectTransform), typeof(Gallanex_BackLogTextWindow));
         var window = entry.GetComponent<Gallanex_BackLogTextWindow>();
         At(entry, 0f, 0f, 1600f, 225f);
-        Add(entry, "Face", typeof(Image));
-        Add(entry, "FaceFrame", typeof(Image));
-        Add(entry, "NameLabel", StyledText);
+        // The face on the left (its cursor replays the voice), the name above the text rows (their cursor jumps back);
+        At(Add(entry, "Face", typeof(Image)), -700f, 0f, 180f, 180f);
+        At(Add(entry, "FaceFrame", typeof(Image)), -700f, 0f, 180f, 180f);
+        At(Add(entry, "NameLabel", StyledText), -450f, 60f, 300f, 50f);
         Ds(entry, "line");
         Ds(entry, "VoiceIcon");
-        On((CheckButton)Shape(Add<CheckButton>(entry, "FaceCursor")), window, "PlayVoice");
-        On((CheckButton)Shape(Add<CheckButton>(entry, "MessageCursor")), window, "SceneJump");
         for (int i = 0; i < 3; i++) TextRow(entry, "Line" + i, -500f);
+        // The cursors over the text rows (whose letters would take the click).
+        On((CheckButton)Shape(At(Add(entry, "FaceCursor", typeof(CheckButton)), -700f, 0f).GetComponent<CheckButton>()), window, "PlayVoice");
+        On((CheckButton)Shape(At(Add(entry, "MessageCursor", typeof(CheckButton)), 100f, 0f).GetComponent<CheckButton>()), window, "SceneJump");
 
         // Extra mode tiles: a CG (child 0: picture button) and an event (picture button, child 0: its chapter label).
         Add(Prefab("Prefabs/CG", typeof(RectTransform)), "Picture", typeof(SPMImage), typeof(BaseButton));

@@ -752,6 +752,7 @@ public class Aonatsu : MonoBehaviour
     public static void QuitGame()
     {
         QuitHelp.Remove();
+        Tray.HideTray();
 
         // Saves run synchronously before the exit voice and fades start.
         NeXAS_SaveManager.SaveConfigMenu();

@@ -126,7 +126,7 @@ public class Aonatsu_MoviePlayer : MonoBehaviour {
 		UnityEngine.Object.Destroy(renderTexture);
 	}
 	//テンプレート
-	public static IEnumerator SetMovieObject(string _movieFileName, int _soundVolume, int _startTime) {
+	public static IEnumerator SetMovieObject(int no, string _movieFileName, int _soundVolume, int _startTime) {
 		_movieFileName = _movieFileName.RemoveExtension ();
 		//mp4に対応
 		switch(Aonatsu._Language) {
@@ -162,17 +162,26 @@ public class Aonatsu_MoviePlayer : MonoBehaviour {
 			Debug.Log("加载视频"+ _movieFileName +"所需时间："+(DateTime.Now.Millisecond - millsecond));
 		}
 		RenderTexture renderTexture = new RenderTexture(1920,1080,0);
-		// RawImageを表示
-		_instance.Movie_RawImage.SetActive (true);
-		_instance.Movie_RawImage.GetComponent<RawImage> ().texture = renderTexture;
+		// The movie shows as script object no: the object orders fade, move and delete it.
+		NeXAS_VisualManager.ObjEmitter_VisualParts.DispNewObject_RenderTexture(no, renderTexture, NeXAS_VisualManager.ScreenOffset_UpLeft);
+		MovieObjectNo = no;
 		_instance.MoviePlayer.clip = clip;
 		_instance.MoviePlayer.targetTexture = renderTexture;
-		// Looping keeps the background video running until DelMovieObject is called.
+		// Looping keeps the background video running until its object is deleted.
 		_instance.MoviePlayer.isLooping = true;
 		_instance.MoviePlayer.Play ();
 		yield break;
 	}
+	// The script object showing the movie of SetMovieObject (-1: none).
+	static int MovieObjectNo = -1;
+	void Update () {
+		// DelObject (of it or of all objects) or a cleared display took the movie's object away.
+		if (MovieObjectNo >= 0 && !GX4_AdvObjectSpriteEmitter.IsExistObject(MovieObjectNo)) {
+			DelMovieObject();
+		}
+	}
 	public static void DelMovieObject() {
+		MovieObjectNo = -1;
 		_instance.MoviePlayer.Pause();
 		_instance.Movie_RawImage.SetActive (false);
 		_instance.MoviePlayer.clip = null;

@@ -136,7 +136,7 @@ public class GX4_AdvObjectAtlas
 
         var ret = new GX4_AdvObjectAtlas();
         ret._Name = _name;
-        ret._AtlasTex = new Texture2D( 1, 1 );
+        ret._AtlasTex = new Texture2D( 1, 1 ) { name = _name };
         // Padding is 1 pixel and the maximum atlas size is 16384. PackTextures scales entries down
         // if they do not fit and returns UV rects in the 0 to 1 range, which is why the pixel
         // sizes are kept separately.
@@ -175,7 +175,7 @@ public class GX4_AdvObjectAtlas
 
         var ret = new GX4_AdvObjectAtlas();
         ret._Name = _name;
-        ret._AtlasTex = new Texture2D(1, 1);
+        ret._AtlasTex = new Texture2D(1, 1) { name = _name };
         ret._AtlasRect = ret._AtlasTex.PackTextures(Textures, 1);
         ret._AtlasTexOriginalSize = new Vector2[_textures.Length];
         for (int i = 0; i < _textures.Length; i++)

@@ -437,6 +437,42 @@ public class GX4_AdvObjectSpriteEmitter : MonoBehaviour
     }
 
     /// <summary>
+    /// Shows a texture made at run time (the movie player's render texture) as object _objectID,
+    /// laid out as DispNewObject_Texture_Test lays out a picture.
+    /// </summary>
+    public void DispNewObject_RenderTexture(int _objectID, Texture _tex, Vector2 _localPos)
+    {
+        //既に存在ていたらいったん削除
+        if (ObjectList.ContainsKey(_objectID))
+        {
+            Destroy(ObjectList[_objectID].gameObject);
+            ObjectList.Remove(_objectID);
+        }
+
+        GameObject go = Instantiate(AdvSpriteObj);
+        GX4_AdvObjectSprite advObject = go.GetComponent<GX4_AdvObjectSprite>();
+        Transformer2D t2d = advObject.Trans2D();
+        go.transform.parent = Trans;
+        go.layer = GObj.layer;
+        go.name = _objectID.ToString();
+        advObject.IsUsingSharedMaterial = false;
+        ObjectList.Add(_objectID, advObject);
+
+        advObject.Material = new Material(GX4_Datas.Shader.FadeColor_VertexColor);
+        advObject.Material.mainTexture = _tex;
+        advObject.UV = new Vector2[] { new Vector2(0, 1), new Vector2(1, 1), new Vector2(1, 0), new Vector2(0, 0) };
+        advObject.VertexColorRGB = Color.white;
+        advObject.FadeAlpha = 0;
+        advObject.BlinkAlpha = 1;
+        t2d.AnchorOffset = new Vector2(_tex.width / 2f, -_tex.height / 2f);
+        t2d.ZoomCenterOffset = new Vector2(0, -_tex.height / 2f);
+        t2d.Position = _localPos;
+        t2d.ZBuffer = _objectID;
+        t2d.OriginalSize = new Vector2(_tex.width, _tex.height);
+        t2d.ZoomRate = Vector2.one;
+    }
+
+    /// <summary>
     /// The object is registered before the texture loads. Until the load finishes it exists with no
     /// texture and default transform values.
     /// </summary>
@@ -628,10 +664,10 @@ public class GX4_AdvObjectSpriteEmitter : MonoBehaviour
     }
 
     /// <summary>
-    /// Text objects get no anchor or zoom setup. flip chooses white text; otherwise the text is
-    /// black.
+    /// Text objects get no anchor or zoom setup. flip right-aligns the text (SetText); the text
+    /// takes _color.
     /// </summary>
-    public IEnumerator DispNewObject_Text(int _objectID, string _text, Vector2 _localPos, bool flip)
+    public IEnumerator DispNewObject_Text(int _objectID, string _text, Vector2 _localPos, bool flip, Color _color)
     {
         //既に存在ていたらいったん削除
         if (ObjectList.ContainsKey(_objectID))
@@ -649,14 +685,7 @@ public class GX4_AdvObjectSpriteEmitter : MonoBehaviour
         go.name = _text;
         ObjectList.Add(_objectID, advObject);
         advObject.SetText( _text, flip);
-        if (flip)
-        {
-            advObject.VertexColorRGB = Color.white;
-        }
-        else
-        {
-            advObject.VertexColorRGB = Color.black;
-        }
+        advObject.VertexColorRGB = _color;
         
         advObject.FadeAlpha = 0;
         advObject.BlinkAlpha = 1;

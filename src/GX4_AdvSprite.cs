@@ -341,6 +341,7 @@ public class GX4_AdvSprite : MonoBehaviour {
         // here.
         _OriginalTexture.SetPixels32(_Bitmap32._Bitmap, 0);
         _OriginalTexture.Apply();
+        _OriginalTexture.name = _data.basePictName;
 
         ApplyInitFilters(_initFilters);
 
@@ -385,7 +386,11 @@ public class GX4_AdvSprite : MonoBehaviour {
 
     //画像破棄
     public IEnumerator DeleteSprite() {
+        Texture2D deleting = _OriginalTexture;
         yield return null;
+        // A picture set during the frame waited (the next scene's first SetVisual, when the delete
+        // was started and not awaited) stays.
+        if (_OriginalTexture != deleting) yield break;
 
         _OriginalTexture = null;
         _OldTexture = null;

@@ -889,8 +889,8 @@ public class GX4_AdvTextWindow : MonoBehaviour
                                         break;
                                     }
                                 case NeXAS_MessageData_ESCAPE_TYPE.VOICE_VOLUME:
-                                    // Volume commands are scaled by 10: "8" sets 80.
-                                    GX4_AudioManager.SetVoiceVolume(int.Parse(_dat.command) * 10);
+                                    // The command is the volume in percent: "020" sets 20.
+                                    GX4_AudioManager.SetVoiceVolume(int.Parse(_dat.command));
                                     break;
 
                                 //時間処理
@@ -1506,7 +1506,7 @@ public class GX4_AdvTextWindow : MonoBehaviour
                                         break;
                                     }
                                 case NeXAS_MessageData_ESCAPE_TYPE.VOICE_VOLUME:
-                                    GX4_AudioManager.SetVoiceVolume(int.Parse(_dat.command) * 10);
+                                    GX4_AudioManager.SetVoiceVolume(int.Parse(_dat.command));
                                     break;
 
                                 //時間処理

@@ -140,7 +140,8 @@ public class GX4_BGM : MonoBehaviour {
 		string alltime;
 		alltime = (sec1 / 60).ToString("D2") + ":" + (sec1 % 60).ToString("D2");
 
-		Aonatsu_ExtraMode.UpdateBgmTime(nowtime + "/" + alltime);
+		// Both channels run this; only one that holds a track shows its time in the music mode.
+		if (playingState != PlayingState.STOP) Aonatsu_ExtraMode.UpdateBgmTime(nowtime + "/" + alltime);
 	}
 
 	#region[パッケージ扱い]

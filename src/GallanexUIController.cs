@@ -468,7 +468,6 @@ public class GallanexUIController : MonoBehaviour
 		case ENUM_MENU.NONE:
 			if (menu == ENUM_MENU.BACKLOG)
 			{
-				GallanexUIController._instance.StartCoroutine(GallanexUIController._instance.BackLog2Others());
 				GallanexUIController.ShowBackLogS();
 				return;
 			}

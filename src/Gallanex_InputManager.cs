@@ -125,7 +125,8 @@ public class Gallanex_InputManager : MonoBehaviour
         {
         }
 
-        if (IXLEVEX_MenuInput.MouseChkTrg(_mouse) && OnMousePress != null)
+        // A right click on a button that takes right clicks (OnHover2, the save bar's load) is the button's alone.
+        if (IXLEVEX_MenuInput.MouseChkTrg(_mouse) && OnMousePress != null && !(_mouse == ENUM_MOUSE.RIGHT && GallanexButtonSystem.OnHover2))
         {
             OnMousePress(_mouse);
         }

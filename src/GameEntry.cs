@@ -138,7 +138,7 @@ public class GameEntry : MonoBehaviour
                 if (Aonatsu_GameData._ConfigData.OptionAutoLoad == Aonatsu_CnfInfo.OPTION_AUTOLOAD_STS.OPTION_AUTOLOAD_ON && Aonatsu_GameData.GetLastNo() != -1)
                 {
                     //オートロード、直近があったらロードしてスクリプトスタート！
-                    NeXAS_SaveManager.LoadPlaydatUser(Aonatsu_GameData.GetLastNo());
+                    NeXAS_SaveManager.LoadPlaydatAutoLoad(Aonatsu_GameData.GetLastNo());
 
                     Aonatsu.Instance.playSave = NORVIRIX.DeepCopyHelper.DeepCopy(Aonatsu_GameData._PlaySave);
 

@@ -369,7 +369,15 @@ public static class NeXAS_SaveManager
         }
 
         // Replaces the whole set, so flags added in memory before this call are discarded.
-        AlreadyReadDatas = new HashSet<string>(LoadAndDeserialize<string[]>(_st));
+        try
+        {
+            AlreadyReadDatas = new HashSet<string>(LoadAndDeserialize<string[]>(_st));
+        }
+        catch(Exception e)
+        {
+            // A damaged file keeps the set in memory; the next SaveAlreadyReadDatas writes over it.
+            GX4Debug.cLog("フラグファイル破損：" + e.ToString());
+        }
 
         _st.Close();
         _st.Dispose();
@@ -550,9 +558,10 @@ public static class NeXAS_SaveManager
         {
             _cnfInfo = LoadAndDeserialize<Aonatsu_CnfInfo>(CnfStst);       
         }
-        catch (InvalidCastException e)
+        catch (Exception e)
         {
             GX4Debug.cLog("コンフィグ破損?(キャスト不能)" + e.ToString());
+            CnfStst.Close();
             return CNFLOAD_STS.CNFLOAD_ERROR;
         }
 
@@ -634,9 +643,10 @@ public static class NeXAS_SaveManager
         {
             _sysInfo = LoadAndDeserialize<Aonatsu_SystemInfo>(SysStst);       
         }
-        catch (InvalidCastException e)
+        catch (Exception e)
         {
             GX4Debug.cLog("ファイル破損／改竄(キャスト不能)" + e.ToString());
+            SysStst.Close();
             return SYSLOAD_STS.SYSLOAD_ERROR;
         }
 
@@ -988,7 +998,7 @@ public static class NeXAS_SaveManager
             {
                 _playTmp = LoadAndDeserialize<Aonatsu_PlaySave>(_SaveStat);
             }
-            catch (InvalidCastException e)
+            catch (Exception e)
             {
                 GX4Debug.cLog("プレイファイル破損?(キャスト不能)" + e.ToString());
                 _SaveStat.Close();
@@ -1055,8 +1065,8 @@ public static class NeXAS_SaveManager
         // so an auto slot (61 to 72 from the panel) loads the save it showed, not the one after.
         Aonatsu_PlaySave _playTmp = _LoadPlayFile(_file_tmp, _isauto, _isquick, ref _sts);
 
-        // Autoロードの場合
-        if ((int)(Aonatsu_GameData._ConfigData.AutosaveLoad) == (int)(Aonatsu_CnfInfo.AUTOSAVE_LOAD_STS.AUTOSAVE_LOAD_USE))
+        // Autoロードの場合 (the auto load at start leaves no game behind to auto-save)
+        if ((_isautoLoad == false) && (int)(Aonatsu_GameData._ConfigData.AutosaveLoad) == (int)(Aonatsu_CnfInfo.AUTOSAVE_LOAD_STS.AUTOSAVE_LOAD_USE))
         {
             // オートセーブを更新する
             NeXAS_SaveManager.SavePlaydatAuto();
@@ -1209,7 +1219,7 @@ public static class NeXAS_SaveManager
             {
                 _playTmp = LoadAndDeserialize<Aonatsu_PlaySave>(_SaveStat);
             }
-            catch (InvalidCastException e)
+            catch (Exception e)
             {
                 GX4Debug.cLog("プレイファイル破損?(キャスト不能)" + e.ToString());
                 _playTmp = new Aonatsu_PlaySave(0);

@@ -219,7 +219,7 @@ public partial class NeXAS_Script
 				
 				}
 			}
-			SetRoutine( Aonatsu_MoviePlayer.SetMovieObject(_fileName, _alpha, _skip ), true );
+			SetRoutine( Aonatsu_MoviePlayer.SetMovieObject(no, _fileName, _alpha, _skip ), true );
 			yield break;
 		}
 		

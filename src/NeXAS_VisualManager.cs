@@ -342,7 +342,7 @@ public class NeXAS_VisualManager : MonoBehaviour
             }
             if (c.IsShaking)
             {
-                e = ShakeStand(c.Position, 0, c.ShakeWidth, c.ShakeCycle, c.ShakeType);
+                e = ShakeStand(c.Position, 0, c.ShakeType, c.ShakeWidth, c.ShakeCycle);
                 while (e.MoveNext()) yield return e.Current;
             }
         }
@@ -610,7 +610,7 @@ public class NeXAS_VisualManager : MonoBehaviour
         if (vdata.fileName == "")
         {
             // A colour entry (VISUAL_BLACK …): its picture is the entry's colour.
-            Texture2D tex = GX4_AdvBG.Visual_Front._GallanexTexture.mainTex;
+            Texture2D tex = GX4_AdvBG.Visual_Front._OriginalTexture;
             Color32[] pixels = new Color32[tex.width * tex.height];
             for (int i = 0; i < pixels.Length; i++) pixels[i] = vdata.color;
             tex.SetPixels32(pixels);
@@ -1307,17 +1307,16 @@ public class NeXAS_VisualManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Moves the stand at _position to the offset (_x, _y) from its place.
+    /// Moves the stand at _position to the offset (_x, _y) from its place. With no stand there
+    /// (a character's position read while the character is off stage is -1) nothing moves.
     /// </summary>
     public static IEnumerator MoveStand(int _position, int _time, int _x, int _y)
     {
         PrivaNo_VisualSaveData.StandContainer c = FindStand(_position);
-        if (c != null)
-        {
-            c.MovePosX = _x;
-            c.MovePosY = _y;
-        }
-        NeXAS_StandData data = c == null ? null : FindStandData(c.StandID);
+        if (c == null) yield break;
+        c.MovePosX = _x;
+        c.MovePosY = _y;
+        NeXAS_StandData data = FindStandData(c.StandID);
         NeXAS.Speed speed = new NeXAS.Speed(_time);
         string key = "stand:" + _position;
         Begin(key);
@@ -1384,10 +1383,10 @@ public class NeXAS_VisualManager : MonoBehaviour
 
     /// <summary>
     /// Shakes the stand at _position: _attr is NeXAS.Shake's movement bits, _strength the swing,
-    /// _hz the period in hundredths. A time of 0 shakes until the next shake; a strength of 0
-    /// stops it.
+    /// _hz the period in hundredths, in the order the scripts give them (ShakeStand {pos, time,
+    /// 8 (UP), 5, 20}). A time of 0 shakes until the next shake; a strength of 0 stops it.
     /// </summary>
-    public static IEnumerator ShakeStand(int _position, int _time, int _strength, int _hz, int _attr)
+    public static IEnumerator ShakeStand(int _position, int _time, int _attr, int _strength, int _hz)
     {
         NeXAS.Shake shake = new NeXAS.Shake(_attr, _strength, _hz);
         float seconds = new NeXAS.Speed(_time).Seconds;
@@ -1550,8 +1549,8 @@ public class NeXAS_VisualManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Shows _text as object _objectID; a non-zero _flip right-aligns it in white, otherwise it is
-    /// left-aligned in black. _file is the bitmap font the script names.
+    /// Shows _text as object _objectID in the colour _r, _g, _b (0 to 255); a non-zero _flip
+    /// right-aligns it, otherwise it is left-aligned. _file is the bitmap font the script names.
     /// </summary>
     public static IEnumerator SetFontObject(int _objectID, string _file, string _text, int _x, int _y, int _flip, int _r, int _g, int _b, int _attr, int _filterAttr, int _param1, int _param2, int _param3)
     {
@@ -1561,7 +1560,7 @@ public class NeXAS_VisualManager : MonoBehaviour
         c.ColorG = _g;
         c.ColorB = _b;
         GX4_AdvObjectSpriteEmitter emitter = EmitterFor(_attr);
-        IEnumerator e = emitter.DispNewObject_Text(_objectID, _text, ToLocal(_x, _y), _flip != 0);
+        IEnumerator e = emitter.DispNewObject_Text(_objectID, _text, ToLocal(_x, _y), _flip != 0, new Color(_r / 255f, _g / 255f, _b / 255f));
         while (e.MoveNext()) yield return e.Current;
     }
 
@@ -1621,11 +1620,13 @@ public class NeXAS_VisualManager : MonoBehaviour
         {
             foreach (int id in GX4_AdvObjectSpriteEmitter.GetExistingObjectList())
             {
+                if (_statusAftDel == 0) DropTasks(id);
                 GX4_AdvObjectSpriteEmitter.DelObject(id, _statusAftDel != 0);
             }
             CurrentDisplayData.RemoveObjectContainer_ObjectID(-1);
             yield break;
         }
+        if (_statusAftDel == 0) DropTasks(_objectID);
         GX4_AdvObjectSpriteEmitter.DelObject(_objectID, _statusAftDel != 0);
         CurrentDisplayData.RemoveObjectContainer_ObjectID(_objectID);
     }
@@ -1640,13 +1641,27 @@ public class NeXAS_VisualManager : MonoBehaviour
             foreach (PrivaNo_VisualSaveData.ObjectContainer c in CurrentDisplayData.ObjectContainers.ToArray())
             {
                 if (!c.isGroup) continue;
+                if (_statusAftDel == 0) DropTasks(c.objectID);
                 GX4_AdvObjectSpriteEmitter.DelObject(c.objectID, _statusAftDel != 0);
                 CurrentDisplayData.RemoveObjectContainer_ObjectID(c.objectID);
             }
             yield break;
         }
+        if (_statusAftDel == 0) DropTasks(_objectID);
         GX4_AdvObjectSpriteEmitter.DelObject(_objectID, _statusAftDel != 0);
         CurrentDisplayData.RemoveObjectContainer_ObjectID(_objectID);
+    }
+
+    /// <summary>
+    /// An object deleted at once takes its running tasks with it (their coroutines stop with the object, so they
+    /// never report their end): they are no longer waited for.
+    /// </summary>
+    static void DropTasks(int _objectID)
+    {
+        int n;
+        if (!Running.TryGetValue("object:" + _objectID, out n)) return;
+        Running.Remove("object:" + _objectID);
+        for (int i = 0; i < n; i++) End("object");
     }
 
     static IEnumerator ObjectTask(int _objectID, IEnumerator _task)
@@ -1776,7 +1791,8 @@ public class NeXAS_VisualManager : MonoBehaviour
 
     /// <summary>
     /// Makes object _objectID a button. Its highlight is the object five numbers later, as the
-    /// title and bonus menus lay them out; pointing at the button fades that in.
+    /// title and bonus menus lay them out, or on the select screen its SEL_BTNxx_ON object (three
+    /// later); pointing at the button fades that in.
     /// </summary>
     public static void ButtonObject(int _objectID, string _buttonName = "", int _buttonTag = 1, int _selectTag = 1, int _judTag = 0)
     {
@@ -1786,7 +1802,9 @@ public class NeXAS_VisualManager : MonoBehaviour
             c.isButton = true;
             c.ButtonName = _buttonName;
         }
-        GX4_AdvObjectSpriteEmitter.ButtonObject(_objectID, _objectID + 5, _buttonName, _buttonTag, _selectTag, _judTag);
+        int highlight = _objectID >= Aonatsu_Enum.SEL_BTN00 && _objectID <= Aonatsu_Enum.SEL_BTN02
+            ? _objectID - Aonatsu_Enum.SEL_BTN00 + Aonatsu_Enum.SEL_BTN00_ON : _objectID + 5;
+        GX4_AdvObjectSpriteEmitter.ButtonObject(_objectID, highlight, _buttonName, _buttonTag, _selectTag, _judTag);
     }
 
     public static IEnumerator WaitObject(int _objectID)

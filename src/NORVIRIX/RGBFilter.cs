@@ -29,6 +29,8 @@ namespace NORVIRIX
 
             Graphics.Blit(_Src,_tempTex, _usingMaterial);
             var cachedTex = new Texture2D(_Src.width, _Src.height);
+            // The filtered copy stands for the picture it was made from.
+            cachedTex.name = _Src.name;
             cachedTex.ReadPixels(new Rect(0f, 0f, ( float)_Src.width, (float)_Src.height), 0, 0);
             cachedTex.Apply();
             _Src = cachedTex;

@@ -1,19 +1,30 @@
-// Makes the placeholder game data that the start (player/) runs on, in the data folder given:
+// Makes the placeholder game data that the start (player/) runs on, in the data folder given: a blank picture, a silent
+// clip, an SPM layout or a movie for each name the game's code and scenario load by name. The names come from the
+// game's tables and from the sources (src/, and player/ for the start's own layout); nothing here is game art: only
+// the names and sizes are made here.
 //   Visual.pac     a blank 1920x1080 picture for each file of the visual table (NeXAS_Script.gVisualData)
 //   Stand.pac      a blank, transparent 1024x2048 picture for each stand of the stand table (NeXAS_Script.gStandData)
-//   Thumbnail.pac  a blank 320x180 "T_<visual>" thumbnail for each visual file
-//   Voice.pac      a short silent WAV clip for each @v voice id of the opening chapter (src/Aonatsu_Script_00_*.cs)
-//   SPM/*.spm      an SPM layout for each UI screen and animation the code loads by name, also packed as SPM.pac
+//   Thumbnail.pac  a blank 320x180 "T_<visual>" thumbnail for each visual file and each "T_..." name the code gives
+//   Voice.pac      a short silent WAV clip for each @v voice id of the scenario (src/Aonatsu_Script_*.cs)
+//   SPM/*.spm      an SPM layout for each layout the code loads by name ("<name>.spm", SPMName = "<name>", and
+//                  "<prefix>" + v + ".spm" with the values v takes in that file) and the start's UISpm, packed as SPM.pac
 //   icon.jpg       the blank 256x256 tray icon
-//   Resources/     silent WAV clips the code loads by Resources path (0.1 s; 10 s for a BGM, which loops): Bgm/<file>
-//                  for each BGM of the BGM table
-//                  (NeXAS_Script.gBgmData), Se/<name> for each SE the scenario and the code name (a name given with its extension
-//                  is looked up as System/<name without it>, as GX4_StaticSEManager does), System/<name> for the
-//                  system sounds (SystemSeManager.SystemSePlay); missing pictures need no file (a blank one stands in)
+//   Resources/     what the code loads by Resources path:
+//                  Bgm/<file>         a 10 s silent WAV (it loops) for each BGM of the BGM table (NeXAS_Script.gBgmData)
+//                  Se/<name>          a 0.1 s silent WAV for each SE the scenario and the code play (SP, SFP, SELoopPlay,
+//                                     ...; a name given with its extension is looked up as System/<name without it>, as
+//                                     GX4_StaticSEManager does), System/<name> for SystemSeManager.SystemSePlay's sounds,
+//                                     System/systemvoice<chara>_<voice> for GX4_SystemVoiceManager's tables
+//                  System/[ZH/|TW/]<picture>  a blank picture for each picture of SetObject (1920x1080 when placed at
+//                                     0,0, else 256x128) and each SPM layout's image (256x128), in the base folder and in
+//                                     each language's (GX4_AdvObjectSpriteEmitter and GX4_AdvObjectAtlas look there
+//                                     first); Face/<face> and Face/B<face>, a blank 128x128 face for each stand (the
+//                                     backlog and the message window); Image/Rule/<rule> for each rule picture
+//                                     (NeXAS.RuleFader.RuleFileName). Other UI sprites need no file: a blank one
+//                                     stands in (stubs/UnityEngine/Core/Assets.cs).
 //   Movie/         a stand-in asset bundle (stubs/UnityEngine/Core/Assets.cs) holding a 3 s clip for each movie the
-//                  scripts play (PlayMovie, SetMovieObject), per language (_S, _T) as Aonatsu_MoviePlayer names them
-// The packs are written with the game's own writer, NORVIRIX.PackageFile.WritePackageSync. Nothing here is game art:
-// only the names and sizes come from the game's tables and scenario.
+//                  scripts play (PlayMovie, SetMovieObject), per language ("", _S, _T) as Aonatsu_MoviePlayer names them
+// The packs are written with the game's own writer, NORVIRIX.PackageFile.WritePackageSync.
 // Usage: mono MakeData.exe <data folder> [<src folder, default: <data folder>/../../src>]
 using NORVIRIX;
 using System;
@@ -26,42 +37,48 @@ using UnityEngine;
 
 public static class MakeData
 {
-    // SPM layouts by name: those the code names (SetAnimeObject, SetObjectGroup, PreMakingAtlas, BaseSPM's remap), and
-    // SystemUI, the one the start (player/Scene.cs) gives the UI parts it makes.
-    static readonly string[] SPMNames =
-    {
-        "SystemUI",
-        "ChatFace", "ChatFaceOld", "ChatFrame1", "ChatFrame2", "ChatFrame3", "ChatFrameR1", "ChatFrameR2", "ChatFrameR3",
-        "ED_Kotone", "ED_Miki", "ED_Yui", "KeyboardButton", "Rain", "Sakura", "SakuraSepia", "Select_BG",
-        "Select_CharaKotone", "Select_CharaMiki", "Select_CharaYui", "SunLight01", "Title_Menu01", "Title_Menu02",
-        "TitlePre_Menu", "stamp",
-    };
     // Each layout holds this many entries: entry i is page i (one chip, the whole image 0) and animation i (one
     // pattern showing page i), so any page or animation number below it is there (the UI numbers its parts up to 164).
     const int SPMEntries = 192;
     const int ChipWidth = 256, ChipHeight = 128;
+    // The language folders GX4_AdvObjectSpriteEmitter and GX4_AdvObjectAtlas try before the base one.
+    static readonly string[] LanguageFolders = { "", "ZH/", "TW/" };
 
     public static int Main(string[] args)
     {
         string data = Path.GetFullPath(args.Length > 0 ? args[0] : ".");
         string src = Path.GetFullPath(args.Length > 1 ? args[1] : Path.Combine(data, "../../src"));
         string work = Path.Combine(Path.GetTempPath(), "MakeData." + System.Diagnostics.Process.GetCurrentProcess().Id);
+        var files = Directory.GetFiles(src, "*.cs", SearchOption.AllDirectories).OrderBy(f => f, StringComparer.Ordinal)
+            .ToDictionary(f => f, File.ReadAllText);
+        var code = string.Join("\n", files.Values);
+        Func<string, IEnumerable<string>> found = pattern => Regex.Matches(code, pattern).Cast<Match>().Select(m => m.Groups[1].Value);
 
-        var visuals = NeXAS_Script.gVisualData.Select(v => v.fileName).Where(n => n != "").Distinct().ToList();
-        var stands = NeXAS_Script.gStandData.Select(s => s.animName).Distinct().ToList();
-        var voices = Directory.GetFiles(src, "Aonatsu_Script_00_*.cs").OrderBy(f => f, StringComparer.Ordinal)
-            .SelectMany(f => Regex.Matches(File.ReadAllText(f), @"@v([0-9]{8}[a-z]*)").Cast<Match>())
-            .Select(m => m.Groups[1].Value).Distinct().ToList();
+        var visuals = NeXAS_Script.gVisualData.SelectMany(v => new[] { v.fileName, v.diffFileName }).Where(n => n != "")
+            .Select(n => n.RemoveExtension()).Distinct().ToList();
+        var stands = NeXAS_Script.gStandData.Select(s => s.animName.RemoveExtension()).Distinct().ToList();
+        var thumbnails = visuals.Select(n => "T_" + n).Concat(found("\"(T_[A-Za-z0-9_]+)\"")).Distinct().ToList();
+        var voices = files.Where(f => Path.GetFileName(f.Key).StartsWith("Aonatsu_Script_"))
+            .SelectMany(f => Regex.Matches(f.Value, @"@v([0-9]{8}[a-z]*)").Cast<Match>()).Select(m => m.Groups[1].Value).Distinct().ToList();
 
         Pack(work, Path.Combine(data, "Visual.pac"), visuals, ".png", Png(1920, 1080, new Color32(255, 255, 255, 255)));
         Pack(work, Path.Combine(data, "Stand.pac"), stands, ".png", Png(1024, 2048, new Color32(0, 0, 0, 0)));
-        Pack(work, Path.Combine(data, "Thumbnail.pac"), visuals.Select(n => "T_" + n).ToList(), ".png", Png(320, 180, new Color32(255, 255, 255, 255)));
-        Pack(work, Path.Combine(data, "Voice.pac"), voices, ".wav", SilentWav(22050, 2205));
+        Pack(work, Path.Combine(data, "Thumbnail.pac"), thumbnails, ".png", Png(320, 180, new Color32(255, 255, 255, 255)));
+        Pack(work, Path.Combine(data, "Voice.pac"), voices, ".wav", SilentWav(8000, 800));
 
+        // SPM layouts: "<name>.spm", SPMName = "<name>", "<prefix>" + v + ".spm" with each "v = ..." of that file, and
+        // the start's UISpm (player/Scene.cs).
+        var spms = found("\"([A-Za-z_][A-Za-z0-9_]*)\\.spm\"").Concat(found("SPMName = \"([A-Za-z0-9_]+)\""))
+            .Concat(files.Values.SelectMany(text => Regex.Matches(text, "\"([A-Za-z0-9_]+)\" \\+ ([A-Za-z_][A-Za-z0-9_]*) \\+ \"\\.spm\"").Cast<Match>()
+                .SelectMany(m => Regex.Matches(text, "\\b" + m.Groups[2].Value + " = \"([A-Za-z0-9_]*)\"").Cast<Match>()
+                    .Select(v => m.Groups[1].Value + v.Groups[1].Value))))
+            .Concat(Directory.GetFiles(Path.Combine(src, "../player"), "*.cs").SelectMany(f => Regex.Matches(File.ReadAllText(f), "UISpm = \"([A-Za-z0-9_]+)\"").Cast<Match>())
+                .Select(m => m.Groups[1].Value))
+            .Distinct().ToList();
         string spmFolder = Path.Combine(data, "SPM");
         Directory.CreateDirectory(spmFolder);
         var spmWriter = new PackageFile<UnityEngine.Object>();
-        foreach (string name in SPMNames)
+        foreach (string name in spms)
         {
             string path = Path.Combine(spmFolder, name + ".spm");
             File.WriteAllBytes(path, Spm(name));
@@ -71,28 +88,71 @@ public static class MakeData
 
         File.WriteAllBytes(Path.Combine(data, "icon.jpg"), Blank(256, 256, new Color32(255, 255, 255, 255)).EncodeToJPG());
 
-        var scenario = string.Join("\n", Directory.GetFiles(src, "*.cs", SearchOption.AllDirectories).Select(File.ReadAllText));
-        var ses = Regex.Matches(scenario, @"\b(?:SP|SFP|SEPlay|SELoopPlay|SEFadePlay)\((?:-?[0-9]+, )?""([^""]+)""")
-            .Cast<Match>().Select(m => m.Groups[1].Value).Distinct().ToList();
+        // Pictures by Resources path. SetObject's: "<file>", x, y; and the ED frames' string.Format("..{0:00}..", n + 1)
+        // over the loop's n.
+        var pictures = new Dictionary<string, byte[]>();
+        byte[] screen = Png(1920, 1080, new Color32(255, 255, 255, 255)), chip = Png(ChipWidth, ChipHeight, new Color32(255, 255, 255, 255));
+        var objects = Regex.Matches(code, @"\bSetObjectS?\([^,""]+,\s*""([^""]+)""\s*,\s*([^,]+),\s*([^,)]+)").Cast<Match>()
+            .Select(m => new { Name = m.Groups[1].Value, AtOrigin = IsZero(m.Groups[2].Value) && IsZero(m.Groups[3].Value) })
+            .Concat(Regex.Matches(code, @"for \(var (\w+) = 0; \1 < ([0-9]+); \1\+\+\)\s*\{\s*yield return NeXAS_Script\.SetObject\([^;]*?string\.Format\(""([^""]+)"", \1 \+ 1\), ([^,]+), ([^,)]+)")
+                .Cast<Match>().SelectMany(m => Enumerable.Range(1, int.Parse(m.Groups[2].Value)).Select(n => new
+                    { Name = string.Format(m.Groups[3].Value, n), AtOrigin = IsZero(m.Groups[4].Value) && IsZero(m.Groups[5].Value) })));
+        foreach (var o in objects)
+            foreach (string language in LanguageFolders)
+                pictures["System/" + language + o.Name.RemoveExtension()] = o.AtOrigin ? screen : chip;
+        foreach (string name in spms)
+            foreach (string language in LanguageFolders)
+                pictures["System/" + language + name] = chip;
+        byte[] face = Png(128, 128, new Color32(255, 255, 255, 255));
+        foreach (var stand in NeXAS_Script.gStandData.Where(s => s.FaceName != ""))
+        {
+            pictures["Face/" + stand.FaceName] = face;
+            pictures["Face/B" + stand.FaceName] = face;
+        }
+        foreach (string rule in NeXAS.RuleFader.RuleFileName.Distinct()) pictures["Image/Rule/" + rule] = screen;
+        foreach (var picture in pictures)
+        {
+            string path = Path.Combine(data, "Resources", picture.Key + ".png");
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.WriteAllBytes(path, picture.Value);
+        }
+
+        // Clips by Resources path. SEs: the string (or "a" + "b") given to SP, SP_, SFP, SEPlay, SELoopPlay, SEFadePlay,
+        // BSFP, PlaySE or the orders themselves (after a channel), and the select screen's voices (vVoice[i] = "..."),
+        // played with SP.
+        var ses = Regex.Matches(code, @"\b(?:SP_?|SFP|SEPlay|SELoopPlay|SEFadePlay|BSFP|PlaySE|Order_SEPlay|Order_SEFadePlay|Order_SELoopPlay)\s*\((?:[^,""()]*(?:\([^()]*\)[^,""()]*)*,)?\s*@?""([^""]+)""(?:\s*\+\s*""([^""]*)"")?")
+            .Cast<Match>().Select(m => m.Groups[1].Value + m.Groups[2].Value)
+            .Concat(found(@"\bvVoice\[[0-9]+\] = ""([^""]+)""")).Where(n => !n.StartsWith("systemse_")).Distinct().ToList();
+        var systemVoices = GX4_SystemVoiceManager.SysVoiceCharNumToCharString.Values
+            .SelectMany(c => GX4_SystemVoiceManager.SysVoiceNumToVoiceFileName.Values.Select(v => c + "_" + v))
+            .Concat(GX4_SystemVoiceManager.MachineVoiceNumToVoiceFileName.Values.Select(v => "Machine_" + v));
         var clips = NeXAS_Script.gBgmData.Select(b => "Bgm/" + b.FileName)
             .Concat(ses.Select(n => Path.HasExtension(n) ? "System/" + Path.GetFileNameWithoutExtension(n) : "Se/" + n))
-            .Concat(new[] { "cancel", "cursor", "fail", "menu", "save", "select" }.Select(n => "System/systemse_" + n)).Distinct().ToList();
+            .Concat(found(@"\b(?:SystemSePlay|PlaySE)\(""(systemse_[a-z]+)""").Select(n => "System/" + n))
+            .Concat(systemVoices.Select(n => "System/systemvoice" + n)).Distinct().ToList();
         foreach (string clip in clips)
         {
             string path = Path.Combine(data, "Resources", clip + ".wav");
             Directory.CreateDirectory(Path.GetDirectoryName(path));
-            File.WriteAllBytes(path, clip.StartsWith("Bgm/") ? SilentWav(4000, 40000) : SilentWav(22050, 2205));
+            File.WriteAllBytes(path, clip.StartsWith("Bgm/") ? SilentWav(44100, 441000) : SilentWav(22050, 2205));
         }
-        var movies = Regex.Matches(scenario, @"(?:PlayMovie|SetMovieObject)\((?:[0-9]+, )?""([^""]+)\.dat""").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().ToList();
+        var movies = found(@"(?:PlayMovie|SetMovieObject)\((?:[0-9]+, )?""([^""]+)\.dat""").Distinct().ToList();
         Directory.CreateDirectory(Path.Combine(data, "Movie"));
         foreach (string movie in movies)
-            foreach (string language in new[] { "_S", "_T" })
+            foreach (string language in new[] { "", "_S", "_T" })
                 File.WriteAllText(Path.Combine(data, "Movie", movie + language + "_eg.dat"), "StandInAssetBundle\n" + movie + " | VideoClip | 3\n");
 
         Directory.Delete(work, true);
-        Console.WriteLine("MakeData: " + visuals.Count + " visuals, " + stands.Count + " stands, " + voices.Count + " voices, "
-            + SPMNames.Length + " SPM layouts, " + clips.Count + " clips, " + movies.Count + " movies in " + data);
+        Console.WriteLine("MakeData: " + visuals.Count + " visuals, " + stands.Count + " stands, " + thumbnails.Count + " thumbnails, "
+            + voices.Count + " voices, " + spms.Count + " SPM layouts, " + pictures.Count + " pictures, " + clips.Count + " clips, "
+            + movies.Count + " movies in " + data);
         return 0;
+    }
+
+    static bool IsZero(string value)
+    {
+        value = value.Trim();
+        return value == "0" || value == "0x0";
     }
 
     // One entry file per name, all with the same bytes, packed by the game's writer; the entry name is the file name

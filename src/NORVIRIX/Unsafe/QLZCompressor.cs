@@ -127,10 +127,13 @@ namespace NORVIRIX.Unsafe
         public static byte[] Decompress(byte[] _src)
         {
             int _header = (_src[0] & 0x02) == 0x02 ? 9 : 3;
+            if (_src.Length < _header) throw new System.IO.InvalidDataException("QLZ: truncated header");
             int _length = SizeDecompressed(_src);
+            if (_length < 0) throw new System.IO.InvalidDataException("QLZ: bad size");
             byte[] _ret = new byte[_length];
             if ((_src[0] & 0x01) == 0)
             {
+                if (_header + _length > _src.Length) throw new System.IO.InvalidDataException("QLZ: truncated block");
                 UnsafeHelper.CopyUnsafe(_src, _header, _ret, 0, _length);
                 return _ret;
             }
@@ -142,10 +145,12 @@ namespace NORVIRIX.Unsafe
                 int _out = 0;
                 while (_out < _length)
                 {
+                    if (_in + 4 > _src.Length) throw new System.IO.InvalidDataException("QLZ: truncated block");
                     uint _control = UnsafeHelper.ReadUInt32(p_src + _in, 4);
                     _in += 4;
                     for (int i = 0; i < ITEMS_PER_CONTROL && _out < _length; i++)
                     {
+                        if (_in >= _src.Length) throw new System.IO.InvalidDataException("QLZ: truncated block");
                         if ((_control & (1u << i)) == 0)
                         {
                             p_dst[_out++] = p_src[_in++];
@@ -167,6 +172,8 @@ namespace NORVIRIX.Unsafe
                             _offset = (int)(_token >> 12);
                             _in += 4;
                         }
+                        if (_in > _src.Length || _offset < 1 || _offset > _out || _out + _matchLength > _length)
+                            throw new System.IO.InvalidDataException("QLZ: bad match");
                         // Front to back, so an offset shorter than the length repeats bytes.
                         UnsafeHelper.CopyUnsafe(p_dst, _out - _offset, p_dst, _out, _matchLength);
                         _out += _matchLength;
