@@ -101,7 +101,7 @@ static partial class Scene
         for (int i = 0; i < 12; i++)
         {
             var slot = At(Add(bar, "Slot" + i, typeof(BaseButton)), 0f, 460f - 78f * i, 80f, 70f);
-            Ds(slot, "Digit0"); Ds(slot, "Digit1");
+            NoHit(Ds(slot, "Digit0")); NoHit(Ds(slot, "Digit1"));   // the slot's number: the slot itself takes the clicks
             if (ui == null) continue;
             On(slot.GetComponent<BaseButton>(), ui, "SaveBarSaveData", i);
             On(slot.GetComponent<BaseButton>(), ui, "SaveBarLoadData", i, "m_OnClick_Right");
@@ -114,18 +114,25 @@ static partial class Scene
         On(ui.SavebarFixed_Btn = bar.GetChild(14).GetComponent<BaseButton>(), ui, "SavebarFixed");
         return bar;
     }
+    // A part that only shows something: its graphics take no clicks, so what lies under them does.
+    static Transform NoHit(Transform t)
+    {
+        foreach (var g in t.GetComponents<Graphic>()) g.raycastTarget = false;
+        for (int i = 0; i < t.childCount; i++) NoHit(t.GetChild(i));       // inactive ones too
+        return t;
+    }
     // A time gauge (voice / auto wait): a frame with the gauge as child 0.
     static Transform Gauge(Transform parent, string name)
     {
         var frame = Ds(parent, name);
         Shape(Add<TimeGauge>(frame, "Gauge"));
-        return frame;
+        return NoHit(frame);                                        // a display: clicks go through it
     }
     static Transform BgmName(Transform parent, string name)
     {
         var t = Add(parent, name);
         Add(t, "Text", typeof(Text));
-        return t;
+        return NoHit(t);
     }
 
     // Standard parts: a DynamicSPM, CheckButton, TimeGauge or NewIcon shows a page of the UI layout; a sprite layer
@@ -275,16 +282,22 @@ static partial class Scene
             if (f.GetValue(cfg) is ScrollBarHorizontal bar && bar.transform.parent.name == "Controls")
                 bar.transform.SetParent(Add(bar.transform.parent, bar.name), false);
         for (int i = 0; i < ConfigPages.Length; i++) Grid(Page(i));
-        Grid(keys, -880f, 0f, 12, 150f, 50f); Grid(keys.parent.GetChild(2), -880f, -300f, 12, 150f, 50f);
+        Grid(keys, -880f, 0f, 12, 150f, 50f); Grid(keys.parent.GetChild(2), -880f, 300f, 12, 150f, 50f);   // the commands above the 8 rows of keys
         Grid(mice, -880f, 0f, 12, 150f, 50f); Grid(mice.parent.GetChild(1), -880f, -300f, 12, 150f, 50f);
     }
+
+    // A function shown in a key, mouse-button or command slot: the layout's 256x128 page (stubs/data MakeData) scaled to
+    // the slot's 140x40 (Grid), so that it lies on its own slot and not over the neighbours'.
+    static readonly Vector2 InSlot = new Vector2(140f / 256f, 40f / 128f);
 
     // A key or mouse-button slot: its button takes the drag events, the DynamicSPM child shows the bound function.
     static DynamicSPM Slot(Transform parent, string name, Aonatsu_ConfigPnlInfo cfg, int i, string down, string up, string enter, string exit)
     {
         var b = Add<BaseButton>(parent, name);
         On(b, cfg, down, i, "m_Down"); On(b, cfg, up, "m_Up"); On(b, cfg, enter, i, "m_Enter"); On(b, cfg, exit, "m_Exit");
-        return Spm(Add<DynamicSPM>(b.transform, "Function"));
+        var function = Spm(Add<DynamicSPM>(b.transform, "Function"));
+        function.scale = InSlot;
+        return function;
     }
 
     // The list of functions to drag onto a slot: entry f shows FUNCTION f (child 0).
@@ -294,7 +307,7 @@ static partial class Scene
         for (int f = 0; f <= (int)FUNCTION.CANCEL; f++)
         {
             var b = Add<BaseButton>(list, ((FUNCTION)f).ToString());
-            Spm(Add<DynamicSPM>(b.transform, "Frame"), f);
+            Spm(Add<DynamicSPM>(b.transform, "Frame"), f).scale = InSlot;
             On(b, cfg, down, f, "m_Down"); On(b, cfg, up, "m_Up"); On(b, cfg, enter, f, "m_Enter"); On(b, cfg, exit, "m_Exit");
         }
     }
@@ -383,6 +396,7 @@ static partial class Scene
         var canvas = Canvas("Mouse");
         var follow = Add<MouseFollow>(canvas, "MouseFollow");
         Ds(follow.target = Ds(follow.transform, "Target"), "Function");
+        NoHit(follow.target);                                                       // under the mouse: the slot below takes the drop
         var gesture = Add<MouseGesture>(canvas, "MouseGesture");
         gesture._Trans = (RectTransform)Add(gesture.transform, "_Trans");
         foreach (var (dir, x, y) in new[] { ("Top", 0f, 200f), ("Bottom", 0f, -200f), ("Left", -200f, 0f), ("Right", 200f, 0f) })
@@ -468,7 +482,7 @@ static partial class Scene
             // Aonatsu_SLTabBar (child 0): page tabs 0..12, then move, delete, write (13..15) and its new-save icon.
             var tabs = Add<Aonatsu_SLTabBar>(Prefab("Prefabs/TabBar" + menu, typeof(RectTransform)), "Tabs");
             for (int i = 0; i < 13; i++) On(At(Add(tabs.transform, "Page" + i, typeof(BaseButton)), -630f + 105f * i, 0f, 100f, 50f).GetComponent<BaseButton>(), tabs, "ChangePage", i);
-            foreach (var (name, x) in new[] { ("Change2Move", 750f), ("Change2Delete", 830f), ("Change2Write", 910f) })
+            foreach (var (name, x) in new[] { ("Change2Move", 720f), ("Change2Delete", 795f), ("Change2Write", 870f) })   // left of the save bar
                 On(At(Add(tabs.transform, name, typeof(BaseButton)), x, 0f, 70f, 50f).GetComponent<BaseButton>(), tabs, name);
             tabs._NewIcon = (NewIcon)Shape(Add<NewIcon>(tabs.transform, "NewIcon"));
 

@@ -86,7 +86,7 @@ public class MenuTests
             "18 move 800 829\n18.5 click 0 800 829\n" +        // Sound page
             "20 move 620 566\n20.2 mousedown 0\n21 mouseup 0\n" +  // BGM volume at a quarter of the bar
             "22 move 966 829\n22.5 click 0 966 829\n" +        // Keyboard page
-            "24 move 816 158\n24.5 mousedown 0\n24.7 move 700 250\n24.9 move 441 366\n25.2 mouseup 0\n" +  // CONFIG onto Q
+            "24 move 816 658\n24.5 mousedown 0\n24.7 move 700 500\n24.9 move 441 366\n25.2 mouseup 0\n" +  // CONFIG onto Q
             "27 click 1 800 450\n", 60, home);
         first.AssertNoException();
         Assert.Contains("BGMChannelB clip=BGM_MAIN vol=0.4 ", first.ScreenAt(1080));
@@ -134,7 +134,7 @@ public class MenuTests
     public void ExtraModeShowsTheCGUnlockedByItsFlag()
     {
         string home = PlayerRun.NewHome();
-        WriteSystemFile(Path.Combine(home, "BRANOVIK", "Aonatsu", "SaveData"),
+        WriteSystemFile(Path.Combine(home, "BRANOVIK", "Aonatsu", "SaveData"), new int[0],
             (Aonatsu_Enum.SYSTEMFLG_CLEAR_MIKI.ToString(), 1), ("CGFlag_" + Aonatsu_Enum.EV_MIKI_06A, 1));
         var run = PlayerRun.Run(3000, Title +
             "13 move 292 262\n14 click 0 292 262\n" +          // Extra
@@ -151,6 +151,29 @@ public class MenuTests
         Assert.Contains("sprite=T_EV_MIKI_06A", run.ScreenAt(2280));                      // back in the gallery
         Assert.DoesNotContain("ExtraMode/Root", run.ScreenAt(2880));
         Assert.Contains("Title TITLEBANK_RETURN", run.Output);
+    }
+
+    // Job 11, replay mode: only the other edition has it (stubs/data/giga, whose Update/VisualUpdate1.pac makes it
+    // GIGA). With a route cleared and chapter 47 seen, the title's extra menu offers replay mode; its tiles show that
+    // chapter's thumbnail among locked ones, and a click plays the chapter and comes back to the tiles.
+    [Fact]
+    public void ReplayModePlaysASeenChapterAndReturns()
+    {
+        string home = PlayerRun.NewHome();
+        WriteSystemFile(Path.Combine(home, "BRANOVIK", "Aonatsu", "SaveData"), new[] { 47 }, (Aonatsu_Enum.SYSTEMFLG_CLEAR_MIKI.ToString(), 1));
+        var run = PlayerRun.Run(2100, Title +
+            "13 move 292 262\n14 click 0 292 262\n" +          // Extra
+            "22 move 292 262\n23 click 0 292 262\n" +          // replay mode: the edition's fourth extra button
+            "30 move 800 450\n31 click 0 800 450\n", 60, home, "stubs/data/giga"); // the second tile: chapter 47
+        run.AssertNoException();
+        Assert.Contains("opn_S_giga", run.Output);                                         // the edition's title movie (Update/)
+        var tiles = run.ScreenAt(1800);
+        Assert.Contains("ExtraMode/Root/bg (800,450) 1600x900 a=1.00 sprite=VISUAL_REPLAYMODE", tiles);
+        Assert.Contains("ReplayMode/Items/Replay1/Tile (800,450) 83.33x83.33 a=1.00 sprite=T_VISUAL_MEM_MIKI02A", tiles);
+        Assert.Equal(2, Regex.Matches(tiles, "sprite=ReplayModeThumbnail").Count);
+        Assert.Contains("LoadEvent:01_19h2", Between(run.Output, "=== frame 1860 ", "=== frame 1920 "));
+        Assert.DoesNotContain("ExtraMode/Root", run.ScreenAt(1920));                      // the chapter plays
+        Assert.Contains("ReplayMode/Items/Replay1/Tile (800,450) 83.33x83.33 a=1.00 sprite=T_VISUAL_MEM_MIKI02", run.LastScreen);
     }
 
     // Job 14: the control bar's Title asks first; Yes returns to the title.
@@ -231,11 +254,12 @@ public class MenuTests
                 Assert.Equal(k == ENUM_KEY.KEYPAD ? "KeypadDivide" : k == ENUM_KEY.KEYBOARD ? "Escape" : k.ToString(), codes[(int)k].ToString());
     }
 
-    // The system file of a player who has cleared a route and seen a CG: a new one with these flags, written as the
-    // game writes it (NeXAS_SaveManager.SaveSystemMenu: XML, compressed, encrypted).
-    static void WriteSystemFile(string saveData, params (string name, int value)[] flags)
+    // The system file of a player who has cleared a route and seen a CG or chapters: a new one with these flags and
+    // chapters seen, written as the game writes it (NeXAS_SaveManager.SaveSystemMenu: XML, compressed, encrypted).
+    static void WriteSystemFile(string saveData, int[] openEvents, params (string name, int value)[] flags)
     {
         var sys = new Aonatsu_SystemInfo(0);
+        foreach (int e in openEvents) sys.OpenEventTbl[e] = true;
         foreach (var (name, value) in flags) sys._adv_SysFlg.Add(new Aonatsu_SystemInfo.ADV_SYS_FLG(name, value));
         var xml = new MemoryStream();
         new XmlSerializer(typeof(Aonatsu_SystemInfo)).Serialize(xml, sys);

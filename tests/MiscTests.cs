@@ -29,7 +29,7 @@ public class MiscTests
         var run = PlayerRun.Run(2400,
             "9 click 0 800 450\n13 move 286 359\n14 click 0 286 359\n" +          // title: Config
             "17 click 0 300 829\n18 click 0 958 466\n" +                          // System page: Minimize2Tray ON
-            "19 click 0 966 829\n20 move 190 85\n20.2 mousedown 0\n20.5 move 800 200\n20.7 move 1441 283\n21 mouseup 0\n" +
+            "19 click 0 966 829\n20 move 191 616\n20.2 mousedown 0\n20.5 move 800 450\n20.7 move 1441 283\n21 mouseup 0\n" +
             "22 key N\n" +                                                        // MINIMIZE
             "24 close\n", home: home);
         run.AssertNoException();

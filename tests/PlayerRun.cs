@@ -33,13 +33,13 @@ public sealed class PlayerRun
     }
 
     /// <summary>Runs the game for the given frames (60 a second) with the input script's lines; dump: the screen
-    /// dump every so many frames (0: only the end).</summary>
-    public static PlayerRun Run(int frames, string input, int dump = 0, string home = null)
+    /// dump every so many frames (0: only the end); data: the game folder (stubs/data/giga: the other edition).</summary>
+    public static PlayerRun Run(int frames, string input, int dump = 0, string home = null, string data = "stubs/data")
     {
         home = home ?? NewHome();
         string script = Path.Combine(home, "input.txt");
         File.WriteAllText(script, input);
-        var args = $"-a mono \"{Path.Combine(Root, "player/bin/Debug/net48/Player.exe")}\" --data \"{Path.Combine(Root, "stubs/data")}\" " +
+        var args = $"-a mono \"{Path.Combine(Root, "player/bin/Debug/net48/Player.exe")}\" --data \"{Path.Combine(Root, data)}\" " +
                    $"--frames {frames} --input \"{script}\" --dump {(dump > 0 ? dump : frames)}";
         var info = new ProcessStartInfo("xvfb-run", args)
         {

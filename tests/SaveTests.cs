@@ -36,8 +36,9 @@ static class Story
         .Select(l => l.Substring(l.IndexOf('"') + 1).TrimEnd('"')));
 }
 
-// Job 6 run 1 saves to slots 3, 1 and 4 on the panel (F5), moves 1 to 2 and deletes 4, then closes the window;
-// run 2 starts again, loads slot 3 from the title's Load and saves the loaded game to slot 4.
+// Job 6 run 1 saves to slots 3, 1 and 4 on the panel (F5), moves 1 to 2, deletes 4 and writes a comment on 2 (Write,
+// the slot, typing, Return), then closes the window; run 2 starts again, loads slot 3 from the title's Load and saves
+// the loaded game to slot 4.
 public sealed class SlotRuns
 {
     public readonly PlayerRun First, Second;
@@ -45,17 +46,19 @@ public sealed class SlotRuns
     public SlotRuns()
     {
         string home = PlayerRun.NewHome();
-        First = PlayerRun.Run(7500, Story.ToMessage +
+        First = PlayerRun.Run(7800, Story.ToMessage +
             "88 key F5\n" +
             "90 move 425 450\n90.5 click 0 425 450\n92 move 675 350\n92.5 click 0 675 350\n" +         // slot 3, Yes
             "94 move 425 700\n94.5 click 0 425 700\n96 move 675 350\n96.5 click 0 675 350\n" +         // slot 1, Yes
             "98 move 1175 450\n98.5 click 0 1175 450\n100 move 675 350\n100.5 click 0 675 350\n" +    // slot 4, Yes
-            "102 move 1440 815\n102.5 click 0 1440 815\n" +                                           // Move
+            "102 move 1400 815\n102.5 click 0 1400 815\n" +                                           // Move
             "104 move 425 700\n104.5 click 0 425 700\n106 move 1175 650\n106.5 click 0 1175 650\n" +  // 1 -> 2
             "108 move 675 350\n108.5 click 0 675 350\n" +
-            "110 move 1470 815\n110.5 click 0 1470 815\n" +                                           // Delete
+            "110 move 1462 815\n110.5 click 0 1462 815\n" +                                           // Delete
             "112 move 1175 450\n112.5 click 0 1175 450\n114 move 675 350\n114.5 click 0 675 350\n" +  // slot 4, Yes
-            "117 close\n", 6960, home);
+            "116.5 move 1525 815\n117 click 0 1525 815\n" +                                           // Write
+            "118.5 move 1175 650\n119 click 0 1175 650\n120.5 type my note\n121.5 key Return\n" +        // on slot 2
+            "123 close\n", 6960, home);
         Second = PlayerRun.Run(2700,
             "9 click 0 800 450\n13 move 279 457\n14 click 0 279 457\n" +                             // title: Load
             "17 move 425 450\n17.5 click 0 425 450\n19 move 675 350\n19.5 click 0 675 350\n" +       // slot 3, Yes
@@ -70,7 +73,8 @@ public class SaveJobTests : IClassFixture<SlotRuns>
     public SaveJobTests(SlotRuns runs) { this.runs = runs; }
 
     // Job 6: the slot written mid-story carries its thumbnail and shows the message it was saved at; the move and the
-    // delete leave their files; after a restart the loaded slot resumes at the same message, background, stands and BGM.
+    // delete leave their files; the comment written on a slot shows there and is kept in its file and after a restart;
+    // after a restart the loaded slot resumes at the same message, background, stands and BGM.
     [Fact]
     public void SaveToASlotAndLoadItAfterARestart()
     {
@@ -90,6 +94,9 @@ public class SaveJobTests : IClassFixture<SlotRuns>
         Assert.Contains("Ｎｏ　ＤＡＴＡ", comment(3));
         Assert.True(File.Exists(Path.Combine(dir, "Save002.dat")), "the move wrote no slot 2");
         Assert.False(File.Exists(Path.Combine(dir, "Save001.dat")), "the move left slot 1");
+        Func<string, string> comment1 = dump => dump.Split('\n').Single(l => l.Contains("/SavePoint1/Comment "));
+        Assert.Contains("my note", comment1(runs.First.LastScreen));
+        Assert.Contains("my note", Story.Play(Story.Read<Aonatsu_PlaySave>(Path.Combine(dir, "Save002.dat")))._adv_save_info.text);
 
         runs.Second.AssertNoException();
         Assert.Contains("LoadScript:00_01(" + Story.Play(save)._adv_yieldNum + ")", runs.Second.Output);
@@ -102,6 +109,7 @@ public class SaveJobTests : IClassFixture<SlotRuns>
             Assert.Equal(line(panel, part).Split(new[] { " tex=" }, StringSplitOptions.None)[0], line(screen, part).Split(new[] { " tex=" }, StringSplitOptions.None)[0]);
         Assert.Contains("clip=BGM_MAIN", line(panel, "BGMChannel"));
         Assert.Contains("clip=BGM_MAIN", line(screen, "BGMChannel"));
+        Assert.Contains("my note", comment1(runs.Second.LastScreen));                                // the save panel (F5)
     }
 
     // Job 5: the story's flags come back with the loaded slot (the slot saved after the load holds the same ones), and

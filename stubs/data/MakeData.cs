@@ -24,6 +24,11 @@
 //                                     stands in (stubs/UnityEngine/Core/Assets.cs).
 //   Movie/         a stand-in asset bundle (stubs/UnityEngine/Core/Assets.cs) holding a 3 s clip for each movie the
 //                  scripts play (PlayMovie, SetMovieObject), per language ("", _S, _T) as Aonatsu_MoviePlayer names them
+//   giga/          the game folder of the other edition (Aonatsu.OnAwake makes it GIGA when Update/VisualUpdate1.pac is
+//                  there; Aonatsu_MoviePlayer then reads Update/<movie>_giga.dat, GallanexAssetPackageManager the
+//                  Update/*.pac packs over the base ones): links to the base folder's packs, SPM/, Resources/ and
+//                  icon.jpg, and its Update/ folder: VisualUpdate1.pac (the edition's VISUAL_GIGA picture) and the
+//                  movie bundles, as Movie/ holds them
 // The packs are written with the game's own writer, NORVIRIX.PackageFile.WritePackageSync.
 // Usage: mono MakeData.exe <data folder> [<src folder, default: <data folder>/../../src>]
 using NORVIRIX;
@@ -31,6 +36,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Text.RegularExpressions;
 using UnityEngine;
@@ -142,12 +148,28 @@ public static class MakeData
             foreach (string language in new[] { "", "_S", "_T" })
                 File.WriteAllText(Path.Combine(data, "Movie", movie + language + "_eg.dat"), "StandInAssetBundle\n" + movie + " | VideoClip | 3\n");
 
+        string giga = Path.Combine(data, "giga"), update = Path.Combine(giga, "Update");
+        Directory.CreateDirectory(update);
+        foreach (string name in new[] { "Visual.pac", "Stand.pac", "Thumbnail.pac", "Voice.pac", "SPM.pac", "SPM", "Resources", "icon.jpg" })
+        {
+            string link = Path.Combine(giga, name);
+            unlink(link);
+            if (symlink(Path.Combine("..", name), link) != 0) throw new IOException("cannot link " + link);
+        }
+        Pack(work, Path.Combine(update, "VisualUpdate1.pac"), new List<string> { "VISUAL_GIGA" }, ".png", screen);
+        foreach (string movie in movies)
+            foreach (string language in new[] { "", "_S", "_T" })
+                File.WriteAllText(Path.Combine(update, movie + language + "_giga.dat"), "StandInAssetBundle\n" + movie + " | VideoClip | 3\n");
+
         Directory.Delete(work, true);
         Console.WriteLine("MakeData: " + visuals.Count + " visuals, " + stands.Count + " stands, " + thumbnails.Count + " thumbnails, "
             + voices.Count + " voices, " + spms.Count + " SPM layouts, " + pictures.Count + " pictures, " + clips.Count + " clips, "
-            + movies.Count + " movies in " + data);
+            + movies.Count + " movies in " + data + "; the other edition in " + giga);
         return 0;
     }
+
+    [DllImport("libc", SetLastError = true)] static extern int symlink(string target, string link);
+    [DllImport("libc", SetLastError = true)] static extern int unlink(string path);
 
     static bool IsZero(string value)
     {
