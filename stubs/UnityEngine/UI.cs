@@ -220,7 +220,9 @@ namespace UnityEngine.UI
             if (!isActiveAndEnabled) return;
             if (EventSystem.current != null) EventSystem.current.SetSelectedGameObject(gameObject);
             m_AllowInput = true;
+            m_AllSelected = true;   // as Unity's onFocusSelectAll: the first key replaces the whole text
         }
+        [NonSerialized] bool m_AllSelected;
 
         public void DeactivateInputField()
         {
@@ -244,6 +246,7 @@ namespace UnityEngine.UI
             if (!m_AllowInput) return;
             foreach (char ch in Input.inputString ?? "")
             {
+                if (m_AllSelected && (ch == '\b' || !char.IsControl(ch))) { m_AllSelected = false; text = ""; if (ch == '\b') continue; }
                 if (ch == '\b') { if (m_Text.Length > 0) text = m_Text.Substring(0, m_Text.Length - 1); }
                 else if (ch == '\n' || ch == '\r') { DeactivateInputField(); return; }
                 else if (!char.IsControl(ch)) text = m_Text + ch;
