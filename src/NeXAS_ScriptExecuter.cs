@@ -290,11 +290,11 @@ public class NeXAS_ScriptExecuter : MonoBehaviour {
         MethodInfo getScriptMethod;
         if (string.IsNullOrEmpty(_params.BankBranchName))
         {
-            getScriptMethod = tp.GetMethod("Bank_" + _params.BankName, BindingFlags.Public | BindingFlags.Static);
+            getScriptMethod = tp?.GetMethod("Bank_" + _params.BankName, BindingFlags.Public | BindingFlags.Static);
         }
         else
         {
-            getScriptMethod = tp.GetMethod("Bank_" + _params.BankBranchName, BindingFlags.Public | BindingFlags.Static);
+            getScriptMethod = tp?.GetMethod("Bank_" + _params.BankBranchName, BindingFlags.Public | BindingFlags.Static);
         }
         try {
             if (ScriptRoutine != null) {

@@ -293,6 +293,7 @@ public class NeXAS_VisualManager : MonoBehaviour
 
         CurrentDisplayData.ShowFace = _data.ShowFace;
         CurrentDisplayData.Is3DScene = _data.Is3DScene;
+        CurrentDisplayData.EffectFade_Value = _data.EffectFade_Value;   // a fade back to 100 (no effect) is not replayed
 
         // Backgrounds: the plane-dependent properties of the saved data read the plane selected.
         for (int p = 0; p <= 1; p++)
@@ -305,7 +306,7 @@ public class NeXAS_VisualManager : MonoBehaviour
                 GX4_AdvBG.DirectSetFrontAlpha = true;
                 e = SetVisual(visualID, _data.VCG_filterAttr, _data.VCG_param1, _data.VCG_param2, _data.VCG_param3);
                 while (e.MoveNext()) yield return e.Current;
-                if (_data.VCG_ZoomRateX != 100 || _data.VCG_ZoomRateY != 100)
+                if (_data.VCG_ZoomRateX != 100 || _data.VCG_ZoomRateY != 100 || _data.VCG_ZoomCenterX != 0 || _data.VCG_ZoomCenterY != 0)
                 {
                     e = ZoomVisual(0, _data.VCG_ZoomRateX, _data.VCG_ZoomRateY, _data.VCG_ZoomCenterX, _data.VCG_ZoomCenterY);
                     while (e.MoveNext()) yield return e.Current;

@@ -154,6 +154,33 @@ public class ScriptTests
         Assert.True(run.Output.IndexOf("[Log] LastSelect:0 0 1", miki, StringComparison.Ordinal) > miki, "going back from 01_01 did not read FLG_ROOT 1");
     }
 
+    // Job 3: event 44 (EVENT_MIKI16), which Miki's route loads after 01_15, names a chapter the sources lack (01_16).
+    // Played from the extra mode's event list (a system file with the route cleared and the event seen), the script
+    // loop reports the script it cannot build and stops, as for any such script, with no throw; the control bar's Title
+    // still leaves for the title.
+    [Fact]
+    public void MissingChapterStopsTheStoryWithoutAThrow()
+    {
+        string home = PlayerRun.NewHome();
+        var sys = new Aonatsu_SystemInfo(0);
+        sys.OpenEventTbl[Aonatsu_Enum.EVENT_MIKI16] = true;
+        sys._adv_SysFlg.Add(new Aonatsu_SystemInfo.ADV_SYS_FLG(Aonatsu_Enum.SYSTEMFLG_CLEAR_MIKI.ToString(), 1));
+        var xml = new System.IO.MemoryStream();
+        new System.Xml.Serialization.XmlSerializer(typeof(Aonatsu_SystemInfo)).Serialize(xml, sys);
+        string saveData = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(home, "BRANOVIK", "Aonatsu", "SaveData")).FullName;
+        using (var file = System.IO.File.Create(System.IO.Path.Combine(saveData, "SaveSystemMenu.system")))
+            AESCryptor.Encrypt(new System.IO.MemoryStream(NORVIRIX.ByteArrayCompressor.Compress(xml.ToArray())), file, "YOUR_SAVE_DATA_PASSWORD");
+        var run = PlayerRun.Run(3600, "9 click 0 800 450\n13 move 292 262\n14 click 0 292 262\n" +   // title: Extra
+            "22 move 40 146.7\n23 click 0 40 146.7\n27 move 370 800\n28 click 0 370 800\n" +            // Event mode, Miki's tab
+            "31 move 976.67 503.33\n32 click 0 976.67 503.33\n" +                                       // its tenth event: 44
+            "40 move 1541 10\n41 click 0 1541 33\n43 move 675 350\n43.5 click 0 675 350\n", 0, home);   // control bar: Title, Yes
+        run.AssertNoException();
+        int load = run.Output.IndexOf("LoadScript:01_16(-1)", StringComparison.Ordinal);
+        Assert.True(load > 0, "event 44 was not loaded");
+        Assert.Contains("[Error] スクリプト構成に誤りがあります", run.Output.Substring(load));
+        Assert.Contains("Title TITLEBANK_START", run.Output.Substring(load));
+    }
+
     // ---- the rules, in-process ----
 
     // The bank -> message path: a chapter's bank yields its message as a SetMessage order - the name the script loop

@@ -155,6 +155,28 @@ public class VisualTests
         Assert.Equal(new[] { 0f, 1f }, new[] { alpha(5340, Aonatsu_Enum.SEL_BTN00_ON), alpha(5340, Aonatsu_Enum.SEL_BTN01_ON) });
     }
 
+    // Job 3 (with the save bar of job 6): the screen a load restores is the one the slot holds, so a save made right
+    // after the load holds the same screen data - the background's zoom centre and the screen fade back at 100 among it.
+    // Slot 1 is saved at the morning chat, loaded, then the loaded screen is saved to slot 2.
+    [Fact]
+    public void SaveAfterALoadHoldsTheScreenItLoaded()
+    {
+        var run = PlayerRun.Run(5000, "9 click 0 800 450\n13 move 273 555\n14 click 0 273 555\n50 click 0 800 450\n" +
+            "59 move 1580 833\n60 click 0 1580 833\n61.5 move 675 350\n62 click 0 675 350\n" +     // save bar: save slot 1, Yes
+            "64 move 1580 833\n65 click 1 1580 833\n66.5 move 675 350\n67 click 0 675 350\n" +     // load slot 1, Yes
+            "72 move 1580 768\n73 click 0 1580 768\n74.5 move 675 350\n75 click 0 675 350\n78 close\n");  // save slot 2, Yes
+        run.AssertNoException();
+        Assert.Contains("LoadScript:00_01(", run.Output.Substring(run.Output.IndexOf("[Log] Save:", System.StringComparison.Ordinal)));
+        System.Func<string, string> screen = file =>
+        {
+            var data = Story.Play(Story.Read<Aonatsu_PlaySave>(System.IO.Path.Combine(run.SaveData, file)))._AdvDispData.VisualSaveData;
+            var xml = new System.IO.StringWriter();
+            new System.Xml.Serialization.XmlSerializer(typeof(PrivaNo_VisualSaveData)).Serialize(xml, data);
+            return xml.ToString();
+        };
+        Assert.Equal(screen("Save001.dat"), screen("Save002.dat"));
+    }
+
     // ---- the rules, in-process ----
 
     // The script's numbers as the chapters write them, decoded into what the workers take: times in hundredths with
