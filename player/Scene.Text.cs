@@ -12,6 +12,8 @@ using UnityEngine.Video;
 
 static partial class Scene
 {
+    static GX4_AdvTextWindow CnfWindow;   // the config's sample window (Text makes it, Config puts it in the panel)
+
     // The message window (GX4_AdvTextWindowMain; its static API reads these [SerializeField]s): the background, the main
     // window and the config's sample window - each with its Face, NameLabel and three text rows (GX4_AdvTextWindow
     // finds them by name; messages hold up to three lines; the rows lie in the lower part, under the name, which the
@@ -22,7 +24,7 @@ static partial class Scene
         var main = canvas.gameObject.AddComponent<GX4_AdvTextWindowMain>();
         Set(main, "_BGSprite", Stretch(Add(canvas, "_BGSprite", typeof(Image))).GetComponent<Image>());
         Set(main, "_MainWindow", TextWindow(canvas, "_MainWindow"));
-        Set(main, "_CnfWindow", TextWindow(canvas, "_CnfWindow"));
+        Set(main, "_CnfWindow", CnfWindow = TextWindow(canvas, "_CnfWindow"));
         Set(main, "_AdvIconSprite", Spm(Add<DynamicSPM>(canvas, "_AdvIconSprite")));
         Set(main, "__AdvReaderMSG", Spm(Add<DynamicSPM>(canvas, "__AdvReaderMSG")));
     }

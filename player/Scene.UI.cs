@@ -38,6 +38,7 @@ static partial class Scene
         bar.Top = Spm(Add<DynamicSPM>(knob.transform, "Top"));
         bar.Center = Spm(Add<DynamicSPM>(knob.transform, "Center"));
         bar.Bottom = Spm(Add<DynamicSPM>(knob.transform, "Bottom"));
+        foreach (var piece in new[] { bar.Top, bar.Center, bar.Bottom }) piece._Image.raycastTarget = false;   // the knob's own image takes the drag
         var arrow = Add(bar.transform, "Arrow");
         On(At(Add(arrow, "Up", typeof(BaseButton)), 0f, 520f).GetComponent<BaseButton>(), target, "ScrollUp");
         On(At(Add(arrow, "Down", typeof(BaseButton)), 0f, -520f).GetComponent<BaseButton>(), target, "ScrollDown");
@@ -245,12 +246,13 @@ static partial class Scene
         cfg.DisplaySample_BgmName = BgmName(adv, "DisplaySample_BgmName");
         Add(cfg.DisplaySample_DisplayLoading = Add(adv, "DisplaySample_DisplayLoading"), "Loading", typeof(SPMImage));
         cfg.FontType = Add<Text>(Page(3), "FontType", StyledText);
+        CnfWindow.transform.SetParent(panel, false);   // the sample text shows with the panel
         cfg.dropDown = Add<GallanexDropDown>(Page(3), "dropDown");
         cfg.dropDown.Label = Add<Text>(cfg.dropDown.transform, "Label", StyledText);
         cfg.dropDown.Items = new Text[8];
         for (int i = 0; i < 8; i++)
         {
-            var item = At(Add(cfg.dropDown.transform, "Item" + i, typeof(BaseButton)), 0f, -40f * (i + 1));
+            var item = At(Add(cfg.dropDown.transform, "Item" + i, typeof(BaseButton)), 0f, -40f * (i + 1), 240f, 36f);
             On(item.GetComponent<BaseButton>(), cfg, "SetUseChara", i);
             (cfg.dropDown.Items[i] = Add<Text>(item, "Text", StyledText)).text = ((Aonatsu_CnfInfo.FONT_COLOR_STS)i).ToString().Substring(11);
         }
@@ -277,6 +279,8 @@ static partial class Scene
         Commands(mice.parent, cfg, "Mouse_DownCmd", "Mouse_UpCmd", "Mouse_EnterCmd", "Mouse_ExitCmd");
 
         WireConfig(cfg);
+        On(cfg.VoicePanAutoChange_Btn, cfg, "Achievement_VoicePan");                 // after the setting's own call: it reads the new value
+        On(cfg.BGMName_ON, cfg, "Achievement_ShowBgm");
         // Each page slider in a holder that carries its place (GallanexScrollBarHorizontal maps the mouse from its parent's x).
         foreach (var f in typeof(Aonatsu_ConfigPnlInfo).GetFields())
             if (f.GetValue(cfg) is ScrollBarHorizontal bar && bar.transform.parent.name == "Controls")
@@ -433,7 +437,7 @@ static partial class Scene
         {
             var m = Stretch(Add(root, mode));
             Set(ex, mode, m);
-            var tabBar = At(Add(m, "Tabs"), -600f, 420f);
+            var tabBar = At(Add(m, "Tabs"), -600f, 480f);                          // above the first row of tiles (y 392)
             for (int t = 0; t < tabs[i]; t++) On(At(Add(tabBar, "Tab" + t, typeof(BaseButton)), 120f * t, 0f).GetComponent<BaseButton>(), ex, select[i], t);
             Add(m, "Items");
             m.gameObject.SetActive(false);
@@ -462,7 +466,7 @@ static partial class Scene
         Row(ex.SoundBar, -300f, -480f, 120f, 0f);
         ex.SoundBar_Play = ex.SoundBar.GetChild(1).GetComponent<BaseButton>();
         ex.SoundBar_CycleType = ex.SoundBar.GetChild(5).GetComponent<BaseButton>();
-        ex.BgmName = At(Add(ex.SoundBar, "BgmName", typeof(Text)), 400f, -480f, 400f, 40f).GetComponent<Text>();
+        ex.BgmName = At(Add(ex.SoundBar, "BgmName", typeof(Text)), 475f, -480f, 250f, 40f).GetComponent<Text>();
         ex.BgmTime = At(Add(ex.SoundBar, "BgmTime", typeof(Text)), 700f, -480f, 200f, 40f).GetComponent<Text>();
         ex.ScrollBar = Add(root, "ScrollBar");
         ex._ScrollBar = VScroll(ex.ScrollBar, "Bar", ex);

@@ -2043,6 +2043,7 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 
 	public void HideMode()
 	{
+		this.musicPlaying = false;
 		this.loopPlayingCG = false;
 		this.loopPlayingReplay = false;
 		this.Time2Change = 0f;

@@ -177,9 +177,9 @@ public class GX4_AdvObjectGroup : GX4_AdvObject
 	/// </summary>
 	private Mesh CreateSimpleMesh()
 	{
-		GenerateVertices();
-		GenerateIndexes();
-		GenerateUVs();
+		GenerateVertices(out meshVertices, clipX, clipY, Picture_Width, Picture_Height, zoom_x_min, zoom_x_max, zoom_y_min, zoom_y_max, ratio_x, ratio_y);
+		GenerateIndexes(out meshTriangleIndexes);
+		GenerateUVs(out meshUvs);
 		Mesh mesh = new Mesh();
 		mesh.name = "Object Group Meshes";
 		mesh.vertices = meshVertices;
@@ -223,17 +223,7 @@ public class GX4_AdvObjectGroup : GX4_AdvObject
 			ResetVertices();
 		}
 		NeXAS_VisualManager.AdvCamera.transform.TransformPoint(Vector3.forward * range);
-		Renderer.material.SetFloat("_Size", 0.1f);
-		Renderer.material.SetVector("_MoveTotal", new Vector3(move.x + offset_x, move.y, move.z));
-		Renderer.material.SetVector("_CamUp", camUp);
-		// Speed and angle are rolled again every frame, so motion jitters around the range's
-		// average. A speed of 360 gives 0.5 units per second. Angle 0 moves right and 90 moves
-		// down, because y is negated.
-		float num2 = Random.Range(velocity_Min, velocity_Max) / 720f;
-		float num3 = Random.Range(direction_Min, direction_Max);
-		float y = (0f - num2) * Mathf.Sin(num3 * ((float)Math.PI / 180f));
-		float x = num2 * Mathf.Cos(num3 * ((float)Math.PI / 180f));
-		move += new Vector3(x, y, 0f) * Time.deltaTime;
+		Move(Renderer, ref move, offset_x, camUp, velocity_Min, velocity_Max, direction_Min, direction_Max);
 		if (Child != null)
 		{
 			if (move.y <= 0f)
@@ -261,7 +251,25 @@ public class GX4_AdvObjectGroup : GX4_AdvObject
 		}
 	}
 
-	private void GenerateVertices()
+	/// <summary>
+	/// Hands the strip's movement to its material and moves it by a speed and an angle rolled in the ranges.
+	/// </summary>
+	internal static void Move(MeshRenderer Renderer, ref Vector3 move, float offset_x, Vector3 camUp, int velocity_Min, int velocity_Max, int direction_Min, int direction_Max)
+	{
+		Renderer.material.SetFloat("_Size", 0.1f);
+		Renderer.material.SetVector("_MoveTotal", new Vector3(move.x + offset_x, move.y, move.z));
+		Renderer.material.SetVector("_CamUp", camUp);
+		// Speed and angle are rolled again every frame, so motion jitters around the range's
+		// average. A speed of 360 gives 0.5 units per second. Angle 0 moves right and 90 moves
+		// down, because y is negated.
+		float num2 = Random.Range(velocity_Min, velocity_Max) / 720f;
+		float num3 = Random.Range(direction_Min, direction_Max);
+		float y = (0f - num2) * Mathf.Sin(num3 * ((float)Math.PI / 180f));
+		float x = num2 * Mathf.Cos(num3 * ((float)Math.PI / 180f));
+		move += new Vector3(x, y, 0f) * Time.deltaTime;
+	}
+
+	internal static void GenerateVertices(out Vector3[] meshVertices, float clipX, float clipY, float Picture_Width, float Picture_Height, float zoom_x_min, float zoom_x_max, float zoom_y_min, float zoom_y_max, float ratio_x, float ratio_y)
 	{
 		meshVertices = new Vector3[50 * 4];
 		for (int i = 0; i < 50; i++)
@@ -288,11 +296,11 @@ public class GX4_AdvObjectGroup : GX4_AdvObject
 
 	private void ResetVertices()
 	{
-		GenerateVertices();
+		GenerateVertices(out meshVertices, clipX, clipY, Picture_Width, Picture_Height, zoom_x_min, zoom_x_max, zoom_y_min, zoom_y_max, ratio_x, ratio_y);
 		Mesh.vertices = meshVertices;
 	}
 
-	private void GenerateIndexes()
+	internal static void GenerateIndexes(out int[] meshTriangleIndexes)
 	{
 		meshTriangleIndexes = new int[300];
 		for (int i = 0; i < 50; i++)
@@ -323,6 +331,12 @@ public class GX4_AdvObjectGroup : GX4_AdvObject
 	/// </summary>
 	public void SetUV(Vector2[] uv)
 	{
+		SetUV(ref meshUvs, uv);
+		Mesh.uv = meshUvs;
+	}
+
+	internal static void SetUV(ref Vector2[] meshUvs, Vector2[] uv)
+	{
 		if (meshUvs == null)
 		{
 			meshUvs = new Vector2[50 * 4];
@@ -334,13 +348,12 @@ public class GX4_AdvObjectGroup : GX4_AdvObject
 			meshUvs[i * 4 + 2] = uv[2];
 			meshUvs[i * 4 + 3] = uv[3];
 		}
-		Mesh.uv = meshUvs;
 	}
 
 	/// <summary>
 	/// uv needs four corners in the same order as the vertices. meshUvs must already exist.
 	/// </summary>
-	public void SetSingleUV(int i, Vector2[] uv)
+	public static void SetSingleUV(Vector2[] meshUvs, int i, Vector2[] uv)
 	{
 		meshUvs[i * 4] = uv[0];
 		meshUvs[i * 4 + 1] = uv[1];
@@ -350,14 +363,25 @@ public class GX4_AdvObjectGroup : GX4_AdvObject
 
 	private void LoopAnim()
 	{
+		if (LoopAnim(atlas, curTime, curNo, animNo, meshUvs))
+		{
+			Mesh.uv = meshUvs;
+		}
+	}
+
+	/// <summary>
+	/// Steps every sprite's pattern in meshUvs; false when nothing is animated, so the mesh keeps its UVs.
+	/// </summary>
+	internal static bool LoopAnim(GX4_AdvObjectAtlas atlas, float[] curTime, int[] curNo, int[] animNo, Vector2[] meshUvs)
+	{
 		if (atlas == null)
 		{
-			return;
+			return false;
 		}
 		// Atlases with one page or none are never animated.
 		if (atlas.PageDatas.Length <= 1)
 		{
-			return;
+			return false;
 		}
 		for (int i = 0; i < 50; i++)
 		{
@@ -375,13 +399,13 @@ public class GX4_AdvObjectGroup : GX4_AdvObject
 			{
 				curNo[i] = 0;
 			}
-			UpdateData(i);
+			UpdateData(atlas, curNo, animNo, meshUvs, i);
 		}
 		// SetSingleUV only edits the array, so the mesh gets its UVs once after all 50 updates.
-		Mesh.uv = meshUvs;
+		return true;
 	}
 
-	private void UpdateRatio()
+	private static void UpdateRatio(GX4_AdvObjectAtlas atlas, out float ratio_x, out float ratio_y)
 	{
 		if (atlas._Name == "Rain")
 		{
@@ -413,7 +437,7 @@ public class GX4_AdvObjectGroup : GX4_AdvObject
 		ratio_y = array2[0].y - array2[3].y;
 	}
 
-	private void UpdateData(int index)
+	private static void UpdateData(GX4_AdvObjectAtlas atlas, int[] curNo, int[] animNo, Vector2[] meshUvs, int index)
 	{
 		int pageNo = atlas.AnimDatas[animNo[index]].patData[curNo[index]].PageNo;
 		GX4_AdvObjectAtlas.PageData pageData = atlas.PageDatas[pageNo];
@@ -433,12 +457,20 @@ public class GX4_AdvObjectGroup : GX4_AdvObject
 			new Vector2(rect.xMin + array[2].x * rect.width, rect.yMin + array[2].y * rect.height),
 			new Vector2(rect.xMin + array[3].x * rect.width, rect.yMin + array[3].y * rect.height)
 		};
-		SetSingleUV(index, array2);
+		SetSingleUV(meshUvs, index, array2);
 	}
 
 	public void SetAtlas(GX4_AdvObjectAtlas _atlas)
 	{
 		atlas = _atlas;
+		SetAtlas(atlas, animNo, curNo, out ratio_x, out ratio_y);
+	}
+
+	/// <summary>
+	/// Gives each sprite a random animation and start pattern, and the quad size ratios of the atlas.
+	/// </summary>
+	internal static void SetAtlas(GX4_AdvObjectAtlas atlas, int[] animNo, int[] curNo, out float ratio_x, out float ratio_y)
+	{
 		int num = atlas.AnimDatas.Length;
 		for (int i = 0; i < 50; i++)
 		{
@@ -451,10 +483,10 @@ public class GX4_AdvObjectGroup : GX4_AdvObject
 			int num2 = atlas.AnimDatas[animNo[j]].patData.Length;
 			curNo[j] = Random.Range(0, num2);
 		}
-		UpdateRatio();
+		UpdateRatio(atlas, out ratio_x, out ratio_y);
 	}
 
-	private void GenerateUVs()
+	internal static void GenerateUVs(out Vector2[] meshUvs)
 	{
 		meshUvs = new Vector2[50 * 4];
 		for (int i = 0; i < 50; i++)

@@ -1,14 +1,13 @@
-using System;
 using NORVIRIX;
 using UnityEngine;
-using Random = UnityEngine.Random;
 
 /// <summary>
 /// Second strip of a particle group (rain, petals). GX4_AdvObjectSpriteEmitter makes one for each
 /// GX4_AdvObjectGroup and parents it to the group, which copies its settings into it (clip,
 /// velocity, direction, zoom ranges, fade) and moves it one strip away every frame so that the two
 /// copies tile the view. The child draws the same 50 animated quads as the group with its own
-/// random layout; its picture size is given by the emitter, since its own size is a unit.
+/// random layout; its picture size is given by the emitter, since its own size is a unit. The
+/// group's static helpers build, lay out, animate and move them with the child's own data.
 /// </summary>
 [RequireComponent(typeof(MeshRenderer), typeof(MeshFilter))]
 public class GX4_AdvObjectGroupChild : MonoBehaviour
@@ -94,8 +93,6 @@ public class GX4_AdvObjectGroupChild : MonoBehaviour
 
 	private Vector3[] meshVertices;
 
-	private int[] meshTriangleIndexes;
-
 	private Vector2[] meshUvs;
 
 	public int velocity_Min;
@@ -159,11 +156,11 @@ public class GX4_AdvObjectGroupChild : MonoBehaviour
 
 	private Mesh CreateSimpleMesh()
 	{
-		GenerateVertices();
-		GenerateIndexes();
+		GX4_AdvObjectGroup.GenerateVertices(out meshVertices, clipX, clipY, Picture_Width, Picture_Height, zoom_x_min, zoom_x_max, zoom_y_min, zoom_y_max, ratio_x, ratio_y);
+		GX4_AdvObjectGroup.GenerateIndexes(out int[] meshTriangleIndexes);
 		if (meshUvs == null)
 		{
-			GenerateUVs();
+			GX4_AdvObjectGroup.GenerateUVs(out meshUvs);
 		}
 		Mesh mesh = new Mesh();
 		mesh.name = "Object Group Child Meshes";
@@ -174,74 +171,23 @@ public class GX4_AdvObjectGroupChild : MonoBehaviour
 		return mesh;
 	}
 
+	/// <summary>
+	/// Moves as the group does; the group overwrites move.y each frame to keep this strip one strip
+	/// away from itself.
+	/// </summary>
 	private void Update()
 	{
-		LoopAnim();
-		Move();
-	}
-
-	/// <summary>
-	/// Moves the strip by a speed and an angle rolled in the ranges every frame, as the group does;
-	/// the group overwrites move.y each frame to keep this strip one strip away from itself.
-	/// </summary>
-	private void Move()
-	{
-		Renderer.material.SetFloat("_Size", 0.1f);
-		Renderer.material.SetVector("_MoveTotal", new Vector3(move.x + offset_x, move.y, move.z));
-		Renderer.material.SetVector("_CamUp", camUp);
-		float num = Random.Range(velocity_Min, velocity_Max) / 720f;
-		float num2 = Random.Range(direction_Min, direction_Max);
-		float y = (0f - num) * Mathf.Sin(num2 * ((float)Math.PI / 180f));
-		float x = num * Mathf.Cos(num2 * ((float)Math.PI / 180f));
-		move += new Vector3(x, y, 0f) * Time.deltaTime;
-	}
-
-	private void GenerateVertices()
-	{
-		meshVertices = new Vector3[OBJECT_NUM * 4];
-		for (int i = 0; i < OBJECT_NUM; i++)
+		if (GX4_AdvObjectGroup.LoopAnim(atlas, curTime, curNo, animNo, meshUvs))
 		{
-			float x = Random.Range(0f - clipX / 2f - Picture_Width, clipX / 2f + Picture_Width) / Picture_Width;
-			float y = Random.Range(0f - clipY / 2f - Picture_Height, clipY / 2f + Picture_Height) / Picture_Height * 2f;
-			float num = Random.Range(zoom_x_min, zoom_x_max) * ratio_x;
-			float num2 = Random.Range(zoom_y_min, zoom_y_max) * ratio_y;
-			meshVertices[i * 4] = new Vector3(x - 0.5f * num, y + 0.5f * num2, 0f);
-			meshVertices[i * 4 + 1] = new Vector3(x + 0.5f * num, y + 0.5f * num2, 0f);
-			meshVertices[i * 4 + 2] = new Vector3(x + 0.5f * num, y - 0.5f * num2, 0f);
-			meshVertices[i * 4 + 3] = new Vector3(x - 0.5f * num, y - 0.5f * num2, 0f);
+			Mesh.uv = meshUvs;
 		}
+		GX4_AdvObjectGroup.Move(Renderer, ref move, offset_x, camUp, velocity_Min, velocity_Max, direction_Min, direction_Max);
 	}
 
 	public void ResetVertices()
 	{
-		GenerateVertices();
+		GX4_AdvObjectGroup.GenerateVertices(out meshVertices, clipX, clipY, Picture_Width, Picture_Height, zoom_x_min, zoom_x_max, zoom_y_min, zoom_y_max, ratio_x, ratio_y);
 		Mesh.vertices = meshVertices;
-	}
-
-	private void GenerateIndexes()
-	{
-		meshTriangleIndexes = new int[OBJECT_NUM * 6];
-		for (int i = 0; i < OBJECT_NUM; i++)
-		{
-			meshTriangleIndexes[i * 6] = i * 4;
-			meshTriangleIndexes[i * 6 + 1] = i * 4 + 1;
-			meshTriangleIndexes[i * 6 + 2] = i * 4 + 2;
-			meshTriangleIndexes[i * 6 + 3] = i * 4 + 2;
-			meshTriangleIndexes[i * 6 + 4] = i * 4 + 3;
-			meshTriangleIndexes[i * 6 + 5] = i * 4;
-		}
-	}
-
-	private void GenerateUVs()
-	{
-		meshUvs = new Vector2[OBJECT_NUM * 4];
-		for (int i = 0; i < OBJECT_NUM; i++)
-		{
-			meshUvs[i * 4] = new Vector2(0f, 1f);
-			meshUvs[i * 4 + 1] = new Vector2(1f, 1f);
-			meshUvs[i * 4 + 2] = new Vector2(1f, 0f);
-			meshUvs[i * 4 + 3] = new Vector2(0f, 0f);
-		}
 	}
 
 	/// <summary>
@@ -249,23 +195,8 @@ public class GX4_AdvObjectGroupChild : MonoBehaviour
 	/// </summary>
 	public void SetUV(Vector2[] uv)
 	{
-		if (meshUvs == null)
-		{
-			meshUvs = new Vector2[OBJECT_NUM * 4];
-		}
-		for (int i = 0; i < OBJECT_NUM; i++)
-		{
-			SetSingleUV(i, uv);
-		}
+		GX4_AdvObjectGroup.SetUV(ref meshUvs, uv);
 		Mesh.uv = meshUvs;
-	}
-
-	private void SetSingleUV(int i, Vector2[] uv)
-	{
-		meshUvs[i * 4] = uv[0];
-		meshUvs[i * 4 + 1] = uv[1];
-		meshUvs[i * 4 + 2] = uv[2];
-		meshUvs[i * 4 + 3] = uv[3];
 	}
 
 	/// <summary>
@@ -274,85 +205,6 @@ public class GX4_AdvObjectGroupChild : MonoBehaviour
 	public void SetAtlas(GX4_AdvObjectAtlas _atlas)
 	{
 		atlas = _atlas;
-		int num = atlas.AnimDatas.Length;
-		for (int i = 0; i < OBJECT_NUM; i++)
-		{
-			animNo[i] = Random.Range(0, num);
-		}
-		for (int j = 0; j < OBJECT_NUM; j++)
-		{
-			int num2 = atlas.AnimDatas[animNo[j]].patData.Length;
-			curNo[j] = Random.Range(0, num2);
-		}
-		UpdateRatio();
-	}
-
-	private void LoopAnim()
-	{
-		if (atlas == null)
-		{
-			return;
-		}
-		if (atlas.PageDatas.Length <= 1)
-		{
-			return;
-		}
-		for (int i = 0; i < OBJECT_NUM; i++)
-		{
-			curTime[i] += Time.deltaTime;
-			int waitFrame = atlas.AnimDatas[animNo[i]].patData[curNo[i]].waitFrame;
-			if (!(curTime[i] > (float)(waitFrame + 1) / 60f))
-			{
-				continue;
-			}
-			curTime[i] = 0f;
-			curNo[i]++;
-			if (curNo[i] >= atlas.AnimDatas[animNo[i]].patData.Length)
-			{
-				curNo[i] = 0;
-			}
-			SetSingleUV(i, PageUVs(atlas.AnimDatas[animNo[i]].patData[curNo[i]].PageNo));
-		}
-		Mesh.uv = meshUvs;
-	}
-
-	/// <summary>
-	/// UVs of a page's first chip inside the packed atlas texture.
-	/// </summary>
-	private Vector2[] PageUVs(int _pageNo)
-	{
-		GX4_AdvObjectAtlas.PageData pageData = atlas.PageDatas[_pageNo];
-		Vector2 vector = atlas.AtlasTexOriginalSize[pageData.chipData[0].ChipImageNo];
-		Vector2[] array = new Vector2[4]
-		{
-			new Vector2((float)pageData.chipData[0].ChipSrcRect.Left / vector.x, (vector.y - (float)pageData.chipData[0].ChipSrcRect.Top) / vector.y),
-			new Vector2((float)pageData.chipData[0].ChipSrcRect.Right / vector.x, (vector.y - (float)pageData.chipData[0].ChipSrcRect.Top) / vector.y),
-			new Vector2((float)pageData.chipData[0].ChipSrcRect.Right / vector.x, (vector.y - (float)pageData.chipData[0].ChipSrcRect.Bottom) / vector.y),
-			new Vector2((float)pageData.chipData[0].ChipSrcRect.Left / vector.x, (vector.y - (float)pageData.chipData[0].ChipSrcRect.Bottom) / vector.y)
-		};
-		UnityEngine.Rect rect = atlas.AtlasRect[pageData.chipData[0].ChipImageNo];
-		return new Vector2[4]
-		{
-			new Vector2(rect.xMin + array[0].x * rect.width, rect.yMin + array[0].y * rect.height),
-			new Vector2(rect.xMin + array[1].x * rect.width, rect.yMin + array[1].y * rect.height),
-			new Vector2(rect.xMin + array[2].x * rect.width, rect.yMin + array[2].y * rect.height),
-			new Vector2(rect.xMin + array[3].x * rect.width, rect.yMin + array[3].y * rect.height)
-		};
-	}
-
-	/// <summary>
-	/// Quad size follows the first chip's share of the atlas; the Rain atlas keeps unit ratios.
-	/// </summary>
-	private void UpdateRatio()
-	{
-		if (atlas._Name == "Rain")
-		{
-			ratio_x = 1f;
-			ratio_y = 1f;
-			return;
-		}
-		Vector2[] uvs = PageUVs(0);
-		ratio_x = uvs[1].x - uvs[0].x;
-		ratio_y = uvs[0].y - uvs[3].y;
+		GX4_AdvObjectGroup.SetAtlas(atlas, animNo, curNo, out ratio_x, out ratio_y);
 	}
 }

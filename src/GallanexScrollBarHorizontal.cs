@@ -188,6 +188,7 @@ public class GallanexScrollBarHorizontal : MonoBehaviour, IPointerEnterHandler, 
     /// <summary>
     /// A glide takes 0.25 s per full range, so a move of 0.4 takes 0.1 s. An equal value skips the
     /// loop. real is set only if the button is still held, which hands control to PressedRealTime.
+    /// The listeners then read the value the glide ends on.
     /// </summary>
     private IEnumerator FadeCor()
     {
@@ -207,6 +208,7 @@ public class GallanexScrollBarHorizontal : MonoBehaviour, IPointerEnterHandler, 
             real = true;
 
         this.GetComponent<ScrollBarHorizontal>().weight = dstValue;
+        m_OnClick.Invoke();
     }
 
     /// <summary>

@@ -171,7 +171,7 @@ public class ScriptTests
         using (var file = System.IO.File.Create(System.IO.Path.Combine(saveData, "SaveSystemMenu.system")))
             AESCryptor.Encrypt(new System.IO.MemoryStream(NORVIRIX.ByteArrayCompressor.Compress(xml.ToArray())), file, "YOUR_SAVE_DATA_PASSWORD");
         var run = PlayerRun.Run(3600, "9 click 0 800 450\n13 move 292 262\n14 click 0 292 262\n" +   // title: Extra
-            "22 move 40 146.7\n23 click 0 40 146.7\n27 move 370 800\n28 click 0 370 800\n" +            // Event mode, Miki's tab
+            "22 move 40 146.7\n23 click 0 40 146.7\n27 move 370 850\n28 click 0 370 850\n" +            // Event mode, Miki's tab
             "31 move 976.67 503.33\n32 click 0 976.67 503.33\n" +                                       // its tenth event: 44
             "40 move 1541 10\n41 click 0 1541 33\n43 move 675 350\n43.5 click 0 675 350\n", 0, home);   // control bar: Title, Yes
         run.AssertNoException();

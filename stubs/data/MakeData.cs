@@ -136,11 +136,16 @@ public static class MakeData
             .Concat(ses.Select(n => Path.HasExtension(n) ? "System/" + Path.GetFileNameWithoutExtension(n) : "Se/" + n))
             .Concat(found(@"\b(?:SystemSePlay|PlaySE)\(""(systemse_[a-z]+)""").Select(n => "System/" + n))
             .Concat(systemVoices.Select(n => "System/systemvoice" + n)).Distinct().ToList();
+        // A song a chapter times its lines by (BP(<bgm>) and then WaitBGM(ms) up to the next BP) lasts past its last
+        // mark, at a low rate: 1000 samples a second.
+        var songs = files.Values.SelectMany(f => Regex.Matches(f, @"BP\(\(?(?:int\))?\s*Aonatsu_Enum\.(BGM_\w+)((?:(?!\bBP\().)*)", RegexOptions.Singleline).Cast<Match>())
+            .Where(m => m.Groups[2].Value.Contains("WaitBGM(")).Select(m => NeXAS_Script.gBgmData[(int)typeof(Aonatsu_Enum).GetField(m.Groups[1].Value).GetValue(null)].FileName)
+            .Distinct().ToList();
         foreach (string clip in clips)
         {
             string path = Path.Combine(data, "Resources", clip + ".wav");
             Directory.CreateDirectory(Path.GetDirectoryName(path));
-            File.WriteAllBytes(path, clip.StartsWith("Bgm/") ? SilentWav(44100, 441000) : SilentWav(22050, 2205));
+            File.WriteAllBytes(path, songs.Any(n => clip == "Bgm/" + n) ? SilentWav(1000, 600000) : clip.StartsWith("Bgm/") ? SilentWav(44100, 441000) : SilentWav(22050, 2205));
         }
         var movies = found(@"(?:PlayMovie|SetMovieObject)\((?:[0-9]+, )?""([^""]+)\.dat""").Distinct().ToList();
         Directory.CreateDirectory(Path.Combine(data, "Movie"));

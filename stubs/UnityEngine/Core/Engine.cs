@@ -239,13 +239,14 @@ namespace UnityEngine.StandIn
         }
         static void DestroyTree(GameObject go)
         {
-            foreach (var c in go.m_components.ToArray())
+            var components = go.m_components.ToArray();
+            foreach (var c in components)
             {
                 if (c is MonoBehaviour mb) StopCoroutines(mb, x => true);
                 var m = Info(c.GetType()).OnDestroy;
                 if (c.m_awoken && m != null) Call(m, c);
-                c.m_destroyed = true;
             }
+            foreach (var c in components) c.m_destroyed = true;   // as Unity: every OnDestroy runs while the object's components all live
             go.m_destroyed = true;
             foreach (var ch in go.transform.m_children.ToArray()) DestroyTree(ch.m_go);
         }
