@@ -38,7 +38,7 @@ static partial class Scene
         bar.Top = Spm(Add<DynamicSPM>(knob.transform, "Top"));
         bar.Center = Spm(Add<DynamicSPM>(knob.transform, "Center"));
         bar.Bottom = Spm(Add<DynamicSPM>(knob.transform, "Bottom"));
-        foreach (var piece in new[] { bar.Top, bar.Center, bar.Bottom }) piece._Image.raycastTarget = false;   // the knob's own image takes the drag
+        foreach (var piece in new[] { bar.Top, bar.Center, bar.Bottom }) NoHit(piece.transform);   // the knob's own image takes the drag
         var arrow = Add(bar.transform, "Arrow");
         On(At(Add(arrow, "Up", typeof(BaseButton)), 0f, 520f).GetComponent<BaseButton>(), target, "ScrollUp");
         On(At(Add(arrow, "Down", typeof(BaseButton)), 0f, -520f).GetComponent<BaseButton>(), target, "ScrollDown");
