@@ -685,6 +685,7 @@ public class GX4_Parser2 {
 			//変数定義開始
 			if (lex.token == GX4_Lexer.TOKEN_TYPE.ENUM && step == 0) {
 				step = 1;
+				prev_lex	= null;
 				delete_flag		= true;
 			}else{
 				//ステップが定義したまで行っている

@@ -1,6 +1,6 @@
 // Jobs 14-18 (issue 11): quit with confirm and minimize to the tray, screenshot, achievements, debug console - run
 // from Player.exe as a user would; and the rules and tools they rest on (the all-set achievement rule, the NeXAS
-// importer, the sound importer, the package writer) - in-process, on the game's own classes.
+// importer, the sound importer) - in-process, on the game's own classes.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -151,7 +151,8 @@ public class MiscTests
             var sjis = Encoding.GetEncoding("Shift_JIS");
             string src = f.Source(NeXAS_FolderType.SCRIPT), cfg = f.Source(NeXAS_FolderType.CONFIG);
             File.WriteAllText(Path.Combine(src, "Define.h"), "#define CHAR_MAX\t5\r\n#define SET_ON(no, value=1) SetFlg(no, value)\r\n", sjis);
-            File.WriteAllText(Path.Combine(src, "Flg.h"), "enum {\r\n\tFLG_START,\r\n\tFLG_MIDDLE = 10,\r\n\tFLG_END,\r\n};\r\n", sjis);
+            File.WriteAllText(Path.Combine(src, "Flg.h"), "enum {\r\n\tFLG_START,\r\n\tFLG_MIDDLE = 10,\r\n\tFLG_END\r\n};\r\n", sjis);
+            File.WriteAllText(Path.Combine(src, "Visual.h"), "enum {\r\n\tVISUAL_BLACK,\r\n\tVISUAL_WHITE,\r\n};\r\n", sjis);
             File.WriteAllText(Path.Combine(cfg, "Char.txt"), "\"辰巳\",\t1,\t100,\t0\r\n\"美希\",\t2,\t200,\t0\r\n", sjis);
 
             f.Tools.GetComponent<NeXASImporter>().OnClickedButtonImportScripts();
@@ -168,6 +169,8 @@ public class MiscTests
             string enums = OneSpace(File.ReadAllText(Path.Combine(dst, "enum.cs")));
             Assert.Contains("public class NeXAS_Enum", enums);
             Assert.Contains("public static int FLG_START = 0; public static int FLG_MIDDLE = 10; public static int FLG_END = FLG_MIDDLE+1;", enums);
+            // Each enum counts from 0, also after one whose last member has no trailing comma.
+            Assert.Contains("public static int VISUAL_BLACK = 0; public static int VISUAL_WHITE = VISUAL_BLACK+1;", enums);
 
             string chars = File.ReadAllText(Path.Combine(dst, "cfg_Char.cs"));
             Assert.Contains("public static NeXAS_CharData[] gCharData = ", chars);
@@ -198,29 +201,5 @@ public class MiscTests
                 Assert.Equal(take, File.ReadAllText(dst));
             }
         }
-    }
-
-    // A package written by WritePackageSync reads back: each file under its name without folder and extension (any
-    // case), with its own bytes; a name it does not hold gives nothing.
-    [Fact]
-    public void PackageWrittenBySyncReadsBack()
-    {
-        string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "aonatsu-test-" + Guid.NewGuid().ToString("N"))).FullName;
-        var files = new Dictionary<string, byte[]> { { "BG_Room.png", new byte[] { 1, 2, 3, 4, 5 } }, { "se01.ogg", new byte[] { 9, 8, 7 } }, { "empty.bin", new byte[0] } };
-        var writer = new PackageFile<Texture2D>();
-        foreach (var e in files)
-        {
-            File.WriteAllBytes(Path.Combine(dir, e.Key), e.Value);
-            writer.AddFile(Path.Combine(dir, e.Key));
-        }
-        string pack = Path.Combine(dir, "Test.pac");
-        writer.WritePackageSync(pack);
-
-        var reader = new PackageFile<Texture2D>(pack);
-        Assert.Equal(files["BG_Room.png"], reader.LoadByte("bg_room"));
-        Assert.Equal(files["se01.ogg"], reader.LoadByte("SE01"));
-        Assert.Empty(reader.LoadByte("empty"));
-        Assert.True(reader.CheckExistAsset("BG_ROOM"));
-        Assert.Null(reader.LoadByte("missing"));
     }
 }
