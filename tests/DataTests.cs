@@ -49,20 +49,22 @@ public class DataTests
             Assert.InRange((int)f.GetRawConstantValue(), Id("EV_MIKI_01A"), Id("EV_GROUP_03B"));
     }
 
-    // A stand id is the index of its stand; GetStandNo2Char and the table's character agree with the id's name.
+    // A stand id is the index of its stand; GetStandNo2Char agrees with the id's name, and the stand code's character
+    // (GX4_AdvStandPicts.GetCharFromStandID of the table's charIndex, which POS_* and the voice pan search) with it.
     [Fact]
     public void StandIdsMapToTheirCharacter()
     {
         var chars = new Dictionary<string, int> { { "TATSUMI", 0 }, { "MIKI", 1 }, { "YUI", 2 }, { "KOTONE", 3 }, { "CHIHIRO", 4 } };
         var stands = EnumConsts.Where(f => Regex.IsMatch(f.Name, "^(MIKI|YUI|KOTONE|CHIHIRO|TATSUMI)_")).ToList();
+        var standChar = typeof(GX4_AdvStandPicts).GetMethod("GetCharFromStandID", BindingFlags.NonPublic | BindingFlags.Static);
         Assert.Equal(NeXAS_Script.gStandData.Length, stands.Count);
         foreach (var f in stands)
         {
             int id = (int)f.GetRawConstantValue();
             int expected = chars[f.Name.Substring(0, f.Name.IndexOf('_'))];
             Assert.Equal(f.Name, NeXAS_Script.gStandData[id].animName);
-            Assert.Equal(expected, NeXAS_Script.gStandData[id].charIndex);
             Assert.Equal(expected, NeXAS_Script.GetStandNo2Char(id));
+            Assert.Equal(NeXAS_Script.GetStandNo2Char(id), (int)standChar.Invoke(null, new object[] { NeXAS_Script.gStandData[id].charIndex }));
         }
         Assert.Equal(-1, NeXAS_Script.GetStandNo2Char(-1));
         Assert.Equal(-1, NeXAS_Script.GetStandNo2Char(NeXAS_Script.gStandData.Length));
