@@ -176,6 +176,7 @@ static partial class Scene
 
         var asm = Add<AutoSkipMode>(canvas, "AutoSkipMode");
         asm.srcPosX = 560f; asm.srcPosY = -380f; asm.scrollY = 60f;
+        At(asm.transform, asm.srcPosX, asm.srcPosY);                                 // where it is shown: the slider's Awake reads this x
         asm.controlBar = AutoSkipMode.AUTOSKIPMODE_STS.FREE;                         // ControlBar.Update answers the mouse only then
         On(asm._Fixed = At(Add(asm.transform, "Fixed", typeof(BaseButton)), -250f, 0f).GetComponent<BaseButton>(), asm, "Fixed_OnClick");
         On(asm._Close = At(Add(asm.transform, "Close", typeof(BaseButton)), 250f, 0f).GetComponent<BaseButton>(), asm, "Close_OnClick");

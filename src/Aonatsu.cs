@@ -677,6 +677,7 @@ public class Aonatsu : MonoBehaviour
             NeXAS_Settings.ExecScriptAutoMode = false;
             AutoSkipMode.EndAutoMode();
         } else {
+            AutoSkipMode.Menu = AutoSkipMode.MENU_AUTOSKIP_STS.SHOW;
             NeXAS_ScriptExecuter.ScriptState.isKeyWaiting = false;
             NeXAS_Settings.ScriptAutoMode = true;
             NeXAS_Settings.ExecScriptAutoMode = true;

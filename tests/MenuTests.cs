@@ -99,13 +99,16 @@ public class MenuTests
         Assert.Contains("UI/TabBarCanvas/TabBar2(Clone)/Keyboard", second.ScreenAt(1080));
     }
 
-    // Job 10: Shift runs auto mode, the control bar opens the save screen, the save bar saves (left click) and loads
-    // (right click), Ctrl skips after the quick config's "skip all", a right-button drag upwards opens the backlog.
+    // Job 10: Shift runs auto mode (its panel shows once the mouse is low; a click on its bar sets the speed), the
+    // control bar opens the save screen, the save bar saves (left click) and loads (right click), Ctrl skips after the
+    // quick config's "skip all", a right-button drag upwards opens the backlog.
     [Fact]
     public void AutoSkipBarsAndGesturesWork()
     {
         var run = PlayerRun.Run(7260, Story +
-            "80 move 800 600\n80.5 key LeftShift\n84 key LeftShift\n" +
+            "80 move 800 600\n80.5 key LeftShift\n" +                               // auto, the mouse high
+            "82 move 1366 133\n82.5 click 0 1366 133\n84 key LeftShift\n" +         // its panel: the bar at 9/10; auto off
+            "84.5 key LeftShift\n85.5 key LeftShift\n" +                            // auto again, the mouse low
             "86 move 1391 33\n87 click 0 1391 33\n90 click 1 800 450\n" +          // control bar: Save, then close
             "92 move 1580 833\n93 click 0 1580 833\n95 move 675 350\n95.5 click 0 675 350\n" +   // save bar: save slot 1, Yes
             "97 move 1580 833\n98 click 1 1580 833\n100 move 675 350\n100.5 click 0 675 350\n" + // load slot 1, Yes
@@ -115,6 +118,9 @@ public class MenuTests
         run.AssertNoException();
         Assert.Equal("「看看四周……不少同学已经换成夏装了」", MainText(run.ScreenAt(4800)));
         Assert.StartsWith("「是呀，最近热得就像夏天一样。", MainText(run.ScreenAt(4980)));   // auto: no click since 78 s
+        Assert.Contains("AutoSkipMode/Fixed (1058.33,133.33) 83.33x83.33 a=1.00", run.ScreenAt(4980));   // shown once the mouse is low
+        Assert.Contains("1600 1366 1 1.2 0.897", run.Output);                             // the click sets the speed to ~0.9
+        Assert.Contains("AutoSkipMode/Fixed (1058.33,133.33) 83.33x83.33 a=1.00", run.ScreenAt(5100));   // and shown at once
         Assert.Contains("UI/UIContentCanvas/Menu0(Clone)/Content/SavePoint0", run.ScreenAt(5340));
         Assert.DoesNotContain("Menu0(Clone)", run.ScreenAt(5520));
         Assert.Contains("sprite=CheckWindow01", run.ScreenAt(5640));
