@@ -664,10 +664,10 @@ public class GX4_AdvObjectSpriteEmitter : MonoBehaviour
     }
 
     /// <summary>
-    /// Text objects get no anchor or zoom setup. flip right-aligns the text (SetText); the text
-    /// takes _color.
+    /// Text objects get no anchor or zoom setup. flip chooses white text; otherwise the text is
+    /// black.
     /// </summary>
-    public IEnumerator DispNewObject_Text(int _objectID, string _text, Vector2 _localPos, bool flip, Color _color)
+    public IEnumerator DispNewObject_Text(int _objectID, string _text, Vector2 _localPos, bool flip)
     {
         //既に存在ていたらいったん削除
         if (ObjectList.ContainsKey(_objectID))
@@ -685,7 +685,14 @@ public class GX4_AdvObjectSpriteEmitter : MonoBehaviour
         go.name = _text;
         ObjectList.Add(_objectID, advObject);
         advObject.SetText( _text, flip);
-        advObject.VertexColorRGB = _color;
+        if (flip)
+        {
+            advObject.VertexColorRGB = Color.white;
+        }
+        else
+        {
+            advObject.VertexColorRGB = Color.black;
+        }
         
         advObject.FadeAlpha = 0;
         advObject.BlinkAlpha = 1;

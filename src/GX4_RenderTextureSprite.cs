@@ -243,22 +243,7 @@ public class GX4_RenderTextureSprite : MonoBehaviour
         }
     }
 
-    /// <summary>
-    /// The placement maths is Transformer2D's; the members below hand on to it. A new sprite
-    /// starts with zoom (0, 0), so it shows nothing until a zoom is set.
-    /// </summary>
-    Transformer2D __Trans2D;
-    public Transformer2D Trans2D
-    {
-        get
-        {
-            if (__Trans2D == null)
-            {
-                __Trans2D = new Transformer2D(transform, new Vector2(0f, 0f), new Vector2(0f, 0f), 0);
-            }
-            return __Trans2D;
-        }
-    }
+    Vector2 _postion = Vector2.zero;
 
     /// <summary>
     /// 位置
@@ -267,14 +252,17 @@ public class GX4_RenderTextureSprite : MonoBehaviour
     {
         get
         {
-            return (Trans2D.Position);
+            return (_postion);
         }
         set
         {
             Debug.Log("Position:"+value.ToString());
-            Trans2D.Position = value;
+            _postion = value;
+            AdjustPosition();
         }
     }
+
+    int _zBuffer = 0;
 
     /// <summary>
     /// ズバッファ
@@ -283,22 +271,19 @@ public class GX4_RenderTextureSprite : MonoBehaviour
     {
         get
         {
-            return (Trans2D.ZBuffer);
+            return (_zBuffer);
         }
         set
         {
-            Trans2D.ZBuffer = value;
+            _zBuffer = value;
+            AdjustPosition();
         }
     }
 
-    public static readonly Vector2 ScreenBufferSize_Y = Transformer2D.ScreenBufferSize_Y;
+    public static readonly Vector2 ScreenBufferSize_Y = new Vector2(0f,1080f);
 
     //エンジンのピクチャ画像を横と縦の中心にしていたので、アンカーは中心であることをオフセットにより明示する
-    public Vector2 AnchorOffset
-    {
-        get { return Trans2D.AnchorOffset; }
-        set { Trans2D.AnchorOffset = value; }
-    }
+    public Vector2 AnchorOffset = new Vector2(0f,0f);
 
     /// <summary>
     /// セットアンカーオフセット
@@ -306,21 +291,18 @@ public class GX4_RenderTextureSprite : MonoBehaviour
     public void SetAnchorOffset(IntRect pictRect)
     {
         Debug.Log("SetAnchorOffset");
-        Trans2D.SetAnchorOffset(pictRect);
+        // Example: Left 100, Top 50, Width 400, Height 200 gives (300, -150). Y is negated because
+        // the rect's Top grows downward.
+        AnchorOffset = new Vector2(pictRect.Width / 2f + pictRect.Left, -(pictRect.Height / 2f) - pictRect.Top);
+        AdjustPosition();
     }
     /// <summary>
     /// エフェクトによるオフセット計算（一例）
     /// </summary>
-    public Vector2 EffectOffset_Init
-    {
-        get { return Trans2D.EffectOffset_Init; }
-        set { Trans2D.EffectOffset_Init = value; }
-    }
-    public Vector2 EffectOffset_Dynamic
-    {
-        get { return Trans2D.EffectOffset_Dynamic; }
-        set { Trans2D.EffectOffset_Dynamic = value; }
-    }
+    public Vector2 EffectOffset_Init = new Vector2(0f,0f);
+    public Vector2 EffectOffset_Dynamic = new Vector2(0f,0f);
+
+    Vector2 _zoomRate = new Vector2(0f,0f);
 
     /// <summary>
     /// ズーム割合
@@ -329,22 +311,21 @@ public class GX4_RenderTextureSprite : MonoBehaviour
     {
         get
         {
-            return (Trans2D.ZoomRate);
+            return (_zoomRate);
         }
         set
         {
-            Trans2D.ZoomRate = value;
+            _zoomRate = value;
+            AdjustPosition();
         }
     }
 
     /// <summary>
     /// ズーム中心オフセット
     /// </summary>
-    public Vector2 ZoomCenterOffset
-    {
-        get { return Trans2D.ZoomCenterOffset; }
-        set { Trans2D.ZoomCenterOffset = value; }
-    }
+    public Vector2 ZoomCenterOffset = new Vector2(0f, 0f);
+
+    Vector2 _originalSize;
 
     /// <summary>
     /// 実際の大きさ
@@ -353,14 +334,16 @@ public class GX4_RenderTextureSprite : MonoBehaviour
     {
         get
         {
-            return (Trans2D.OriginalSize);
+            return (_originalSize);
         }
         set
         {
-            Trans2D.OriginalSize = value;
+            _originalSize = value;
+            AdjustPosition();
         }
     }
 
+    float _zRotation = 0f;
     /// <summary>
     /// Zの回転値
     /// </summary>
@@ -368,13 +351,16 @@ public class GX4_RenderTextureSprite : MonoBehaviour
     {
         get
         {
-            return (Trans2D.ZRotation);
+            return (_zRotation);
         }
         set
         {
-            Trans2D.ZRotation = value;
+            _zRotation = value;
+            AdjustPosition();
         }
     }
+
+    bool _flip = false;
 
     /// <summary>
     /// 上下を逆にするか
@@ -383,14 +369,16 @@ public class GX4_RenderTextureSprite : MonoBehaviour
     {
         get
         {
-            return (Trans2D.Flip);
+            return (_flip);
         }
         set
         {
-            Trans2D.Flip = value;
+            _flip = value;
+            AdjustPosition();
         }
     }
 
+    bool _mirror = false;
     /// <summary>
     /// 左右を逆にするか
     /// </summary>
@@ -398,12 +386,64 @@ public class GX4_RenderTextureSprite : MonoBehaviour
     {
         get
         {
-            return (Trans2D.Mirror);
+            return (_mirror);
         }
         set
         {
-            Trans2D.Mirror = value;
+            _mirror = value;
+            AdjustPosition();
         }
+    }
+
+    /// <summary>
+    /// 位置調整
+    /// </summary>
+    private void AdjustPosition()
+    {
+        // Keeps a transform available for setters called before Initialize has run.
+        if (IsInitialized == false)
+        {
+            _Transform = transform;
+        }
+        Vector2 flipOffset = Vector2.zero;
+        Vector2 anchorOffset = AnchorOffset;
+        Quaternion rot = Quaternion.LookRotation(Vector3.forward);
+        if (_flip == true)
+        {
+            // Flip turns the quad 180° about X. It negates the anchor's y and shifts by the 1080
+            // screen height, so the image flips within the screen.
+            flipOffset += ScreenBufferSize_Y;
+            anchorOffset = new Vector2(anchorOffset.x, -anchorOffset.y);
+            rot = Quaternion.AngleAxis(180f, Vector3.right) * rot;
+        }
+        if (_mirror == true)
+        {
+            rot = Quaternion.AngleAxis(180f, Vector3.up) * rot;
+        }
+        // Z rotation is multiplied on last, so it spins about screen Z after any flip or mirror.
+        rot = Quaternion.AngleAxis(_zRotation, Vector3.forward) * rot;
+        anchorOffset = anchorOffset.RotateDegree(-_zRotation);
+        //回転
+        _Transform.localRotation = rot;
+        anchorOffset += flipOffset;
+        anchorOffset += _postion;
+        // Effect offsets count twice because they pad both sides. For example, size 1920x1080 with
+        // Init (10, 5) gives 1940x1090.
+        Vector2 originalSizeOffset = _originalSize + EffectOffset_Init * 2f + EffectOffset_Dynamic * 2f; ;
+
+        //拡大率
+        _Transform.localScale = new Vector3(_zoomRate.x * originalSizeOffset.x, _zoomRate.y * originalSizeOffset.y, 1f);
+        Vector2 pictCenterPos = (_flip == true ? _postion + ScreenBufferSize_Y - ZoomCenterOffset : _postion + ZoomCenterOffset) + new Vector2(AnchorOffset.x, 0);
+        Vector2 zoomPos = pictCenterPos - anchorOffset;
+        // Zooms about pictCenterPos: result = pivot - (pivot - anchor) * zoom. For example, pivot
+        // x 960, anchor x 300 and zoom 2 give 960 - 660*2 = -360.
+        anchorOffset =  pictCenterPos - new Vector2(zoomPos.x * _zoomRate.x, zoomPos.y * _zoomRate.y);
+
+
+
+
+        //位置
+        _Transform.localPosition = new Vector3(anchorOffset.x, anchorOffset.y, -(float)_zBuffer);
     }
 
     public void SetFilnalFilter(RGBFilter _filter)

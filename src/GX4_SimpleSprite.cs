@@ -229,23 +229,7 @@ public class GX4_SimpleSprite : MonoBehaviour
         }
     }
 
-    /// <summary>
-    /// The placement maths is Transformer2D's; the members below hand on to it. A new sprite
-    /// starts with zoom (0, 0), so it shows nothing until a zoom is set, at depth -1 (z = 1)
-    /// until a value is set, and zooms about (0, 540).
-    /// </summary>
-    Transformer2D __Trans2D;
-    public Transformer2D Trans2D
-    {
-        get
-        {
-            if (__Trans2D == null)
-            {
-                __Trans2D = new Transformer2D(transform, new Vector2(0f, 0f), new Vector2(0f, 540f), -1);
-            }
-            return __Trans2D;
-        }
-    }
+    Vector2 _postion = Vector2.zero;
 
     /// <summary>
     /// 位置
@@ -254,13 +238,19 @@ public class GX4_SimpleSprite : MonoBehaviour
     {
         get
         {
-            return (Trans2D.Position);
+            return (_postion);
         }
         set
         {
-            Trans2D.Position = value;
+            _postion = value;
+            AdjustPosition();
         }
     }
+
+    /// <summary>
+    /// Defaults to -1, which puts the quad at z = 1 until a value is set.
+    /// </summary>
+    int _zBuffer = -1;
 
     /// <summary>
     /// ズバッファ
@@ -269,43 +259,36 @@ public class GX4_SimpleSprite : MonoBehaviour
     {
         get
         {
-            return (Trans2D.ZBuffer);
+            return (_zBuffer);
         }
         set
         {
-            Trans2D.ZBuffer = value;
+            _zBuffer = value;
+            AdjustPosition();
         }
     }
 
-    public static readonly Vector2 ScreenBufferSize_Y = Transformer2D.ScreenBufferSize_Y;
+    public static readonly Vector2 ScreenBufferSize_Y = new Vector2(0f, 1080f);
 
     //エンジンのピクチャ画像を横と縦の中心にしていたので、アンカーは中心であることをオフセットにより明示する
-    public Vector2 AnchorOffset
-    {
-        get { return Trans2D.AnchorOffset; }
-        set { Trans2D.AnchorOffset = value; }
-    }
+    public Vector2 AnchorOffset = new Vector2(0f,0f);
 
     /// <summary>
     /// セットアンカーオフセット
     /// </summary>
     public void SetAnchorOffset(IntRect pictRect)
     {
-        Trans2D.SetAnchorOffset(pictRect);
+        // Example: Left 100, Top 50, Width 400, Height 200 gives (300, -150).
+        AnchorOffset = new Vector2(pictRect.Width / 2f + pictRect.Left, -(pictRect.Height / 2f) - pictRect.Top);
+        AdjustPosition();
     }
     /// <summary>
     /// エフェクトによるオフセット計算（一例）
     /// </summary>
-    public Vector2 EffectOffset_Init
-    {
-        get { return Trans2D.EffectOffset_Init; }
-        set { Trans2D.EffectOffset_Init = value; }
-    }
-    public Vector2 EffectOffset_Dynamic
-    {
-        get { return Trans2D.EffectOffset_Dynamic; }
-        set { Trans2D.EffectOffset_Dynamic = value; }
-    }
+    public Vector2 EffectOffset_Init = new Vector2(0f,0f);
+    public Vector2 EffectOffset_Dynamic = new Vector2(0f,0f);
+
+    Vector2 _zoomRate = new Vector2(0f,0f);
 
     /// <summary>
     /// ズーム割合
@@ -314,22 +297,21 @@ public class GX4_SimpleSprite : MonoBehaviour
     {
         get
         {
-            return (Trans2D.ZoomRate);
+            return (_zoomRate);
         }
         set
         {
-            Trans2D.ZoomRate = value;
+            _zoomRate = value;
+            AdjustPosition();
         }
     }
 
     /// <summary>
     /// ズーム中心オフセット
     /// </summary>
-    public Vector2 ZoomCenterOffset
-    {
-        get { return Trans2D.ZoomCenterOffset; }
-        set { Trans2D.ZoomCenterOffset = value; }
-    }
+    public Vector2 ZoomCenterOffset = new Vector2(0f, 540f);
+
+    Vector2 _originalSize;
 
     /// <summary>
     /// 実際の大きさ
@@ -338,14 +320,16 @@ public class GX4_SimpleSprite : MonoBehaviour
     {
         get
         {
-            return (Trans2D.OriginalSize);
+            return (_originalSize);
         }
         set
         {
-            Trans2D.OriginalSize = value;
+            _originalSize = value;
+            AdjustPosition();
         }
     }
 
+    float _zRotation = 0f;
     /// <summary>
     /// Zの回転値
     /// </summary>
@@ -353,13 +337,16 @@ public class GX4_SimpleSprite : MonoBehaviour
     {
         get
         {
-            return (Trans2D.ZRotation);
+            return (_zRotation);
         }
         set
         {
-            Trans2D.ZRotation = value;
+            _zRotation = value;
+            AdjustPosition();
         }
     }
+
+    bool _flip = false;
 
     /// <summary>
     /// 上下を逆にするか
@@ -368,14 +355,16 @@ public class GX4_SimpleSprite : MonoBehaviour
     {
         get
         {
-            return (Trans2D.Flip);
+            return (_flip);
         }
         set
         {
-            Trans2D.Flip = value;
+            _flip = value;
+            AdjustPosition();
         }
     }
 
+    bool _mirror = false;
     /// <summary>
     /// 左右を逆にするか
     /// </summary>
@@ -383,11 +372,60 @@ public class GX4_SimpleSprite : MonoBehaviour
     {
         get
         {
-            return (Trans2D.Mirror);
+            return (_mirror);
         }
         set
         {
-            Trans2D.Mirror = value;
+            _mirror = value;
+            AdjustPosition();
         }
+    }
+
+    /// <summary>
+    /// 位置調整
+    /// </summary>
+    private void AdjustPosition()
+    {
+        if (IsInitialized == false)
+        {
+            // Keeps a transform available for setters called before Initialize.
+            _Transform = transform;
+        }
+        Vector2 flipOffset = Vector2.zero;
+        Vector2 anchorOffset = AnchorOffset;
+        Quaternion rot = Quaternion.LookRotation(Vector3.forward);
+        if (_flip == true)
+        {
+            // Flip turns the quad 180° about X. It negates the anchor's y and shifts by 1080, so
+            // the image flips within the screen.
+            flipOffset += ScreenBufferSize_Y;
+            anchorOffset = new Vector2(anchorOffset.x, -anchorOffset.y);
+            rot = Quaternion.AngleAxis(180f, Vector3.right) * rot;
+        }
+        if (_mirror == true)
+        {
+            rot = Quaternion.AngleAxis(180f, Vector3.up) * rot;
+        }
+        rot = Quaternion.AngleAxis(_zRotation, Vector3.forward) * rot;
+        anchorOffset = anchorOffset.RotateDegree(-_zRotation);
+        //回転
+        _Transform.localRotation = rot;
+        anchorOffset += flipOffset;
+        anchorOffset += _postion;
+        // Effect offsets count twice because they pad both sides.
+        Vector2 originalSizeOffset = _originalSize + EffectOffset_Init*2f + EffectOffset_Dynamic*2f; ;
+
+        //拡大率
+        _Transform.localScale = new Vector3(_zoomRate.x * originalSizeOffset.x, _zoomRate.y * originalSizeOffset.y, 1f);
+        Vector2 pictCenterPos = (_flip == true ? _postion + ScreenBufferSize_Y - ZoomCenterOffset : _postion + ZoomCenterOffset) + new Vector2(AnchorOffset.x,0);
+        Vector2 zoomPos = pictCenterPos - anchorOffset;
+        // Zooms about the pivot: pivot - (pivot - anchor) * zoom.
+        anchorOffset =  pictCenterPos - new Vector2(zoomPos.x * _zoomRate.x, zoomPos.y * _zoomRate.y);
+
+
+
+
+        //位置
+        _Transform.localPosition = new Vector3(anchorOffset.x, anchorOffset.y, -(float)_zBuffer);
     }
 }

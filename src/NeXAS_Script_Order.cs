@@ -37,9 +37,9 @@ public partial class NeXAS_Script
             var POS_X = x;
             var POS_Y = y;
             var FLIP = flip;
-            var Param_R = r;
-            var Param_G = g;
-            var Param_B = b;
+            var Param_R = 0;
+            var Param_G = 0;
+            var Param_B = 0;
             SetRoutine(NeXAS_VisualManager.SetFontObject(OBJ_ID, FILE_NAME, TEXT, POS_X, POS_Y, FLIP, Param_R,
                 Param_G, Param_B, attr, fil, dat0, dat1, dat2), true);
             yield break;

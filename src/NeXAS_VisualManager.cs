@@ -1561,7 +1561,7 @@ public class NeXAS_VisualManager : MonoBehaviour
         c.ColorG = _g;
         c.ColorB = _b;
         GX4_AdvObjectSpriteEmitter emitter = EmitterFor(_attr);
-        IEnumerator e = emitter.DispNewObject_Text(_objectID, _text, ToLocal(_x, _y), _flip != 0, new Color(_r / 255f, _g / 255f, _b / 255f));
+        IEnumerator e = emitter.DispNewObject_Text(_objectID, _text, ToLocal(_x, _y), _flip != 0);
         while (e.MoveNext()) yield return e.Current;
     }
 

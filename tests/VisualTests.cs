@@ -103,12 +103,12 @@ public class VisualTests
         Assert.Equal("ZBG_MT_TSUGAKURO_01C", Find(screens[i].Value, front).Tex);
 
         // The phone chat (job 13) in the same run: with its first message the sender's face (an object of 230-249,
-        // ChatFace.spm) and the bubble's frame (210-229, ChatFrame*.spm) are shown; the texts take the colours
-        // DrawChatMessage gives them: the others' dark grey (32,32,32), the player's own white.
+        // ChatFace.spm) and the bubble's frame (210-229, ChatFrame*.spm) are shown; the others' texts are black, the
+        // player's own (flipped to the right) white.
         const string top = "VisualManager/_ObjEmitter_Top/";
         i = First(screens, 0, s => s.Any(m => m.Path.StartsWith(top + "23") && m.A == 1f), "no chat face");
         Assert.Contains(screens[i].Value, m => m.Path.StartsWith(top + "21") && m.A == 1f);
-        Assert.Matches(new Regex(@"^TEXT +VisualManager/_ObjEmitter_Top/早 \S+ \S+ a=1\.00 rgb=202020 ""早""\r?$", RegexOptions.Multiline), run.Output);
+        Assert.Matches(new Regex(@"^TEXT +VisualManager/_ObjEmitter_Top/早 \S+ \S+ a=1\.00 rgb=000000 ""早""\r?$", RegexOptions.Multiline), run.Output);
         Assert.Matches(new Regex(@"^TEXT +VisualManager/_ObjEmitter_Top/早啊 \S+ \S+ a=1\.00 ""早啊""\r?$", RegexOptions.Multiline), run.Output);
     }
 

@@ -19,18 +19,6 @@ namespace NORVIRIX
             _Transform = _transform;
         }
 
-        /// <summary>
-        /// For the sprites whose own fields this class took over: they start with the zoom,
-        /// zoom centre and depth given here instead of the defaults.
-        /// </summary>
-        public Transformer2D(Transform _transform, Vector2 _initZoomRate, Vector2 _initZoomCenterOffset, int _initZBuffer)
-        {
-            _Transform = _transform;
-            _zoomRate = _initZoomRate;
-            ZoomCenterOffset = _initZoomCenterOffset;
-            _zBuffer = _initZBuffer;
-        }
-
         Shaker _shaker = new Shaker();
         public Shaker Shaker
         {
