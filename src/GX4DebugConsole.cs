@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.UI;
 using System.Collections.Generic;
 using System.Reflection;
 
@@ -25,12 +26,13 @@ public class GX4DebugConsole : MonoBehaviour
     private static readonly System.Type TYPE_OF_EebDebugCommands = typeof(GX4DebugCommands);
     
     private Transform _Transform;
+    private Transform TextOutputArea;
+    private Transform InputArea;
 
     private void Initialize()
     {
         _Transform = this.transform;
 
-        Transform TextOutputArea;
         // If either child is missing, this gives up silently, and Update retries every frame until
         // both exist.
         if (!_Transform.TryGetChild( "TopRight/Label", out TextOutputArea ))
@@ -38,11 +40,11 @@ public class GX4DebugConsole : MonoBehaviour
             return;
         }
 
-        Transform InputArea;
         if( !_Transform.TryGetChild( "TopRight/Input", out InputArea ) )
         {
             return;
         }
+        InputArea.GetComponent<InputField>().onEndEdit.AddListener(ExecuteCommand);
 
         MakeDebugCommandsList();
 
@@ -61,6 +63,23 @@ public class GX4DebugConsole : MonoBehaviour
             DebugCommandsList.Add(item.Name, item);
         }
 
+    }
+
+    //入力されたコマンドの実行
+    private void ExecuteCommand(string line)
+    {
+        if (!Input.GetKeyDown(KeyCode.Return))
+        {
+            return;
+        }
+
+        string[] args = line.Split(new char[] { ' ' }, System.StringSplitOptions.RemoveEmptyEntries);
+        MethodInfo command;
+        if (args.Length > 0 && DebugCommandsList.TryGetValue(args[0], out command))
+        {
+            command.Invoke(null, new object[] { args });
+        }
+        InputArea.GetComponent<InputField>().text = "";
     }
 
     public static string[] DebugCommandlist
@@ -142,6 +161,7 @@ public class GX4DebugConsole : MonoBehaviour
         if (_instance == null) { return; }
         if (_instance.AllInitializedFlag)
         {
+            _instance.TextOutputArea.GetComponent<Text>().text += log + "\n";
         }
     }
 

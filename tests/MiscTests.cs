@@ -68,16 +68,19 @@ public class MiscTests
         Assert.Equal(new[] { "NEW_ACHIEVEMENT_1_0" }, File.ReadAllLines(file));
     }
 
-    // Job 17. In a development build the debug console shows over the game; Backslash hides it and shows it again.
+    // Job 17. In a development build the debug console shows over the game; Backslash hides it and shows it again. A
+    // line typed into its input (at the panel's foot) and entered runs that command, which writes into the label.
     [Fact]
     public void BackslashTogglesTheDebugConsole()
     {
-        var run = PlayerRun.Run(840, "11 key Backslash\n13 key Backslash\n", 120);
+        var run = PlayerRun.Run(960, "11 key Backslash\n13 key Backslash\n14 click 0 1267 583\n14.5 type test a b\n15 key Return\n", 120);
         run.AssertNoException();
         const string console = "IMAGE  GX4DebugConsole/TopRight ";
         Assert.Contains(console, run.ScreenAt(600));
         Assert.DoesNotContain(console, run.ScreenAt(720));
         Assert.Contains(console, run.ScreenAt(840));
+        Assert.Contains(@"\nCommand:test, arg1:a, arg2:b, \n", run.ScreenAt(960));
+        Assert.DoesNotContain("\"test a b\"", run.ScreenAt(960));
     }
 
     // ---- the rules and tools, in-process ----
