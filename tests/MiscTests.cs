@@ -2,11 +2,9 @@
 // from Player.exe as a user would; and the rules and tools they rest on (the all-set achievement rule, the NeXAS
 // importer, the sound importer) - in-process, on the game's own classes.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
-using NORVIRIX;
 using Steamworks;
 using UnityEngine;
 using UnityEngine.StandIn;

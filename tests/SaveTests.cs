@@ -107,8 +107,8 @@ public class SaveJobTests : IClassFixture<SlotRuns>
         // The stands where they stood (their faces change with the message's timed @h marks, so not compared).
         foreach (string part in new[] { "AdvStandPicts/_StandScrollTrans/Stand0 ", "AdvStandPicts/_StandScrollTrans/Stand1 " })
             Assert.Equal(line(panel, part).Split(new[] { " tex=" }, StringSplitOptions.None)[0], line(screen, part).Split(new[] { " tex=" }, StringSplitOptions.None)[0]);
-        Assert.Contains("clip=BGM_MAIN", line(panel, "BGMChannel"));
-        Assert.Contains("clip=BGM_MAIN", line(screen, "BGMChannel"));
+        Assert.Contains("clip=BGM_MAIN", line(panel, "AUDIO  GX4_AudioManager/BGMChannel"));
+        Assert.Contains("clip=BGM_MAIN", line(screen, "AUDIO  GX4_AudioManager/BGMChannel"));
         Assert.Contains("my note", comment1(runs.Second.LastScreen));                                // the save panel (F5)
     }
 
