@@ -580,10 +580,8 @@ public class Aonatsu : MonoBehaviour
     {
         Debug.Log("StartSkip:" + skipAll);
 
-        // Input.mousePosition has its origin at the bottom-left, so this checks the lowest 150
-        // pixels. Otherwise the menu state is left as it was, unlike StartSkipReadWhenMouseLeft,
-        // which sets HIDE.
-        if (Input.mousePosition.y < 150f) { AutoSkipMode.Menu = AutoSkipMode.MENU_AUTOSKIP_STS.SHOW; }
+        // The panel is shown whatever the mouse's height, as StartSkipMode shows it.
+        AutoSkipMode.Menu = AutoSkipMode.MENU_AUTOSKIP_STS.SHOW;
         // Clears the key wait so the script resumes at once. Auto mode is switched off because
         // skip and auto are kept exclusive here.
         NeXAS_ScriptExecuter.ScriptState.isKeyWaiting = false;

@@ -101,11 +101,12 @@ public class MenuTests
 
     // Job 10: Shift runs auto mode (its panel shows once the mouse is low; a click on its bar sets the speed), the
     // control bar opens the save screen, the save bar saves (left click) and loads (right click), Ctrl skips after the
-    // quick config's "skip all", a right-button drag upwards opens the backlog.
+    // quick config's "skip all", a right-button drag upwards opens the backlog; a key bound to SKIPREAD1 in the config
+    // starts skipping with the mouse high, and the skip panel shows once the mouse is low.
     [Fact]
     public void AutoSkipBarsAndGesturesWork()
     {
-        var run = PlayerRun.Run(7260, Story +
+        var run = PlayerRun.Run(8280, Story +
             "80 move 800 600\n80.5 key LeftShift\n" +                               // auto, the mouse high
             "82 move 1366 133\n82.5 click 0 1366 133\n84 key LeftShift\n" +         // its panel: the bar at 9/10; auto off
             "84.5 key LeftShift\n85.5 key LeftShift\n" +                            // auto again, the mouse low
@@ -114,7 +115,10 @@ public class MenuTests
             "97 move 1580 833\n98 click 1 1580 833\n100 move 675 350\n100.5 click 0 675 350\n" + // load slot 1, Yes
             "103 move 150 200\n104 move 67 233\n104.5 click 0 67 233\n" +           // quick config: skip all
             "106 move 800 450\n106.5 click 0 800 450\n107 keydown LeftControl\n113 keyup LeftControl\n" +   // (the click ends the line's voice wait)
-            "117 mousedown 1\n117.2 move 800 550\n117.4 move 800 650\n117.6 mouseup 1\n", 60);
+            "117 mousedown 1\n117.2 move 800 550\n117.4 move 800 650\n117.6 mouseup 1\n119 click 1 800 450\n" +
+            "121 move 1491 33\n122 click 0 1491 33\n125 move 966 829\n125.5 click 0 966 829\n" +   // Config, Keyboard page
+            "127 move 941 700\n127.5 mousedown 0\n127.7 move 700 500\n127.9 move 441 366\n128.2 mouseup 0\n" + // SKIPREAD1 onto Q
+            "130 click 1 800 450\n132 move 800 600\n132.5 key Q\n134 move 800 20\n", 60);
         run.AssertNoException();
         Assert.Equal("「看看四周……不少同学已经换成夏装了」", MainText(run.ScreenAt(4800)));
         Assert.StartsWith("「是呀，最近热得就像夏天一样。", MainText(run.ScreenAt(4980)));   // auto: no click since 78 s
@@ -132,6 +136,7 @@ public class MenuTests
         Assert.NotEqual(before, after);                                                    // Ctrl skipped on
         Assert.Equal(after, MainText(run.ScreenAt(6960)));                                 // and stopped on release
         Assert.Contains("BackLog/BackLogPanel/Content", run.ScreenAt(7140));
+        Assert.Contains("AutoSkipMode/Close (1475,133.33) 83.33x83.33 a=1.00", run.ScreenAt(8220));
     }
 
     // Job 11: with a CG seen and a route cleared (the system file a player would have), the extra mode's CG gallery
