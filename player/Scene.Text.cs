@@ -12,7 +12,7 @@ using UnityEngine.Video;
 
 static partial class Scene
 {
-    static GX4_AdvTextWindow CnfWindow;   // the config's sample window (Text makes it, Config puts it in the panel)
+    static GX4_AdvTextWindow CnfWindow;   // the config's sample window (Text makes it, Config moves it onto the Message page)
 
     // The message window (GX4_AdvTextWindowMain; its static API reads these [SerializeField]s): the background, the main
     // window and the config's sample window - each with its Face, NameLabel and three text rows (GX4_AdvTextWindow

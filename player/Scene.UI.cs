@@ -247,7 +247,14 @@ static partial class Scene
         cfg.DisplaySample_BgmName = BgmName(adv, "DisplaySample_BgmName");
         Add(cfg.DisplaySample_DisplayLoading = Add(adv, "DisplaySample_DisplayLoading"), "Loading", typeof(SPMImage));
         cfg.FontType = Add<Text>(Page(3), "FontType", StyledText);
-        CnfWindow.transform.SetParent(panel, false);   // the sample text shows with the panel
+        // The sample window is part of the Message page, over its background and under its controls. It goes there after
+        // a frame under the active MsgCanvas, whose Update initializes it: page 3 draws into it as soon as it opens.
+        System.Collections.IEnumerator ToMessagePage()
+        {
+            yield return null;
+            CnfWindow.transform.SetParent(Page(3), false); CnfWindow.transform.SetAsFirstSibling(); Page(3).Find("Message_BG").SetAsFirstSibling();
+        }
+        cfg.StartCoroutine(ToMessagePage());
         cfg.dropDown = Add<GallanexDropDown>(Page(3), "dropDown");
         cfg.dropDown.Label = Add<Text>(cfg.dropDown.transform, "Label", StyledText);
         cfg.dropDown.Items = new Text[8];

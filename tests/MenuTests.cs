@@ -85,6 +85,7 @@ public class MenuTests
             "13 move 286 359\n14 click 0 286 359\n" +
             "18 move 800 829\n18.5 click 0 800 829\n" +        // Sound page
             "20 move 620 566\n20.2 click 0 620 566\n" +         // BGM volume: a click at a quarter of the bar
+            "21 move 633 829\n21.5 click 0 633 829\n" +        // Message page (its sample text lies where Q does)
             "22 move 966 829\n22.5 click 0 966 829\n" +        // Keyboard page
             "24 move 816 658\n24.5 mousedown 0\n24.7 move 700 500\n24.9 move 441 366\n25.2 mouseup 0\n" +  // CONFIG onto Q
             "27 click 1 800 450\n", 60, home);
