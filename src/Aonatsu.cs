@@ -421,7 +421,7 @@ public class Aonatsu : MonoBehaviour
             int nowWidth = GetSystemMetrics(SM_CYSCREEN);
             if (nowHeight > 1920)
             {
-                Aonatsu_GameData.GetSettingData().ScreenResolution = 1920;
+                Aonatsu_GameData.GetSettingData().ScreenResolution = 1080;
             }
             else if (nowHeight > 1600)
             {
