@@ -41,7 +41,7 @@ public class Aonatsu_AdvDisplayData
 
 	public PrivaNo_VisualSaveData GetVisualSaveData()
 	{
-		return Aonatsu_AdvDisplayData.CurrentDisplayData.VisualSaveData;
+		return this.VisualSaveData;
 	}
 
 	public static void SetLoadingData(Aonatsu_AdvDisplayData _data)
