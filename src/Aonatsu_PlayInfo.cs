@@ -50,7 +50,7 @@ public struct Aonatsu_PlayInfo
 			int cnt = 1 ;
 			for( int i =0; i < _text.Length ; i ++ )
 			{
-				if( _text[i] == '@' && _text[i+1] == 'n' )
+				if( _text[i] == '@' && i + 1 < _text.Length && _text[i+1] == 'n' )
 				{
 					cnt++;
 					i++;
