@@ -20,6 +20,8 @@ public class Aonatsu_SLPnlInfo : MonoBehaviour
 
     public bool _isInitialized;
 
+    private Texture2D[] _slotTextures = new Texture2D[pointPerPageNum];
+
     #region define(defineと値参照はおろそかにせずに)
     /// <summary>
     /// Pages 0 to 9 are regular, 10 to 11 auto and 12 quick, so 13 pages of 6 slots give slot
@@ -501,7 +503,9 @@ public class Aonatsu_SLPnlInfo : MonoBehaviour
             byte[] image = Aonatsu_GameData.GetIconImgSys(num);
             // LoadImage resizes the texture to the decoded image, so 410x232 is only the starting
             // size. The sprite rect reads width and height after the load.
+            if (_slotTextures[i] != null) UnityEngine.Object.Destroy(_slotTextures[i]);
             Texture2D texture = new Texture2D(410, 232);
+            _slotTextures[i] = texture;
             ImageConversion.LoadImage(texture, image);
             Sprite sprite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height), new Vector2(0.5f, 0.5f));
 
