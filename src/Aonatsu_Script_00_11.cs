@@ -731,6 +731,7 @@ public class Aonatsu_Script_00_11
         yield return NeXAS_Script.XSV(Aonatsu_Enum.ZBG_MT_ENKEI_03A, 0, -1200, 100, 0, 100, 100, 100);
         yield return NeXAS_Script.ZSRRel(0, -200, 0);
         yield return NeXAS_Script.ZSRRel(133572, 200, 0);
+        yield return NeXAS_Script.DS(new int[] { -1 });
         yield return NeXAS_Script.XCF(200);
         yield return NeXAS_Script.SM(7, -1, "", "だけど、あたしの言葉は続かない。※但是，我没能再继续说下去。※但是，我沒能再繼續說下去。");
         yield return NeXAS_Script.SM(7, -1, "", "急かすような鼓動は一晩中続き……※急促的心跳持续了一整晚……※急促的心跳持續了一整晚……");
