@@ -105,7 +105,7 @@ public class Aonatsu_Script_01_14
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「きたっ……って、またキスか」※「上钩了……喂，怎么又是亲嘴鱼」※「上鉤了……喂，怎麼又是親嘴魚」");
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A901EG2, "千尋※千寻※千尋", "@v00040940「昼間から、キスキスキスって。@nお前どんだけキス好きなんだよ」※@v00040940「大白天的，就在这满口亲嘴亲嘴的，你是有多喜欢亲嘴啊」※@v00040940「大白天的，就在這滿口親嘴親嘴的，你是有多喜歡親嘴啊」");
 
-        yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「……そ、そんなに好きじゃないし」※「……也、也没那么喜欢啦」※「……也、也沒那麼喜歡啦」");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A901EG2, "千尋※千寻※千尋", "@v00040941「……そ、そんなに好きじゃないし」※@v00040941「……也、也没那么喜欢啦」※@v00040941「……也、也沒那麼喜歡啦」");
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「なっ……んなわけねーよ！」※「什……怎么可能啊！」※「什……怎麼可能啊！」");
 
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A901EG, "千尋※千寻※千尋", "@v00040942「ははっ」※@v00040942「哈哈」※@v00040942「哈哈」");
