@@ -637,7 +637,7 @@ public class Aonatsu_Script_01_22 {
 		yield return NeXAS_Script.SM (7, -1, "", "そう思い返せるようになったってことは、@n少しは成長したんだろうか？※此时此刻能够从容不迫地思考这些，是否侧面说明现在的我已经有所成长？※此時此刻能夠從容不迫地思考這些，是否側面說明現在的我已經有所成長？"); 
 		yield return NeXAS_Script.SM (1, Aonatsu_Enum.MIKI_0101BS, "海希※海希※海希", "@v00011676「泣き虫……だね。@nそういう意味でも、似てるんだよ、あたしたち」※@v00011676「爱哭鬼啊……还真是。这方面我们还是挺像的」※@v00011676「愛哭鬼啊……還真是。這方面我們還是挺像的」"); 
 		yield return NeXAS_Script.SM (1, Aonatsu_Enum.MIKI_0101BS, "海希※海希※海希", "@v00011677「これからもよろしくね？\u3000たっくん」※@v00011677「小达，今后也请多关照啦」※@v00011677「小達，今後也請多關照啦」"); 
-		yield return NeXAS_Script.SM (0, -1, "達観※达观※達觀", "「こちらこそ。んむっ……」※「我也是。嗯唔……」※「我也是。嗯唔……」"); 
+		yield return NeXAS_Script.SM (0, -1, "達観※达观※達觀", "「こちらこそ。んむっ……」@k※「我也是。嗯唔……」@k※「我也是。嗯唔……」@k"); 
 		// This uses the same -400,-350 offset that the earlier XSV gave ZEV_MIKI_02AAA.
 		yield return NeXAS_Script.ZSV (new int[] {
 			Aonatsu_Enum.ZEV_MIKI_02AAB,
