@@ -116,7 +116,7 @@ public class Aonatsu_Script_02_18
         });
         yield return NeXAS_Script.CF();
         yield return NeXAS_Script.ZSV(new int[]{
-            Aonatsu_Enum.ZBG_RM_TATSUMI_01A, -200, 0, 100,
+            Aonatsu_Enum.UBG_RM_TATSUMI_01A, -200, 0, 100,
         });
         yield return NeXAS_Script.CF();
         yield return NeXAS_Script.ShowChat();
