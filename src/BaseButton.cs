@@ -315,7 +315,7 @@ public class BaseButton : PostEffectsBase, IPointerEnterHandler, IPointerExitHan
 				SPMName = "KeyboardButton";
 			}
 		}
-		if (_Image.sprite.name == "ConfigMenuButton")
+		if (_Image.sprite != null && _Image.sprite.name == "ConfigMenuButton")
 		{
 			// Once set, this 1.5 scale stays for later updates.
 			spm_scale = new Vector2(1.5f, 1.5f);
