@@ -181,7 +181,7 @@ public class BaseSPM : PostEffectsBase
 		SPMData data = NeXAS_ResourceList.GetSPMData(NeXAS_VisualManager._SPMIndexDict[SPMName]);
 		SPMAnimData animData = data.animData[Index];
 		no = animData.patData[no].pageNo[0];
-		SPMPageData pageData = data.pageData[Index];
+		SPMPageData pageData = data.pageData[no];
 		Trans.sizeDelta = new Vector2(pageData.pageWidth * scale.x, pageData.pageHeight * scale.y);
 		int a = pageData.chipData[0].srcRect.left;
 		int b = pageData.chipData[0].srcRect.top;
