@@ -400,6 +400,7 @@ public class GX4_AdvBG : MonoBehaviour
         }
 
         Visual_Previous.Shader = GX4_Datas.Shader.FadeColor;
+        Visual_Fade.Shader = GX4_Datas.Shader.FadeColor;
         Visual_Fade.Color = new Color(1, 1, 1, 1);
         Visual_Fade.ZBuffer = 21;
         Visual_Front.Alpha = 1;
@@ -481,6 +482,7 @@ public class GX4_AdvBG : MonoBehaviour
         Visual_Fade.Material.SetVector("_MainUVRect", new Vector4(0, 0, 1, 1));
 
         Visual_Fade.Color = new Color(1, 1, 1, 1);
+        Visual_Fade.ZBuffer = 21;
         Visual_Previous.Alpha = 0;
         Visual_Front.Alpha = 1;
 
