@@ -578,6 +578,7 @@ public class GX4_AdvObjectGroup : GX4_AdvObject
 		{
 			StopCoroutine(item.Value);
 		}
+		ParallelTasks.Clear();
 		ParallelTasks.Add(key, value);
 		yield return value;
 		ParallelTasks.Remove(key);
