@@ -391,6 +391,7 @@ public class GX4_AdvObjectMask : GX4_AdvObject
         {
             this.StopCoroutine(item.Value);
         }
+        ParallelTasks.Clear();
         ParallelTasks.Add(hash, c);
         yield return c;
         ParallelTasks.Remove(hash);
