@@ -344,6 +344,7 @@ public class GX4_AdvObjectSprite : GX4_AdvObject
 		{
 			this.StopCoroutine(item.Value);
 		}
+		this.ParallelTasks.Clear();
 	}
 
     public override IEnumerator DoParallelTask(IEnumerator _task)
