@@ -52,7 +52,7 @@ public class GX4_AdvObjectText : GX4_AdvObject {
         }
         set {
             __VertexColorRGB = value;
-            // Alpha is forced to 1 because transparency comes only from FadeAlpha in
+            // Alpha is forced to 1 because transparency comes only from FadeAlpha and BlinkAlpha in
             // ApplyVertexColor.
             __VertexColorRGB.a = 1;
             ApplyVertexColor();
@@ -86,10 +86,11 @@ public class GX4_AdvObjectText : GX4_AdvObject {
     }
 
     void ApplyVertexColor() {
-        Text.color = new Color(__VertexColorRGB.r, __VertexColorRGB.g, __VertexColorRGB.b, __FadeAlpha);
+        float alpha = __FadeAlpha * (isBlinking ? __BlinkAlpha : 1f);
+        Text.color = new Color(__VertexColorRGB.r, __VertexColorRGB.g, __VertexColorRGB.b, alpha);
         // The shadow fades with the text but keeps its own RGB. Needs a Shadow component, which
         // the attribute does not add.
-        Shadow.effectColor = new Color(Shadow.effectColor.r, Shadow.effectColor.g, Shadow.effectColor.b, __FadeAlpha);
+        Shadow.effectColor = new Color(Shadow.effectColor.r, Shadow.effectColor.g, Shadow.effectColor.b, alpha);
     }
 
     void Update() {
