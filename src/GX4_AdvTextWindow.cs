@@ -525,7 +525,7 @@ public class GX4_AdvTextWindow : MonoBehaviour
         int escape_index = _t.CharPointer;
         int disp_speed = 0;
         //１行目に表示速度設定がされていた場合処理
-        if (datas[0].ToArray()[0].escape == NeXAS_MessageData_ESCAPE_TYPE.TEXT_DISP_SPEED)
+        if (datas[0].Count > 0 && datas[0].ToArray()[0].escape == NeXAS_MessageData_ESCAPE_TYPE.TEXT_DISP_SPEED)
         {
             disp_speed = int.Parse(datas[0].ToArray()[0].command) + 1;
         }
@@ -600,7 +600,7 @@ public class GX4_AdvTextWindow : MonoBehaviour
                             {
                                 if(i != fsc)
                                 {
-                                    escape_index = 0;
+                                    escape_index = -1;
                                 }
                                 fscw = i;
                                 row = fscw;
@@ -1075,13 +1075,13 @@ public class GX4_AdvTextWindow : MonoBehaviour
                 if (messages.Count > row)
                 {
                     index = 0;
-                    escape_index = 0;
+                    escape_index = -1;
                 }
             }
 
             // The message is finished when the last line reports that it is fully shown and no
             // WAIT or VOICE_WAIT is pending.
-            if (!clm_end[messages.Count - 1] || _voice_wait_time != 0 || _wait_time != 0)
+            if ((messages.Count > 0 && !clm_end[messages.Count - 1]) || _voice_wait_time != 0 || _wait_time != 0)
             {
                 yield return null;
             }
@@ -1254,7 +1254,7 @@ public class GX4_AdvTextWindow : MonoBehaviour
                             {
                                 if (i != fsc)
                                 {
-                                    escape_index = 0;
+                                    escape_index = -1;
                                 }
                                 fscw = i;
                                 row = fscw;
@@ -1658,7 +1658,7 @@ public class GX4_AdvTextWindow : MonoBehaviour
                 if (messages.Count > row)
                 {
                     index = 0;
-                    escape_index = 0;
+                    escape_index = -1;
                 }
             }
 
