@@ -118,12 +118,12 @@ public static class GX4_AssetBundleManager
         {
             if (BVAssetBundle != null || SEAssetBundle != null)
             {
-                if (SEAssetBundle.Contains(_path))
+                if (SEAssetBundle != null && SEAssetBundle.Contains(_path))
                 {
                     _br = SEAssetBundle.LoadAssetAsync<T>(_path);
                     yield return _br;
                 }
-                else if (BVAssetBundle.Contains(_path))
+                else if (BVAssetBundle != null && BVAssetBundle.Contains(_path))
                 {
                     _br = BVAssetBundle.LoadAssetAsync<T>(_path);
                     yield return _br;
@@ -156,6 +156,6 @@ public static class GX4_AssetBundleManager
             GX4Debug.LogError("AssetBundle.AssetLoadError:" + _path);
         }
 
-        _applyAction.Invoke((T)_br.asset);
+        _applyAction.Invoke(_br != null ? (T)_br.asset : null);
     }
 }
