@@ -501,6 +501,7 @@ public class GX4_AudioManager : MonoBehaviour {
     }
 
 	public static void BGMStop () {
+		CurrentAudioData.IsPlayingBGM = false;
 		_instance._BGMChannelPrimary.BGMStop ();
 		_instance._BGMChannelSecondary.BGMStop ();
 	}
