@@ -100,8 +100,11 @@ public class GX4_BGM : MonoBehaviour {
         else 
 
 		if (playingState == PlayingState.PLAYING_AND_WAITING_LOOP) {
-			// When source 0 ends, the queued copy is swapped in. In extra mode, RANDOM and ORDER
-			// request the next track instead.
+			// When source 0 ends or reaches loopEndPoint, the queued copy is swapped in. In extra
+			// mode, RANDOM and ORDER request the next track instead.
+			if (_Sources [0].isPlaying && _Sources [0].timeSamples >= loopEndPoint) {
+				_Sources [0].Stop ();
+			}
 			if (!_Sources [0].isPlaying) {
 
 				if (Aonatsu_ExtraMode.MusicPlaying)
