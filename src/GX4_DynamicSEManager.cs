@@ -58,12 +58,17 @@ public class GX4_DynamicSEManager : MonoBehaviour
 		{
 			clip = Resources.Load<AudioClip>(Script.PATH_BGM + _sourceName);
 		}
+		if(clip == null)
+		{
+			Destroy(source);
+			yield break;
+		}
 
 		source.clip = clip;
 		source.Play();
 		// Clean-up runs on the manager's own coroutine, so this returns at once and the caller
 		// doesn't wait for the sound.
-		_instance.StartCoroutine(KillAudioSourceCoroutine(source, _sourceName, clip.length));
+		_instance.StartCoroutine(KillAudioSourceCoroutine(source, _sourceName, clip.length / _pitch));
 		yield break;
 	}
 
@@ -90,11 +95,12 @@ public class GX4_DynamicSEManager : MonoBehaviour
 		source.pitch = _pitch;
 		if(_clip == null)
 		{
+			Destroy(source);
 			yield break;
 		}
 		source.clip = _clip;
 		source.Play();
-		yield return new WaitForSeconds(_clip.length * _pitch);
+		yield return new WaitForSeconds(_clip.length / _pitch);
 		//少しディレイをかけてからほんとにClipをUnloadする
 		//これにより小さい音はならずにうっすらと聞こえるが、キレがよくなると思う
 		yield return new WaitForSeconds(0.5f);
