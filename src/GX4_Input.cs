@@ -33,7 +33,7 @@ public class GX4_Input
                     press_rep = true;
                     begin = repeat_timer;
                 }
-                else
+                else if(press)
                 {
                     begin = repeat_timer;
                 }
@@ -112,7 +112,7 @@ public class GX4_Input
     /* キーリピート処理 */
     void UpdateKeyRepeat(NeXAS_KeyMap keymap)
     {
-        keymap.input.press = Input.GetKeyDown(KeyCode.Space);
+        keymap.input.UpdateKey(Input.GetKey(keymap.unikey), repeat_timer);
         // Puts the mapping's own input object into the slot. When several keys share a virtual
         // key, the last one in keyMap order is what GetInput returns.
         input[(int)keymap.pno][(int)keymap.keymap] = keymap.input;
