@@ -61,6 +61,7 @@ public class GX4_Parser2 {
 	private Dictionary<string, GX4_Define>			ignoreData			= new Dictionary<string, GX4_Define>();
 	private GX4_Define								ignore_define		= null;
 	private bool									is_unknown_function	= false;							//いずれの関数にも一致しない
+	private int										unknown_function_nest	= 0;							//未定義関数のネスト
 
 	//解析の状態
 	private bool									is_analyzed			= false;
@@ -251,7 +252,7 @@ public class GX4_Parser2 {
 					//置き換え引数に置き換える
 					if (arg_lex_list[j].Count <= 0) {
 						//デフォルト引数がある場合
-						for(int k=0; k<macro_function.replace_default[j].Count; k++) {
+						for(int k=0; macro_function.replace_default[j] != null && k<macro_function.replace_default[j].Count; k++) {
 							// Argument and default tokens are inserted as the same LEX instances,
 							// so one instance can sit in several places in lexList and in the
 							// macro table.
@@ -272,7 +273,7 @@ public class GX4_Parser2 {
 					//置き換え引数に置き換える
 					if (arg_lex_list[j].Count <= 0) {
 						//デフォルト引数がある場合
-						for(int k=0; k<macro_function.replace_default[j].Count; k++) {
+						for(int k=0; macro_function.replace_default[j] != null && k<macro_function.replace_default[j].Count; k++) {
 							// Cloned so that inverting the word leaves the stored default or
 							// argument untouched.
 							GX4_Lexer.LEX arg_lex	= macro_function.replace_default[j][k].Clone;
@@ -315,14 +316,14 @@ public class GX4_Parser2 {
 	//マクロの引数リストを入力
 	void MacroArgCheck(GX4_Lexer.LEX lex) {
 		//引数が始まったoの状態
-		if (lex.token == GX4_Lexer.TOKEN_TYPE.ARG_BEGIN) {
-			// ARG_BEGIN resets the argument index and starts recording, and ARG_END stops it.
-			// Neither bracket is recorded.
+		if (lex.token == GX4_Lexer.TOKEN_TYPE.ARG_BEGIN && macro_function_nest_index == nest - 1) {
+			// The call's own ARG_BEGIN resets the argument index and starts recording, and its
+			// ARG_END stops it. Neither of those brackets is recorded.
 			arg_index		= 0;
 			record_args		= true;
 			return;
 		}
-		if (lex.token == GX4_Lexer.TOKEN_TYPE.ARG_END) {
+		if (lex.token == GX4_Lexer.TOKEN_TYPE.ARG_END && macro_function_nest_index == nest - 1) {
 			record_args		= false;
 			arg_index		= 0;
 			return;
@@ -432,7 +433,8 @@ public class GX4_Parser2 {
 						macroList.Add(macro_define.key, macro_define);
 						arg_index++;
 					} else {
-						arg_index = -1;
+						macro_define = null;
+						arg_index = 2;
 					}
 				}
 
@@ -528,7 +530,7 @@ public class GX4_Parser2 {
 			lex				= lexList[i];
 
 			//マクロ関数の発見
-			if (lex.token == GX4_Lexer.TOKEN_TYPE.NONE && IsFunction(i)) {
+			if (!is_macro_function && lex.token == GX4_Lexer.TOKEN_TYPE.NONE && IsFunction(i)) {
 				is_macro_function = MacroFunctionCheck(lex);
 			}
 
@@ -793,7 +795,7 @@ public class GX4_Parser2 {
 				{
 					isFunction = false;
 				}
-				if (isFunction) {
+				if (isFunction && !is_unknown_function) {
 					FindDefine(lex);
 					if (last_define[nest] != null) {
 						i_replace_string	= last_define[nest].replace_header;
@@ -814,6 +816,7 @@ public class GX4_Parser2 {
 					}else if(functionUnknown != null){
 						//存在しない関数は勝手に変数に置き換えることが出来る
 						is_unknown_function = true;
+						unknown_function_nest = nest;
 						// A word that already carries the unknown placeholder passes through
 						// rather than being wrapped again.
 						if (lex.word.Contains("Unknown()/*")) {
@@ -838,6 +841,9 @@ public class GX4_Parser2 {
 			}else if ((lex.token == GX4_Lexer.TOKEN_TYPE.SEMICOLON) && remove_semicolon) {
 				i_remove_flag		= true;
 				remove_semicolon	= false;
+			}else if (lex.token == GX4_Lexer.TOKEN_TYPE.ARG_END && is_unknown_function && nest - 1 != unknown_function_nest) {
+				// An inner ')' is removed together with the arguments.
+				nest --;
 			}else if (lex.token == GX4_Lexer.TOKEN_TYPE.ARG_END) {
 				//最後にNESTを処理すること
 				nest --;
@@ -859,6 +865,7 @@ public class GX4_Parser2 {
 					lex	= new GX4_Lexer.LEX(GX4_Lexer.BLOCK_TYPE.TOKEN, GX4_Lexer.TOKEN_TYPE.KEYWORD, last_define[nest].replace_footer);
 					lexList.Insert(i+1, lex);
 					i++;
+					last_define[nest]	= null;
 				}
 				is_unknown_function	= false;
 				remove_args_flag	= false;
