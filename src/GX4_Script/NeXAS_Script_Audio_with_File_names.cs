@@ -681,7 +681,7 @@ using UnityEngine;
 			public IEnumerator SEStop(params int[] _args)
 			{
 				int channelNo = -1;
-				for (int i = 1; i < _args.Length; i++)
+				for (int i = 0; i < _args.Length; i++)
 				{
 					if (i == 0)
 					{
@@ -722,7 +722,7 @@ using UnityEngine;
 			public IEnumerator WaitSE(params int[] _args)
 			{
 				int channelNo = -1;
-				for (int i = 1; i < _args.Length; i++)
+				for (int i = 0; i < _args.Length; i++)
 				{
 					if (i == 0)
 					{
@@ -763,7 +763,7 @@ using UnityEngine;
 			public IEnumerator WaitSES(params int[] _args)
 			{
 				int channelNo = -1;
-				for (int i = 1; i < _args.Length; i++)
+				for (int i = 0; i < _args.Length; i++)
 				{
 					if (i == 0)
 					{
