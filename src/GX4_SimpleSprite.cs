@@ -229,6 +229,17 @@ public class GX4_SimpleSprite : MonoBehaviour
         }
     }
 
+    /// <summary>
+    /// 破棄
+    /// </summary>
+    private void OnDestroy()
+    {
+        if (_Material != null) Destroy(_Material);
+        if (_Mesh != null) Destroy(_Mesh);
+        _Material = null;
+        _Mesh = null;
+    }
+
     Vector2 _postion = Vector2.zero;
 
     /// <summary>
