@@ -687,10 +687,10 @@ public class GX4_Sprite : MonoBehaviour
 	/// </summary>
 	public void destroyAndReleaseOldTexture()
 	{
-		// Passing true allows a loaded asset to be destroyed, not just a scene instance. This runs
-		// only when texname is set.
+		// The loaded asset is unloaded from memory, not destroyed, so it can be used again. This
+		// runs only when texname is set.
 		if (tex != null && tex.texname != null) {
-			DestroyImmediate(tex.texture, true);
+			Resources.UnloadAsset(tex.texture);
 		}
 	}
 
