@@ -53,8 +53,8 @@ public class GX4_SpriteBB : GX4_Sprite
 	void Update ()
 	{
 		// ビルボードの計算 カメラの向きベクトルとスプライトの座標を足して計算する
-		Vector3 cpos = this.transform.position + camera.transform.rotation * Vector3.back;
-		// Forward is set to the camera's backward direction, so the sprite stays parallel to the
+		Vector3 cpos = this.transform.position + camera.transform.rotation * Vector3.forward;
+		// Forward is set to the camera's forward direction, so the sprite stays parallel to the
 		// camera plane rather than turning toward its position, and rolls with the camera's up.
 		// camera must be assigned.
 		this.transform.LookAt(cpos, camera.transform.rotation * Vector3.up);
