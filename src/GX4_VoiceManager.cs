@@ -300,7 +300,7 @@ public class GX4_VoiceManager : MonoBehaviour
         }
         else
         {
-            while (_VoiceChannelMain.time < _time)
+            while (_VoiceChannelMain.isPlaying == true && _VoiceChannelMain.time < _time)
             {
                 yield return null;
             }
@@ -340,9 +340,9 @@ public class GX4_VoiceManager : MonoBehaviour
 
         _target.clip = voice;
         _target.panStereo = _pan;
-        // Update replaces this with master × fade volume, and the fade volume starts at 1 for a
-        // new channel.
-        _target.volume = _volume;
+        // Update applies master × fade volume, so the requested volume is kept as the fade volume.
+        _instance._LoopVoiceFadeVolumes[_charaNo] = _volume;
+        _target.volume = GX4_AudioManager.UserMasterVolume * _volume;
         _target.pitch = _pitch;
         _target.loop = true;
         _target.Play();
@@ -404,10 +404,10 @@ public class GX4_VoiceManager : MonoBehaviour
     {
         float timeCounter = 0;
         float deltaVol = _finalVol - _startVol;
-        // The ramp starts from the stored volume, but its size is _finalVol - _startVol. For
-        // example, stored 0.2 with start 0 and final 1 climbs toward 1.2, then snaps to 1.0 on
-        // exit.
-        float firstVol = _LoopVoiceFadeVolumes[_charaNo];
+        // The ramp starts from _startVol, which is stored at once, and its size is
+        // _finalVol - _startVol.
+        float firstVol = _startVol;
+        _LoopVoiceFadeVolumes[_charaNo] = firstVol;
 
         // A zero fade time skips the loop and sets the final value at once. The last frame may
         // overshoot, and the assignment after the loop clamps it.
