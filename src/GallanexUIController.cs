@@ -1073,10 +1073,7 @@ public class GallanexUIController : MonoBehaviour
 		GallanexUIController._TitleBar.GetComponent<DynamicSPM>().Alpha = 0f;
 		yield return base.StartCoroutine(NORVIRIX.Fade.FloatFadeStatic(delegate(float _f)
 		{
-			if (_f != 0f)
-			{
-				GallanexUIController._TitleBar2Hide.GetComponent<DynamicSPM>().Alpha = _f;
-			}
+			GallanexUIController._TitleBar2Hide.GetComponent<DynamicSPM>().Alpha = _f;
 		}, fadeTime, NORVIRIX.Easing.Linear, fading));
 		yield break;
 	}
