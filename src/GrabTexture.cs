@@ -24,6 +24,7 @@ public class GrabTexture
         // With the target cleared, the camera draws to the screen again.
         _camera.targetTexture = null;
         RenderTexture.active = null;
+        Object.Destroy(renderTexture);
         return cameraResult;
     }
 
