@@ -177,7 +177,7 @@ public class IXLEVEX_MenuInput : MonoBehaviour {
             this.Initialize();
             return;
         }
-        float _FirstH = 0.0f,_FirstV = 0.0f;
+        float _FirstH = Input.GetAxis("Horizontal"),_FirstV = Input.GetAxis("Vertical");
 
         // Bindings are read every frame, so a rebind in the config applies from the next Update.
         Aonatsu_CnfInfo _cnfInfo = Aonatsu_GameData.GetConfigData();

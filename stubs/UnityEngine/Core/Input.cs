@@ -12,6 +12,7 @@
 //   mousedown B      mouse button B goes down and stays held
 //   mouseup B        mouse button B goes up
 //   wheel D          scroll wheel D notches this frame (+ away from the user): GetAxis("Mouse ScrollWheel") = D / 10
+// The stick axes GetAxis("Horizontal") and ("Vertical") read 0: no joypad is attached here.
 //   type TEXT        TEXT (the rest of the line, no '#') is typed this frame: Input.inputString
 //   close            the user closes the window: Application.Quit(), as the window's close button does
 // As in Unity, a Return or Backspace key going down also types "\n" or "\b".
@@ -44,6 +45,7 @@ namespace UnityEngine
         public static float GetAxis(string axisName)
         {
             if (axisName == "Mouse ScrollWheel") return s_wheel / 10f;
+            if (axisName == "Horizontal" || axisName == "Vertical") return 0f;
             throw new ArgumentException("Input Axis " + axisName + " is not setup.");
         }
 
