@@ -39,6 +39,7 @@ public class KeyMouseFunction
 	/// </summary>
 	private static void OnKeyPress(ENUM_KEY _key)
 	{
+		bool wasSkipping = NeXAS_Settings.scriptSkipMode;
 		if (NeXAS_Settings.scriptSkipMode)
 		{
 			Aonatsu.EndSkip(false);
@@ -117,7 +118,7 @@ public class KeyMouseFunction
 			{
 				return;
 			}
-			if (NeXAS_Settings.scriptSkipMode)
+			if (wasSkipping)
 			{
 				Aonatsu.EndSkip(false);
 				return;
@@ -136,7 +137,7 @@ public class KeyMouseFunction
 			{
 				return;
 			}
-			if (NeXAS_Settings.scriptSkipMode)
+			if (wasSkipping)
 			{
 				Aonatsu.EndSkip(false);
 				return;
@@ -256,6 +257,7 @@ public class KeyMouseFunction
 	/// </summary>
 	private static void OnMousePress(ENUM_MOUSE _mouse)
 	{
+		bool wasSkipping = NeXAS_Settings.scriptSkipMode;
 		if (NeXAS_Settings.scriptSkipMode)
 		{
 			Aonatsu.EndSkip(false);
@@ -327,7 +329,7 @@ public class KeyMouseFunction
 			{
 				return;
 			}
-			if (NeXAS_Settings.scriptSkipMode)
+			if (wasSkipping)
 			{
 				Aonatsu.EndSkip(false);
 				return;
@@ -346,7 +348,7 @@ public class KeyMouseFunction
 			{
 				return;
 			}
-			if (NeXAS_Settings.scriptSkipMode)
+			if (wasSkipping)
 			{
 				Aonatsu.EndSkip(false);
 				return;
