@@ -116,12 +116,10 @@ public class MyStack<T> : IEnumerable<T>, IDisposable
     {
 
 
-        // Walks the whole backing array from the bottom, skipping nulls, so slots left behind by
-        // Pop or Clear are included.
-        for (int i = 0; i < _stack.Length; i++)
+        // Walks the items currently on the stack from the bottom.
+        for (int i = 0; i < _top; i++)
         {
-            if (_stack[i] != null)
-                yield return _stack[i];
+            yield return _stack[i];
         }
     }
 
