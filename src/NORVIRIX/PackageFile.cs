@@ -50,7 +50,8 @@ namespace NORVIRIX
         }
         private System.Reflection.Assembly OnResolveAssembly(object sender, ResolveEventArgs args)
         {
-            System.Reflection.Assembly currentExecuting = System.Reflection.Assembly.Load(args.Name);
+            string requestedName = new System.Reflection.AssemblyName(args.Name).Name;
+            System.Reflection.Assembly currentExecuting = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == requestedName);
             Debug.Log(args.Name);
             if (currentExecuting != null)
             {
