@@ -334,6 +334,7 @@ namespace zalraRel
                 this.Height = tex.height;
                 // Copies the loaded resource into a new texture so the diff writes change only
                 // this copy and not the shared asset.
+                if ((mainTex != null) & des) GX4_AdvSprite.DesTex(mainTex);
                 this.mainTex = new Texture2D(tex.width, tex.height);
                 this.mainTex.SetPixels(tex.GetPixels());
                 this.mainTex.Apply();
@@ -511,8 +512,7 @@ namespace NORVIRIX
         private static readonly Color32 COLOR32_CLEAR = new Color32(0, 0, 0, 0);
         private static readonly Color32 COLOR32_BLACK = new Color32(0, 0, 0, 255);
         /// <summary>
-        /// 8192 zero bytes, that is 2048 transparent Color32 pixels, used as the source for
-        /// padding.
+        /// 8192 zero bytes, that is 2048 transparent Color32 pixels.
         /// </summary>
         private static byte[] emptyColorBytes = new byte[8192];
 
@@ -666,6 +666,7 @@ namespace NORVIRIX
                     UnityEngine.Debug.Log(dWidth.ToString() + " " + this.BufferWidth.ToString());
                     this.BufferWidth = dWidth;
                     this.BufferHeight = dHeight;
+                    this._Bitmap = new Color32[this.BufferWidth * this.BufferHeight];
                 }
 
                 for (int h = 0; h < this.BufferHeight; h++)
@@ -674,14 +675,14 @@ namespace NORVIRIX
                     // Rows past the stored data are filled with transparent pixels.
                     if (h >= dHeight) //补充
                     {
-                        NORVIRIX.Unsafe.UnsafeHelper.ReadColor32s(emptyColorBytes, 0, this._Bitmap, c, this.BufferWidth);
+                        Array.Clear(this._Bitmap, c, this.BufferWidth);
                     }
                     else//读取
                     {
                         // Copies one stored row of dWidth pixels and moves past its dWidth * 4
                         // bytes, then clears the rest of the buffer row.
                         NORVIRIX.Unsafe.UnsafeHelper.ReadColor32s(raw, p, this._Bitmap, c, dWidth); p += dWidth * 4;
-                        NORVIRIX.Unsafe.UnsafeHelper.ReadColor32s(emptyColorBytes, 0, this._Bitmap, c + dWidth, this.BufferWidth - dWidth);
+                        Array.Clear(this._Bitmap, c + dWidth, this.BufferWidth - dWidth);
                     }
 
                 }
@@ -891,6 +892,15 @@ namespace NORVIRIX
                 }
 
                 Texture2D r = new Texture2D(_width, _height, TextureFormat.ARGB32, false);
+                if (_c.Length != _width * _height)
+                {
+                    Color32[] d_cropped = new Color32[_width * _height];
+                    for (int h = 0; h < _height; h++)
+                    {
+                        Array.Copy(_c, _bufferWidth * h, d_cropped, _width * h, _width);
+                    }
+                    _c = d_cropped;
+                }
                 r.SetPixels32(_c);
                 return r;
             }
