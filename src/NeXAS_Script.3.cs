@@ -646,6 +646,7 @@ public partial class NeXAS_Script
         // whichever handler is current. It removes itself on first use, so one advance key press
         // causes at most one bank change. It also restores InputEnable1, which may have been set
         // false above.
+        GX4_InputManager.OnPressedKeyAdvance -= NeXAS_Script.break_action;
         NeXAS_Script.break_action = delegate ()
         {
             Debug.Log("InputJump");
