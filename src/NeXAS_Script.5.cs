@@ -540,7 +540,7 @@ public partial class NeXAS_Script
                 // The target is selected first so that DelIconAll, which works on the current
                 // plane, clears that plane's icons.
                 NeXAS_Script.SetPlane(vPlane);
-                NeXAS_Script.DelIconAll();
+                NeXAS_Script.StartCoroutine(NeXAS_Script.DelIconAll());
                 // Plane 0 is cleared in place and never passed to DelPlane below.
                 if (vPlane == 0)
                 {
