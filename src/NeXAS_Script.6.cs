@@ -175,7 +175,7 @@ public partial class NeXAS_Script
 		public IEnumerator SetActionEsyaku( int pos, int wait)
 		{
 			yield return NeXAS_Script.DelAction    ( pos ).Order();
-			yield return NeXAS_Script.ShakeStand   ( new int[]{pos, 50, 16, 20,100, 0, wait} );
+			yield return NeXAS_Script.ShakeStand   ( new int[]{pos, 50, 16, 20,100, 0, wait} ).Order();
 		}
 	}
 
@@ -579,7 +579,7 @@ public partial class NeXAS_Script
 				}else{
 					yield return NeXAS_Script.MoveStand     ( new int[]{pos, 131077, work01 + dx, work02 - 5, 1} ).Order();
 				}
-				yield return NeXAS_Script.MoveStand     ( new int[]{pos,  65541, work01 + dx, work02, 1,wait} );
+				yield return NeXAS_Script.MoveStand     ( new int[]{pos,  65541, work01 + dx, work02, 1,wait} ).Order();
 			}
 		}
 	}
