@@ -234,7 +234,7 @@ public class NeXAS_ScriptImporter : MonoBehaviour
 		parser.AddDefine( GX4_Define.GX4_Define_Normal	( "DisableEffectSpeed",		true ) );
 		parser.AddDefine( GX4_Define.GX4_Define_Normal	( "GetSystemTime",			true ) );
 		parser.AddDefine( GX4_Define.GX4_Define_Normal	( "DebugOut",				true ) );
-		parser.AddDefine( GX4_Define.GX4_Define_Normal	( "EnableSave ",			true ) );
+		parser.AddDefine( GX4_Define.GX4_Define_Normal	( "EnableSave",				true ) );
 		parser.AddDefine( GX4_Define.GX4_Define_Normal	( "DisableSave",			true ) );
 		parser.AddDefine( GX4_Define.GX4_Define_Normal	( "EnableReturnTitle",		true ) );
 		parser.AddDefine( GX4_Define.GX4_Define_Normal	( "DisableReturnTitle",		true ) );
