@@ -619,7 +619,7 @@ public partial class NeXAS_Script
             {
                 //Set picture
 
-                dy = chr; 
+                dy = chr >= 10000 ? chr - 10000 : chr;
                 spr = SearchEmptyObject(230, 249);
                 buf = "";
 
