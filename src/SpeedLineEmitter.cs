@@ -55,7 +55,7 @@ public class SpeedLineEmitter : MonoBehaviour
 	void EmitSpeedLine()
 	{
 		GameObject obj = (GameObject)Instantiate(SpeedLinePrefab);
-		this.GetComponent<Renderer>().material = SpeedLineMaterial;
+		obj.GetComponent<Renderer>().material = SpeedLineMaterial;
 		
 	    Transform trans = obj.transform;
 	    trans.parent = Trans;
