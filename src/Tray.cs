@@ -60,7 +60,7 @@ public class Tray
         {
             return null;
         }
-        using (System.IO.MemoryStream ms = new System.IO.MemoryStream(byteArrayIn))
+        System.IO.MemoryStream ms = new System.IO.MemoryStream(byteArrayIn);
         {
             Image returnImage = Image.FromStream(ms);
             ms.Flush();
