@@ -235,6 +235,10 @@ public static class UnityExtensions {
             for (int i = 0; i < _src_trim_width; i++)
             {
                 int dst_x = _dst_position_x + i;
+                if (dst_x < 0 || dst_x >= width || dst_y < 0 || dst_y >= height)
+                {
+                    continue;
+                }
                 Color col = _src.GetPixel(i + _src_position_x, j + _src_position_y);
                 // Only fully transparent pixels are skipped. Partly transparent ones replace the
                 // destination and are not blended.
@@ -275,6 +279,10 @@ public static class UnityExtensions {
             for (int i = 0; i < _src_trim_width; i++)
             {
                 int dst_x = _dst_position_x + i;
+                if (dst_x < 0 || dst_x >= width || dst_y < 0 || dst_y >= height)
+                {
+                    continue;
+                }
                 Color col = _src.GetPixel(i + _src_position_x, j + _src_position_y);
                 // Black with alpha 1 is the colour key. Black with alpha 0 does not equal
                 // Color.black and is still written.
