@@ -48,6 +48,7 @@ public class MenuTests
         Assert.Contains("UI/UIContentCanvas/Menu1(Clone)/Content/SavePoint0/Comment", run.ScreenAt(1500));
         Assert.Contains("《　Ｎｏ　ＤＡＴＡ　》", run.ScreenAt(1500));
         Assert.DoesNotContain("TabBarCanvas/", run.ScreenAt(1320));                           // config closed
+        Assert.Contains(" a=0.00 ", run.ScreenAt(1320).Split('\n').Single(l => l.Contains("TitleBarCanvas/TitleBar2Hide ")));  // its title bar faded out
         Assert.DoesNotContain("Menu1(Clone)", run.ScreenAt(1860));                        // load closed
         Assert.Equal(4, Regex.Matches(run.Output, "Title TITLEBANK_MENU").Count);           // the menu after each return
         Assert.Contains("tex=language_tw", run.ScreenAt(3420));
