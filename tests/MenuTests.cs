@@ -104,11 +104,11 @@ public class MenuTests
     // Job 10: Shift runs auto mode (its panel shows once the mouse is low; a click on its bar sets the speed), the
     // control bar opens the save screen, the save bar saves (left click) and loads (right click), Ctrl skips after the
     // quick config's "skip all", a right-button drag upwards opens the backlog; a key bound to SKIPREAD1 in the config
-    // starts skipping with the mouse high, and the skip panel shows once the mouse is low.
+    // starts skipping with the mouse high, the skip panel shows once the mouse is low, and a second press stops it.
     [Fact]
     public void AutoSkipBarsAndGesturesWork()
     {
-        var run = PlayerRun.Run(8280, Story +
+        var run = PlayerRun.Run(8700, Story +
             "80 move 800 600\n80.5 key LeftShift\n" +                               // auto, the mouse high
             "82 move 1366 133\n82.5 click 0 1366 133\n84 key LeftShift\n" +         // its panel: the bar at 9/10; auto off
             "84.5 key LeftShift\n85.5 key LeftShift\n" +                            // auto again, the mouse low
@@ -120,7 +120,7 @@ public class MenuTests
             "117 mousedown 1\n117.2 move 800 550\n117.4 move 800 650\n117.6 mouseup 1\n119 click 1 800 450\n" +
             "121 move 1491 33\n122 click 0 1491 33\n125 move 966 829\n125.5 click 0 966 829\n" +   // Config, Keyboard page
             "127 move 941 700\n127.5 mousedown 0\n127.7 move 700 500\n127.9 move 441 366\n128.2 mouseup 0\n" + // SKIPREAD1 onto Q
-            "130 click 1 800 450\n132 move 800 600\n132.5 key Q\n134 move 800 20\n", 60);
+            "130 click 1 800 450\n132 move 800 600\n132.5 key Q\n134 move 800 20\n138 key Q\n", 60);
         run.AssertNoException();
         Assert.Equal("「看看四周……不少同学已经换成夏装了」", MainText(run.ScreenAt(4800)));
         Assert.StartsWith("「是呀，最近热得就像夏天一样。", MainText(run.ScreenAt(4980)));   // auto: no click since 78 s
@@ -139,6 +139,7 @@ public class MenuTests
         Assert.Equal(after, MainText(run.ScreenAt(6960)));                                 // and stopped on release
         Assert.Contains("BackLog/BackLogPanel/Content", run.ScreenAt(7140));
         Assert.Contains("AutoSkipMode/Close (1475,133.33) 83.33x83.33 a=1.00", run.ScreenAt(8220));
+        Assert.Equal(MainText(run.ScreenAt(8460)), MainText(run.ScreenAt(8700)));         // Q again stops the skip
     }
 
     // Job 11: with a CG seen and a route cleared (the system file a player would have), the extra mode's CG gallery
