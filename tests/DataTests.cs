@@ -135,8 +135,8 @@ public class DataTests
     }
 
     // A pack written by PackageFile's writer reads back through GallanexPackageFile as each caller needs it: pictures
-    // (a new, readable texture each time), thumbnails as sprites, voices as clips, the compressed stand form; an
-    // unknown name is null.
+    // (a new, readable texture each time), thumbnails as sprites, voices as clips, the compressed stand form (also one
+    // stored in a larger buffer: the picture is cut out of it); an unknown name is null.
     [Fact]
     public void PackWrittenAndReadBack()
     {
@@ -145,7 +145,7 @@ public class DataTests
         Texture2D stand = Picture(6, 5, new Color32(200, 100, 50, 128));
         byte[] compressed = new Bitmap32(stand, stand.width, stand.height).EncodeToCompress();
         string pac = WritePack(dir, "Test.pac", ("BG_A.png", png), ("V0001.wav", Wav(22050, new short[] { 0, 16384, -16384, 0 })));
-        string standPac = WritePack(dir, "Stand_c.pac", ("MIKI_A.png", compressed));
+        string standPac = WritePack(dir, "Stand_c.pac", ("MIKI_A.png", compressed), ("MIKI_B.png", new Bitmap32(stand, 8, 8).EncodeToCompress()));
 
         var pictures = new GallanexPackageFile<Texture2D>(pac, false);
         Assert.True(pictures.isInitialized);
@@ -174,6 +174,7 @@ public class DataTests
         Assert.Equal(6, fromCompressed.width);
         Assert.Equal(5, fromCompressed.height);
         Assert.Equal(stand.GetPixels32(), fromCompressed.GetPixels32());
+        Assert.Equal(stand.GetPixels32(), new GallanexPackageFile<Texture2D>(standPac, true).LoadData("MIKI_B").GetPixels32());
 
         var missing = new GallanexPackageFile<Texture2D>(Path.Combine(dir, "Missing.pac"), false);
         Assert.False(missing.isInitialized);
