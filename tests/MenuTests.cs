@@ -270,7 +270,7 @@ public class MenuTests
 
     // The system file of a player who has cleared a route and seen a CG or chapters: a new one with these flags and
     // chapters seen, written as the game writes it (NeXAS_SaveManager.SaveSystemMenu: XML, compressed, encrypted).
-    static void WriteSystemFile(string saveData, int[] openEvents, params (string name, int value)[] flags)
+    internal static void WriteSystemFile(string saveData, int[] openEvents, params (string name, int value)[] flags)
     {
         var sys = new Aonatsu_SystemInfo(0);
         foreach (int e in openEvents) sys.OpenEventTbl[e] = true;

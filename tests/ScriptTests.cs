@@ -17,7 +17,7 @@ public class ScriptTests
     sealed class Screen
     {
         public int Frame;
-        public string Name = "", Text = "", Face = "", Voice = "";
+        public string Name = "", Text = "", Text2 = "", Face = "", Voice = "";
         public readonly List<KeyValuePair<string, float>> Chat = new List<KeyValuePair<string, float>>();
     }
 
@@ -42,6 +42,7 @@ public class ScriptTests
                 string path = m.Groups[1].Value, text = m.Groups[5].Value;
                 if (path == "MsgCanvas/_MainWindow/NameLabel") s.Name = text;
                 else if (path.StartsWith("MsgCanvas/_MainWindow/Lines/Line0/Main/")) s.Text += text;
+                else if (path.StartsWith("MsgCanvas/_MainWindow/Lines/Line1/Main/")) s.Text2 += text;
                 else if (path.StartsWith("VisualManager/_ObjEmitter_Top/")) s.Chat.Add(new KeyValuePair<string, float>(text, float.Parse(m.Groups[2].Value)));
             }
             else if (line.StartsWith("IMAGE  MsgCanvas/_MainWindow/Face ")) s.Face = line.Substring(line.LastIndexOf("sprite=") + 7);
@@ -179,6 +180,26 @@ public class ScriptTests
         Assert.True(load > 0, "event 44 was not loaded");
         Assert.Contains("[Error] スクリプト構成に誤りがあります", run.Output.Substring(load));
         Assert.Contains("Title TITLEBANK_START", run.Output.Substring(load));
+    }
+
+    // Job 3: a line that starts with a voice wait (@n@t) waits for the voice. Event 55 (02_09), played from the extra
+    // mode's event list (Yui's tab, its third event) with a click a second: 琴音's line ends in @k, and the AddMessage
+    // after it opens its second row with @t0550 - that row shows 5.5 s (clock time) after the line began, not at once.
+    [Fact]
+    public void ARowThatStartsWithAVoiceWaitWaitsForTheVoice()
+    {
+        string home = PlayerRun.NewHome();
+        MenuTests.WriteSystemFile(System.IO.Path.Combine(home, "BRANOVIK", "Aonatsu", "SaveData"), new[] { Aonatsu_Enum.EVENT_YUI09 },
+            (Aonatsu_Enum.SYSTEMFLG_CLEAR_YUI.ToString(), 1));
+        var run = PlayerRun.Run(7200, "9 click 0 800 450\n13 move 292 262\n14 click 0 292 262\n" +      // title: Extra
+            "22 move 40 146.7\n23 click 0 40 146.7\n27 move 500 850\n28 click 0 500 850\n" +              // Event mode, Yui's tab
+            "31 move 433.33 708.33\n32 click 0 433.33 708.33\n40 move 800 450\n" +                       // its third event: 55
+            string.Concat(Enumerable.Range(41, 78).Select(t => t + " click 0 800 450\n")), 30, home);
+        run.AssertNoException();
+        var screens = Screens(run);
+        var whole = screens.First(s => s.Name == "琴音" && s.Text == "「说的对。这样多麻烦呀，赶紧转成正式不就好了。");
+        Assert.Contains(screens, s => s.Frame > whole.Frame + 60);
+        Assert.DoesNotContain(screens, s => s.Frame >= whole.Frame && s.Frame <= whole.Frame + 60 && s.Text2 != "");
     }
 
     // ---- the rules, in-process ----
