@@ -326,4 +326,16 @@ public class AudioTests
             Assert.False(GX4_AudioManager.CurrentAudioData.IsPlayingBGM);
         }
     }
+
+    // A one-shot SE (the script's SEPlay) whose file is in none of the folders leaves no source behind, so a wait
+    // on the one-shot SEs (WaitSE) ends.
+    [Fact]
+    public void AOneShotSeLeavesNoSourceBehind()
+    {
+        using (var scene = new AudioScene())
+        {
+            scene.Run(GX4_AudioManager.PlaySE("Missing", 100, 0, 100, 0), 2);
+            Assert.False(GX4_DynamicSEManager.IsPlaying);
+        }
+    }
 }
