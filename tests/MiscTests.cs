@@ -154,6 +154,7 @@ public class MiscTests
             File.WriteAllText(Path.Combine(src, "Define.h"), "#define CHAR_MAX\t5\r\n#define SET_ON(no, value=1) SetFlg(no, value)\r\n", sjis);
             File.WriteAllText(Path.Combine(src, "Flg.h"), "enum {\r\n\tFLG_START,\r\n\tFLG_MIDDLE = 10,\r\n\tFLG_END\r\n};\r\n", sjis);
             File.WriteAllText(Path.Combine(src, "Visual.h"), "enum {\r\n\tVISUAL_BLACK,\r\n\tVISUAL_WHITE,\r\n};\r\n", sjis);
+            File.WriteAllText(Path.Combine(src, "Scene.h"), "#define TWICE(a) (a * 2)\r\nenum {\r\n\tSCENE_A = TWICE(GetFlg(1)),\r\n\tSCENE_B = TWICE(CHAR_MAX),\r\n};\r\n", sjis);
             File.WriteAllText(Path.Combine(cfg, "Char.txt"), "\"辰巳\",\t1,\t100,\t0\r\n\"美希\",\t2,\t200,\t0\r\n", sjis);
 
             f.Tools.GetComponent<NeXASImporter>().OnClickedButtonImportScripts();
@@ -172,6 +173,8 @@ public class MiscTests
             Assert.Contains("public static int FLG_START = 0; public static int FLG_MIDDLE = 10; public static int FLG_END = FLG_MIDDLE+1;", enums);
             // Each enum counts from 0, also after one whose last member has no trailing comma.
             Assert.Contains("public static int VISUAL_BLACK = 0; public static int VISUAL_WHITE = VISUAL_BLACK+1;", enums);
+            // A macro's argument may hold a call; the macro calls after it are expanded too.
+            Assert.Contains("SCENE_A = (GetFlg(1) * 2); public static int SCENE_B = (5/* Replace Macro : CHAR_MAX */ * 2);", enums);
 
             string chars = File.ReadAllText(Path.Combine(dst, "cfg_Char.cs"));
             Assert.Contains("public static NeXAS_CharData[] gCharData = ", chars);
