@@ -338,4 +338,17 @@ public class AudioTests
             Assert.False(GX4_DynamicSEManager.IsPlaying);
         }
     }
+
+    // A one-shot SE keeps its source until its sound has ended at its pitch: 1 s at half speed plays 2 s.
+    [Fact]
+    public void AOneShotSeLastsItsSoundAtItsPitch()
+    {
+        using (var scene = new AudioScene(("Se/Bell", 1f)))
+        {
+            scene.Run(GX4_AudioManager.PlaySE("Bell", 100, 0, 50, 0), 110);
+            Assert.True(GX4_DynamicSEManager.IsPlaying);
+            scene.Frames(60);
+            Assert.False(GX4_DynamicSEManager.IsPlaying);
+        }
+    }
 }
