@@ -22,7 +22,7 @@ public class DataTests
     // ---- tables (issue 5) ----
 
     // Every visual id names its own file, and the ZBG/UBG/BBG runs lie parallel to the BG run, as the background
-    // remap of NeXAS_Script.10.cs (x - ZBG_GK_BASKET_01A + BG_GK_BASKET_01A) and the CG range need.
+    // remap of NeXAS_Script.ZSVBackgroundAmbience.cs (x - ZBG_GK_BASKET_01A + BG_GK_BASKET_01A) and the CG range need.
     [Fact]
     public void VisualIdsNameTheirFilesAndTheBackgroundRunsStayParallel()
     {

@@ -456,7 +456,7 @@ public partial class Aonatsu_Enum
 	/// <summary>
 	/// Visual ids: the index of gVisualData (cfg_Visual.cs). In order: the VISUAL_ entries, then the BG, ZBG, UBG and
 	/// BBG runs, each holding one slot per place in the same order (school GK_, town MT_, rooms RM_, then the rest,
-	/// TRAIN last), so ZBG_x - ZBG_GK_BASKET_01A == BG_x - BG_GK_BASKET_01A as NeXAS_Script.10.cs needs; then EV_
+	/// TRAIN last), so ZBG_x - ZBG_GK_BASKET_01A == BG_x - BG_GK_BASKET_01A as NeXAS_Script.ZSVBackgroundAmbience.cs needs; then EV_
 	/// (EV_MIKI_01A first, EV_GROUP_03B last: the CG range of Aonatsu_SystemInfo) and ZEV_ in the same order.
 	/// The numbers are saved as CGFlag_<n>, so they stay as written.
 	/// </summary>
