@@ -1,4 +1,4 @@
-// Audio and movies (issue 8): the title movie (job 12) and the audio of the story and the config (jobs 3 and 9), run
+// Audio and movies: the title movie (job 12) and the audio of the story and the config (jobs 3 and 9), run
 // from Player.exe as a user would; and the rules they rest on - the BGM loop point, the lowering of the BGM and SE
 // while a voice plays, and the save -> restore of the audio state - in-process, on the game's own classes.
 using System;

@@ -1,5 +1,5 @@
-// The game's data in code and its packs: the rules that tie the tables together (issue 5) and the pack, SPM and
-// compression classes the jobs read their pictures, clips and saves through (issue 7). In-process, on the game's own
+// The game's data in code and its packs: the rules that tie the tables together and the pack, SPM and
+// compression classes the jobs read their pictures, clips and saves through. In-process, on the game's own
 // classes.
 using System;
 using System.Collections.Generic;
@@ -19,7 +19,7 @@ public class DataTests
 
     static int Id(string name) => (int)typeof(Aonatsu_Enum).GetField(name).GetRawConstantValue();
 
-    // ---- tables (issue 5) ----
+    // ---- tables ----
 
     // Every visual id names its own file, and the ZBG/UBG/BBG runs lie parallel to the BG run, as the background
     // remap of NeXAS_Script.ZSVBackgroundAmbience.cs (x - ZBG_GK_BASKET_01A + BG_GK_BASKET_01A) and the CG range need.
@@ -89,7 +89,7 @@ public class DataTests
         Assert.NotEmpty(claimed);
     }
 
-    // ---- packs, SPM and compression (issue 7) ----
+    // ---- packs, SPM and compression ----
 
     static string TempFolder()
     {

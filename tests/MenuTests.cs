@@ -1,4 +1,4 @@
-// Menus and input (jobs 2, 8, 9, 10, 11, 14 of shared/JOBS.md; issue 10): each job run through Player.exe as a user
+// Menus and input (jobs 2, 8, 9, 10, 11, 14 of shared/JOBS.md): each job run through Player.exe as a user
 // would, and read from the screen dumps and the files the game writes; then the rules they rest on.
 // Mouse positions are window pixels of the 1600x900 first-run window (origin bottom left). The title buttons are
 // meshes at world (x, y): Start (-632,126), Load (-625,9), Config (-617,-109), Extra (-610,-226), Exit (-602,-344),
@@ -203,7 +203,7 @@ public class MenuTests
         Assert.Contains("tex=Title_Line", run.LastScreen);
     }
 
-    // Issue 10: the confirm window's answers. Yes runs the action (the save bar's save is written), No leaves things
+    // The confirm window's answers. Yes runs the action (the save bar's save is written), No leaves things
     // as they were (the story goes on), "don't ask again" makes the next request run at once (no window).
     [Fact]
     public void ConfirmWindowYesNoAndDontAskAgain()
@@ -229,7 +229,7 @@ public class MenuTests
         Assert.Contains("Title TITLEBANK_START", AfterStart(run).Substring(AfterStart(run).IndexOf("=== frame 5940 ", StringComparison.Ordinal)));
     }
 
-    // Issue 10: the key and mouse function table: its defaults, the config page resets that restore them after a
+    // The key and mouse function table: its defaults, the config page resets that restore them after a
     // changed binding, and the key each ENUM_KEY slot stands for.
     [Fact]
     public void KeyFunctionTableDefaultsAndResets()

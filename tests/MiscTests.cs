@@ -1,4 +1,4 @@
-// Jobs 14-18 (issue 11): quit with confirm and minimize to the tray, screenshot, achievements, debug console - run
+// Jobs 14-18: quit with confirm and minimize to the tray, screenshot, achievements, debug console - run
 // from Player.exe as a user would; and the rules and tools they rest on (the all-set achievement rule, the NeXAS
 // importer, the sound importer) - in-process, on the game's own classes.
 using System;

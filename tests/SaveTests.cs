@@ -1,6 +1,6 @@
 // Jobs 5 (flags kept in saves and in the system file), 6 (save/load panel: save, load, move, delete, with thumbnail)
 // and 7 (quick save/load, auto save, auto load at start) - run from Player.exe as a user would, each over two runs
-// sharing a home (quit, start again); and the rules they rest on (issue 9) - in-process, on NeXAS_SaveManager: every
+// sharing a home (quit, start again); and the rules they rest on - in-process, on NeXAS_SaveManager: every
 // save file type written and read back through XML -> QLZ -> AESCryptor, the slot numbering of manual/auto/quick
 // files, the shift that keeps 12 auto and 6 quick saves, and missing or damaged files.
 using System;

@@ -1,4 +1,4 @@
-// Jobs 3, 4, 5 and 13 (issue 4): the scenario's messages, the choices, the story flags and the phone chat - run from
+// Jobs 3, 4, 5 and 13: the scenario's messages, the choices, the story flags and the phone chat - run from
 // Player.exe as a user would; and the rules they rest on (a bank's message orders, a pick's points and route digit,
 // the @ codes of the message text) - in-process, on the game's own classes.
 using System;

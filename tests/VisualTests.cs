@@ -1,6 +1,6 @@
 // Jobs 3 (the story's pictures: background, stands, objects, transitions), 13 (the phone chat's faces, frames and
 // text colours) and 4 (the select screen's buttons answer the pointer where the dump shows them) - run from Player.exe
-// as a user would, read from the screen dump; and the rules they rest on (issue 6): the script's numbers decoded into
+// as a user would, read from the screen dump; and the rules they rest on: the script's numbers decoded into
 // what the workers take (times and easing, shake, filters, object layers, rule wipes), in-process on the game's own
 // decoders.
 using System.Collections.Generic;
