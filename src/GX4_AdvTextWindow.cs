@@ -568,25 +568,25 @@ public class GX4_AdvTextWindow : MonoBehaviour
             // whole message.
             clickAction = () =>
             {
-                int fsc = row;
-                int fscw = fsc;
-                int fscw2 = escape_index;
-                int fscw3 = fscw2;
+                int startRow = row;
+                int stopRow = startRow;
+                int startEscape = escape_index;
+                int stopIndex = startEscape;
                 // The search starts one past the last handled escape. On the first row of a
                 // resumed message, escape_index was already stepped back by one, so it is used as
                 // it stands.
                 if(_EscapePointer == 0 || row != 0)
                 {
-                    fscw2++;
+                    startEscape++;
                 }
                 if (messages.Count > row)
                 {
                     bool brk = false;
-                    for (int i = fsc; i < messages.Count; i++)
+                    for (int i = startRow; i < messages.Count; i++)
                     {
                         NeXAS_MessageData[] data_arr = datas[i].ToArray();
-                        int iv = fscw2;
-                        if(i != fsc)
+                        int iv = startEscape;
+                        if(i != startRow)
                         {
                             iv = 0;
                         }
@@ -598,14 +598,14 @@ public class GX4_AdvTextWindow : MonoBehaviour
                                  || _escape == NeXAS_MessageData_ESCAPE_TYPE.VOICE_WAIT
                                  || _escape == NeXAS_MessageData_ESCAPE_TYPE.PAUSE)
                             {
-                                if(i != fsc)
+                                if(i != startRow)
                                 {
                                     escape_index = -1;
                                 }
-                                fscw = i;
-                                row = fscw;
-                                fscw3 = _data.index - 1;
-                                index = fscw3;
+                                stopRow = i;
+                                row = stopRow;
+                                stopIndex = _data.index - 1;
+                                index = stopIndex;
                                 clickPauseFlag = true;
                                 _wait_time = 0;
                                 _voice_wait_time = 0;
@@ -626,18 +626,18 @@ public class GX4_AdvTextWindow : MonoBehaviour
                             break;
                         }
                     }
-                    for (int i = fsc; i <= fscw; i++)
+                    for (int i = startRow; i <= stopRow; i++)
                     {
                         NeXAS_MessageData[] data_arr = datas[i].ToArray();
-                        int iv = fscw2;
-                        if (i != fsc)
+                        int iv = startEscape;
+                        if (i != startRow)
                         {
                             iv = 0;
                         }
                         for (int j = iv; j < data_arr.Length; j++)
                         {
                             NeXAS_MessageData _data = data_arr[j];
-                            if(i == fscw && j == fscw3)
+                            if(i == stopRow && j == stopIndex)
                             {
                                 break;
                             }
@@ -1225,22 +1225,22 @@ public class GX4_AdvTextWindow : MonoBehaviour
         {
             clickAction = () =>
             {
-                int fsc = row;
-                int fscw = fsc;
-                int fscw2 = escape_index;
-                int fscw3 = fscw2;
+                int startRow = row;
+                int stopRow = startRow;
+                int startEscape = escape_index;
+                int stopIndex = startEscape;
                 if (_EscapePointer == 0 || row != 0)
                 {
-                    fscw2++;
+                    startEscape++;
                 }
                 if (messages.Count > row)
                 {
                     bool brk = false;
-                    for (int i = fsc; i < messages.Count; i++)
+                    for (int i = startRow; i < messages.Count; i++)
                     {
                         NeXAS_MessageData[] data_arr = datas[i].ToArray();
-                        int iv = fscw2;
-                        if (i != fsc)
+                        int iv = startEscape;
+                        if (i != startRow)
                         {
                             iv = 0;
                         }
@@ -1252,14 +1252,14 @@ public class GX4_AdvTextWindow : MonoBehaviour
                                  || _escape == NeXAS_MessageData_ESCAPE_TYPE.VOICE_WAIT
                                  || _escape == NeXAS_MessageData_ESCAPE_TYPE.PAUSE)
                             {
-                                if (i != fsc)
+                                if (i != startRow)
                                 {
                                     escape_index = -1;
                                 }
-                                fscw = i;
-                                row = fscw;
-                                fscw3 = _data.index - 1;
-                                index = fscw3;
+                                stopRow = i;
+                                row = stopRow;
+                                stopIndex = _data.index - 1;
+                                index = stopIndex;
                                 clickPauseFlag = true;
                                 _wait_time = 0;
                                 _voice_wait_time = 0;
@@ -1280,18 +1280,18 @@ public class GX4_AdvTextWindow : MonoBehaviour
                             break;
                         }
                     }
-                    for (int i = fsc; i <= fscw; i++)
+                    for (int i = startRow; i <= stopRow; i++)
                     {
                         NeXAS_MessageData[] data_arr = datas[i].ToArray();
-                        int iv = fscw2;
-                        if (i != fsc)
+                        int iv = startEscape;
+                        if (i != startRow)
                         {
                             iv = 0;
                         }
                         for (int j = iv; j < data_arr.Length; j++)
                         {
                             NeXAS_MessageData _data = data_arr[j];
-                            if (i == fscw && j == fscw3)
+                            if (i == stopRow && j == stopIndex)
                             {
                                 break;
                             }
