@@ -247,8 +247,8 @@ public class GX4_AdvTextWindowMain : MonoBehaviour
     GX4_AdvTextWindowMain.FrontMessage = _dataCont;
     GX4_AdvTextWindowMain._instance.Message = _dataCont;
     bool _forceAuto = false;
-    bool flag1 = true;
-    bool flag2 = true;
+    bool dispText = true;
+    bool execStop = true;
     // The escape codes affect the whole message. TEXT_NO_DISP skips the text display,
     // VOICE_OVER_PLAY passes false to the voice search, and FORCE_AUTO turns auto mode on until
     // the end of this message.
@@ -257,10 +257,10 @@ public class GX4_AdvTextWindowMain : MonoBehaviour
       switch (messageData.escape)
       {
         case NeXAS_MessageData_ESCAPE_TYPE.TEXT_NO_DISP:
-          flag1 = false;
+          dispText = false;
           continue;
         case NeXAS_MessageData_ESCAPE_TYPE.VOICE_OVER_PLAY:
-          flag2 = false;
+          execStop = false;
           continue;
         case NeXAS_MessageData_ESCAPE_TYPE.FORCE_AUTO:
           _forceAuto = true;
@@ -279,13 +279,13 @@ public class GX4_AdvTextWindowMain : MonoBehaviour
       {
         if (!_isNoWait)
           isWaitVoice = true;
-        GX4_AdvTextWindowMain._instance.StartCoroutine(GX4_AdvTextWindow.searchVoiceAndPlayWait(_dataCont.CharNo, _dataCont.MessageData, _isKeySkippable, flag2));
+        GX4_AdvTextWindowMain._instance.StartCoroutine(GX4_AdvTextWindow.searchVoiceAndPlayWait(_dataCont.CharNo, _dataCont.MessageData, _isKeySkippable, execStop));
         // This assignment decides the wait. The voice wait happens only when the
         // auto-no-wait-voice setting is off.
         isWaitVoice = !Aonatsu_GameData.GetAutoNoWaitVoice();
       }
       else
-        GX4_AdvTextWindow.searchVoiceAndPlay(_dataCont.CharNo, _dataCont.MessageData, flag2);
+        GX4_AdvTextWindow.searchVoiceAndPlay(_dataCont.CharNo, _dataCont.MessageData, execStop);
       // The stopwatch restarts only when a voice was requested, so it measures time since that
       // voice began.
       GX4_AdvTextWindowMain._instance._MainWindow.VoiceStopWatch.Reset();
@@ -298,7 +298,7 @@ public class GX4_AdvTextWindowMain : MonoBehaviour
     NeXAS_Settings.ExecForcePlayVoice = false;
     // The executer gets the full text before the typing animation runs.
     NeXAS_ScriptExecuter.SetLastMessage(_dataCont.DispText);
-    if (flag1)
+    if (dispText)
       yield return (object) GX4_AdvTextWindowMain._instance._MainWindow.StartCoroutine(GX4_AdvTextWindowMain._instance._MainWindow.DispMessage(_dataCont, GX4_AdvTextWindow.FaceDispMode.MainText, _isKeySkippable, _isNoWait));
     if (isWaitVoice)
     {
@@ -361,17 +361,17 @@ public class GX4_AdvTextWindowMain : MonoBehaviour
   {
     GX4_AdvTextWindowMain.DispWindow();
     bool _forceAuto = false;
-    bool flag1 = true;
-    bool flag2 = true;
+    bool dispText = true;
+    bool execStop = true;
     foreach (NeXAS_MessageData messageData in _dataCont.MessageData)
     {
       switch (messageData.escape)
       {
         case NeXAS_MessageData_ESCAPE_TYPE.TEXT_NO_DISP:
-          flag1 = false;
+          dispText = false;
           continue;
         case NeXAS_MessageData_ESCAPE_TYPE.VOICE_OVER_PLAY:
-          flag2 = false;
+          execStop = false;
           continue;
         case NeXAS_MessageData_ESCAPE_TYPE.FORCE_AUTO:
           _forceAuto = true;
@@ -386,13 +386,13 @@ public class GX4_AdvTextWindowMain : MonoBehaviour
     {
       if (NeXAS_Settings.ExecScriptAutoMode)
       {
-        GX4_AdvTextWindowMain._instance.StartCoroutine(GX4_AdvTextWindow.searchVoiceAndPlayWait(_dataCont.CharNo, _dataCont.MessageData, _isKeySkippable, flag2));
+        GX4_AdvTextWindowMain._instance.StartCoroutine(GX4_AdvTextWindow.searchVoiceAndPlayWait(_dataCont.CharNo, _dataCont.MessageData, _isKeySkippable, execStop));
         // Unlike DispMessage, the wait here depends on the AutomodeNowait config being nonzero and
         // _isNoWait being false.
         isWaitVoice = Aonatsu_GameData._ConfigData.AutomodeNowait != 0 && !_isNoWait;
       }
       else
-        GX4_AdvTextWindow.searchVoiceAndPlay(_dataCont.CharNo, _dataCont.MessageData, flag2, true);
+        GX4_AdvTextWindow.searchVoiceAndPlay(_dataCont.CharNo, _dataCont.MessageData, execStop, true);
     }
     // LastMessage must come from an earlier DispMessage or DispMessageImmediately. A null value is
     // only logged before the next line uses it.
@@ -403,7 +403,7 @@ public class GX4_AdvTextWindowMain : MonoBehaviour
     int _insertCache = GX4_AdvTextWindowMain.LastMessage.AddMessageData(ref _dataCont);
     int _insertPointer = GX4_AdvTextWindowMain.LastMessage.CalcMessagePointer(_insertCache);
     NeXAS_ScriptExecuter.SetLastMessage(GX4_AdvTextWindowMain.LastMessage.DispText);
-    if (flag1)
+    if (dispText)
     {
       GX4_AdvTextWindowMain._instance.ShowLastMessage = GX4_AdvTextWindowMain.LastMessage;
       yield return (object) GX4_AdvTextWindowMain._instance._MainWindow.StartCoroutine(GX4_AdvTextWindowMain._instance._MainWindow.AddMessage(GX4_AdvTextWindowMain.LastMessage, _insertPointer, _insertCache, _isKeySkippable, _isNoWait));
