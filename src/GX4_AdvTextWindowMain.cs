@@ -207,7 +207,7 @@ public class GX4_AdvTextWindowMain : MonoBehaviour
     GX4_AdvTextWindowMain.windowFade = GX4_AdvTextWindowMain.WINDOW_FADE.OUT;
     if (_action != null)
       _action();
-    yield return (object) GX4_AdvTextWindowMain._instance.StartCoroutine(Fade.FloatFade((Action<float>) (f => GX4_AdvTextWindowMain.MasterAlpha_System = 1f - f), 0.2f, Easing.Linear, Fading.FadeIn));
+    yield return GX4_AdvTextWindowMain._instance.StartCoroutine(Fade.FloatFade(f => GX4_AdvTextWindowMain.MasterAlpha_System = 1f - f, 0.2f, Easing.Linear, Fading.FadeIn));
     GX4_AdvTextWindowMain.windowFade = GX4_AdvTextWindowMain.WINDOW_FADE.IDLE;
   }
 
@@ -216,7 +216,7 @@ public class GX4_AdvTextWindowMain : MonoBehaviour
     GX4_AdvTextWindowMain.windowFade = GX4_AdvTextWindowMain.WINDOW_FADE.IN;
     if (_action != null)
       _action();
-    yield return (object) GX4_AdvTextWindowMain._instance.StartCoroutine(Fade.FloatFade((Action<float>) (f => GX4_AdvTextWindowMain.MasterAlpha_System = f), 0.2f, Easing.Linear, Fading.FadeIn));
+    yield return GX4_AdvTextWindowMain._instance.StartCoroutine(Fade.FloatFade(f => GX4_AdvTextWindowMain.MasterAlpha_System = f, 0.2f, Easing.Linear, Fading.FadeIn));
     GX4_AdvTextWindowMain.windowFade = GX4_AdvTextWindowMain.WINDOW_FADE.IDLE;
   }
 
@@ -242,7 +242,7 @@ public class GX4_AdvTextWindowMain : MonoBehaviour
     if (Aonatsu_GameData.GetNewVoiceWait())
     {
       while (GX4_VoiceManager.IsPlayingVoice)
-        yield return (object) null;
+        yield return null;
     }
     GX4_AdvTextWindowMain.FrontMessage = _dataCont;
     GX4_AdvTextWindowMain._instance.Message = _dataCont;
@@ -299,20 +299,20 @@ public class GX4_AdvTextWindowMain : MonoBehaviour
     // The executer gets the full text before the typing animation runs.
     NeXAS_ScriptExecuter.SetLastMessage(_dataCont.DispText);
     if (dispText)
-      yield return (object) GX4_AdvTextWindowMain._instance._MainWindow.StartCoroutine(GX4_AdvTextWindowMain._instance._MainWindow.DispMessage(_dataCont, GX4_AdvTextWindow.FaceDispMode.MainText, _isKeySkippable, _isNoWait));
+      yield return GX4_AdvTextWindowMain._instance._MainWindow.StartCoroutine(GX4_AdvTextWindowMain._instance._MainWindow.DispMessage(_dataCont, GX4_AdvTextWindow.FaceDispMode.MainText, _isKeySkippable, _isNoWait));
     if (isWaitVoice)
     {
       bool while_break = false;
       // An advance press ends the wait early and clears the key-wait state. The handler is removed
       // after the loop so it cannot fire for a later message.
-      Action clickAction = (Action) (() =>
+      Action clickAction = () =>
       {
         NeXAS_ScriptExecuter.ScriptState.isKeyWaiting = false;
         while_break = true;
-      });
+      };
       GX4_InputManager.OnPressedKeyAdvance += clickAction;
       while (GX4_VoiceManager.IsPlayingVoice && !while_break)
-        yield return (object) null;
+        yield return null;
       GX4_InputManager.OnPressedKeyAdvance -= clickAction;
       if (Aonatsu_GameData.GetDontStopVoiceUntilNextVoice() != 0)
         GX4_AudioManager.VoiceStopMain();
@@ -406,19 +406,19 @@ public class GX4_AdvTextWindowMain : MonoBehaviour
     if (dispText)
     {
       GX4_AdvTextWindowMain._instance.ShowLastMessage = GX4_AdvTextWindowMain.LastMessage;
-      yield return (object) GX4_AdvTextWindowMain._instance._MainWindow.StartCoroutine(GX4_AdvTextWindowMain._instance._MainWindow.AddMessage(GX4_AdvTextWindowMain.LastMessage, _insertPointer, _insertCache, _isKeySkippable, _isNoWait));
+      yield return GX4_AdvTextWindowMain._instance._MainWindow.StartCoroutine(GX4_AdvTextWindowMain._instance._MainWindow.AddMessage(GX4_AdvTextWindowMain.LastMessage, _insertPointer, _insertCache, _isKeySkippable, _isNoWait));
     }
     if (isWaitVoice)
     {
       bool while_break = false;
-      Action clickAction = (Action) (() =>
+      Action clickAction = () =>
       {
         NeXAS_ScriptExecuter.ScriptState.isKeyWaiting = false;
         while_break = true;
-      });
+      };
       GX4_InputManager.OnPressedKeyAdvance += clickAction;
       while (GX4_VoiceManager.IsPlayingVoice && !while_break)
-        yield return (object) null;
+        yield return null;
       GX4_InputManager.OnPressedKeyAdvance -= clickAction;
       if (Aonatsu_GameData.GetDontStopVoiceUntilNextVoice() != 0)
         GX4_AudioManager.VoiceStopMain();
