@@ -220,32 +220,32 @@ public partial class NeXAS_Script {
 	}
 	
 	public static void GetChatKaigyo(string msg) {
-		string val = msg.Substring(1, msg.Length - 2);
-		int val2 = 0;
-		int num = 0;
+		string rest = msg.Substring(1, msg.Length - 2);
+		int maxWidth = 0;
+		int lineCount = 0;
 		while (true) {
 			// Each pass measures the segment before the next marker and then removes it together
 			// with the two-character marker, so the search always starts at the front of what
 			// remains.
-			int num2 = val.IndexOf("@n");
+			int segmentLength = rest.IndexOf("@n");
 			// After the last marker, the remaining tail is the final segment and is compared like
 			// the others.
-			if (num2 < 0) {
-				num2 = val.Length;
-				if (num2 <= val2) {
+			if (segmentLength < 0) {
+				segmentLength = rest.Length;
+				if (segmentLength <= maxWidth) {
 					break;
 				}
-				val2 = num2;
+				maxWidth = segmentLength;
 				break;
 			}
-			if (num2 > val2) {
-				val2 = num2;
+			if (segmentLength > maxWidth) {
+				maxWidth = segmentLength;
 			}
-			val = val.Remove(0, num2 + 2);
-			num++;
+			rest = rest.Remove(0, segmentLength + 2);
+			lineCount++;
 		}
-		line_cnt = num;
-		line_w = val2;
+		line_cnt = lineCount;
+		line_w = maxWidth;
 	}
 
 	public static INeXAS_Script DrawChatMessage(string message, int x, int y, int flip) {
