@@ -339,27 +339,27 @@ public partial class NeXAS_Script {
 	/// stands sit at 600, 960 and 1320. num must be 0 or more, because -1 divides by zero.
 	/// </summary>
 	public static void CreateXStandInterval(int num, ref int width, ref int interval) {
-		int num2;
+		int margin;
 		if (num <= 1) {
 			// The division happens before the percentage scaling, so any remainder is dropped
 			// first.
-			num2 = width / (num + 1);
+			margin = width / (num + 1);
 		} else if (num <= 2) {
-			num2 = width / (num + 1) * 9 / 10;
+			margin = width / (num + 1) * 9 / 10;
 		} else if (num <= 3) {
-			num2 = width / (num + 1) * 8 / 10;
+			margin = width / (num + 1) * 8 / 10;
 		} else {
-			num2 = width / (num + 1) * 6 / 10;
+			margin = width / (num + 1) * 6 / 10;
 		}
 		// With a single stand there is no step, so interval is 0 and the stand lands at 960.
 		if (num >= 2) {
-			interval = (width - num2 * 2) / (num - 1);
+			interval = (width - margin * 2) / (num - 1);
 		} else {
 			interval = 0;
 		}
 		// The first stand is placed at the left edge of the span, 960 - width/2, moved in by the
 		// margin.
-		width = 960 - width / 2 + num2;
+		width = 960 - width / 2 + margin;
 	}
 	
 	public static void SetPlane(int no) {
