@@ -1551,8 +1551,8 @@ using UnityEngine;
 				int time = 0;
 				int zoomX = 100;
 				int zoomY = 100;
-				int posX = 960;
-				int posY = 540;
+				int posX = Script.SCREEN_CENTER_X;
+				int posY = Script.SCREEN_CENTER_Y;
 				int waitFlag = 0;
 				for (int i = 0; i < _args.Length; i++)
 				{

@@ -1266,8 +1266,8 @@ public partial class NeXAS_Script
 			// and a wait flag of 0, which is inverted below.
 			int _ZoomRate = 100;
 			int _ClearZoomRate = 100;
-			int _CenterX = 960;
-			int _CenterY = 540;
+			int _CenterX = Script.SCREEN_CENTER_X;
+			int _CenterY = Script.SCREEN_CENTER_Y;
 			for (int i = 0; i < _args.Length; i++)
 			{
 				switch (i)

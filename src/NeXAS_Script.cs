@@ -359,7 +359,7 @@ public partial class NeXAS_Script {
 		}
 		// The first stand is placed at the left edge of the span, 960 - width/2, moved in by the
 		// margin.
-		width = 960 - width / 2 + margin;
+		width = Script.SCREEN_CENTER_X - width / 2 + margin;
 	}
 	
 	public static void SetPlane(int no) {
