@@ -61,7 +61,7 @@ using UnityEngine;
 					}
 				}
 				// Any nonzero wait flag becomes true, and 0 or an omitted flag becomes false.
-				SetRoutine(GX4_AudioManager.FadeOutBGM(fadeTime), (waitFlag != 0) ? true : false);
+				SetRoutine(GX4_AudioManager.FadeOutBGM(fadeTime), waitFlag != 0);
 				yield break;
 			}
 		}
@@ -493,7 +493,7 @@ using UnityEngine;
 					}
 				}
 				// The routine is awaited only when the third argument is nonzero.
-				SetRoutine(GX4_AudioManager.SEFadeOut(channelNo, fadeInTime), (playWaitFlg != 0) ? true : false);
+				SetRoutine(GX4_AudioManager.SEFadeOut(channelNo, fadeInTime), playWaitFlg != 0);
 				yield break;
 			}
 		}
@@ -859,7 +859,7 @@ using UnityEngine;
 				}
 				// The same pattern holds for every screen effect below: the effect routine goes to
 				// SetRoutine, and it is awaited only when the last positional argument is nonzero.
-				SetRoutine(NeXAS_VisualManager.Fade(time, end), (waitFlag != 0) ? true : false);
+				SetRoutine(NeXAS_VisualManager.Fade(time, end), waitFlag != 0);
 				yield break;
 			}
 		}
@@ -910,7 +910,7 @@ using UnityEngine;
 						break;
 					}
 				}
-				SetRoutine(NeXAS_VisualManager.Flash(time, cycle), (waitFlag != 0) ? true : false);
+				SetRoutine(NeXAS_VisualManager.Flash(time, cycle), waitFlag != 0);
 				yield break;
 			}
 		}
@@ -969,7 +969,7 @@ using UnityEngine;
 						break;
 					}
 				}
-				SetRoutine(NeXAS_VisualManager.FadeRGB(time, end_R, end_G, end_B), (waitFlag != 0) ? true : false);
+				SetRoutine(NeXAS_VisualManager.FadeRGB(time, end_R, end_G, end_B), waitFlag != 0);
 				yield break;
 			}
 		}
@@ -1029,7 +1029,7 @@ using UnityEngine;
 						break;
 					}
 				}
-				SetRoutine(NeXAS_VisualManager.FlashRGB(time, cycle, start_B, end_B), (waitFlag != 0) ? true : false);
+				SetRoutine(NeXAS_VisualManager.FlashRGB(time, cycle, start_B, end_B), waitFlag != 0);
 				yield break;
 			}
 		}
@@ -1088,7 +1088,7 @@ using UnityEngine;
 						break;
 					}
 				}
-				SetRoutine(NeXAS_VisualManager.Shake(time, dir, width, line), (waitFlag != 0) ? true : false);
+				SetRoutine(NeXAS_VisualManager.Shake(time, dir, width, line), waitFlag != 0);
 				yield break;
 			}
 		}
@@ -1151,7 +1151,7 @@ using UnityEngine;
 						break;
 					}
 				}
-				SetRoutine(NeXAS_VisualManager.RasterX(time, width, line, dir), (waitFlag != 0) ? true : false);
+				SetRoutine(NeXAS_VisualManager.RasterX(time, width, line, dir), waitFlag != 0);
 				yield break;
 			}
 		}
@@ -1210,7 +1210,7 @@ using UnityEngine;
 						break;
 					}
 				}
-				SetRoutine(NeXAS_VisualManager.RasterY(time, width, line, dir), (waitFlag != 0) ? true : false);
+				SetRoutine(NeXAS_VisualManager.RasterY(time, width, line, dir), waitFlag != 0);
 				yield break;
 			}
 		}
@@ -1269,7 +1269,7 @@ using UnityEngine;
 						break;
 					}
 				}
-				SetRoutine(NeXAS_VisualManager.WaveX(time, width, line, dir), (waitFlag != 0) ? true : false);
+				SetRoutine(NeXAS_VisualManager.WaveX(time, width, line, dir), waitFlag != 0);
 				yield break;
 			}
 		}
@@ -1328,7 +1328,7 @@ using UnityEngine;
 						break;
 					}
 				}
-				SetRoutine(NeXAS_VisualManager.WaveY(time, width, line, dir), (waitFlag != 0) ? true : false);
+				SetRoutine(NeXAS_VisualManager.WaveY(time, width, line, dir), waitFlag != 0);
 				yield break;
 			}
 		}
@@ -1387,7 +1387,7 @@ using UnityEngine;
 						break;
 					}
 				}
-				SetRoutine(NeXAS_VisualManager.NoiseX(time, width, line), (waitFlag != 0) ? true : false);
+				SetRoutine(NeXAS_VisualManager.NoiseX(time, width, line), waitFlag != 0);
 				yield break;
 			}
 		}
@@ -1442,7 +1442,7 @@ using UnityEngine;
 						break;
 					}
 				}
-				SetRoutine(NeXAS_VisualManager.NoiseY(time, width, line), (waitFlag != 0) ? true : false);
+				SetRoutine(NeXAS_VisualManager.NoiseY(time, width, line), waitFlag != 0);
 				yield break;
 			}
 		}
@@ -1511,7 +1511,7 @@ using UnityEngine;
 				}
 				// This drives the same NoiseY effect as Order_NoiseY. Only time, width and line
 				// reach it.
-				SetRoutine(NeXAS_VisualManager.NoiseY(time, width, line), (waitFlag != 0) ? true : false);
+				SetRoutine(NeXAS_VisualManager.NoiseY(time, width, line), waitFlag != 0);
 				yield break;
 			}
 		}
@@ -1578,7 +1578,7 @@ using UnityEngine;
 						break;
 					}
 				}
-				SetRoutine(NeXAS_VisualManager.Zoom(time, zoomX, zoomY, posX, posY), (waitFlag != 0) ? true : false);
+				SetRoutine(NeXAS_VisualManager.Zoom(time, zoomX, zoomY, posX, posY), waitFlag != 0);
 				yield break;
 			}
 		}
@@ -1629,7 +1629,7 @@ using UnityEngine;
 						break;
 					}
 				}
-				SetRoutine(NeXAS_VisualManager.Blur(time, cycle), (waitFlag != 0) ? true : false);
+				SetRoutine(NeXAS_VisualManager.Blur(time, cycle), waitFlag != 0);
 				yield break;
 			}
 		}
