@@ -908,10 +908,10 @@ public partial class NeXAS_Script {
   {
 	  if (NeXAS_Script.taskIDTable.ContainsKey(taskID))
 	  {
-		  yield return (object) NeXAS_Script.taskIDTable[taskID];
+		  yield return NeXAS_Script.taskIDTable[taskID];
 	  }
 	  // An ID with no entry reaches this line straight away, so the task runs without waiting.
-	  yield return (object) NeXAS_ScriptExecuter.ExecCoroutine(task);
+	  yield return NeXAS_ScriptExecuter.ExecCoroutine(task);
   }
   #region	●function	Fade
 
