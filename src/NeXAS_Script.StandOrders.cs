@@ -91,7 +91,7 @@ public partial class NeXAS_Script
 
 		public IEnumerator SetStand(int _position, int _standID, params int[] _args)
 		{
-			int num = Aonatsu_Enum.MOVE_STOP;
+			int motion = Aonatsu_Enum.MOVE_STOP;
 			int interval = 20;
 			int ope = 0;
 			int attr = Aonatsu_Enum.FILTER_NORMAL;
@@ -106,7 +106,7 @@ public partial class NeXAS_Script
 				switch (j)
 				{
 				case 0:
-					num = _args[j];
+					motion = _args[j];
 					break;
 				case 1:
 					interval = _args[j];
@@ -129,7 +129,7 @@ public partial class NeXAS_Script
 				}
 			}
 			// Here the flag is true when ope is 0, which is also the default.
-			NeXAS_Script.SetRoutine(NeXAS_VisualManager.SetStand(_position, _standID, num, interval, attr, param, param2, alpha), ope == 0);
+			NeXAS_Script.SetRoutine(NeXAS_VisualManager.SetStand(_position, _standID, motion, interval, attr, param, param2, alpha), ope == 0);
 			yield break;
 		}
 	}
@@ -504,7 +504,7 @@ public partial class NeXAS_Script
 		public IEnumerator DelStand(params int[] _args)
 		{
 			int pos = 107;
-			int num = Aonatsu_Enum.MOVE_STOP;
+			int motion = Aonatsu_Enum.MOVE_STOP;
 			int interval = 20;
 			int ope = 0;
 			// Arguments are positional: pos, motion, interval, ope. When none are given, position
@@ -517,7 +517,7 @@ public partial class NeXAS_Script
 					pos = _args[i];
 					break;
 				case 1:
-					num = _args[i];
+					motion = _args[i];
 					break;
 				case 2:
 					interval = _args[i];
@@ -527,7 +527,7 @@ public partial class NeXAS_Script
 					break;
 				}
 			}
-			NeXAS_Script.SetRoutine(NeXAS_VisualManager.DelStand(pos, num, interval), ope == 0);
+			NeXAS_Script.SetRoutine(NeXAS_VisualManager.DelStand(pos, motion, interval), ope == 0);
 			yield return null;
 		}
 	}
