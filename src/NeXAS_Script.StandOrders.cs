@@ -171,11 +171,11 @@ public partial class NeXAS_Script
 
 		public IEnumerator SetStandZS(int vPos, int vChr, int vMove, int vTime, int vX, int vY, int vZoom, int vWait, int vAttr, int vParm1, int vParm2, int vParm3)
 		{
-			int num = NeXAS_Script.GetPlaneNo();
+			int plane = NeXAS_Script.GetPlaneNo();
 			// The scaled x is truncated toward zero and then offset by the current plane's scroll.
 			// For example, a scaled -2.5 becomes -2 before the scroll is added.
-			int num2 = (int)((float)vX * Script.DEFAULT_RATIO) + NeXAS_Script.GetFlg(Aonatsu_Enum.FLG_SCROLL_X + num);
-			int num3 = (int)((float)vY * Script.DEFAULT_RATIO) + NeXAS_Script.GetFlg(Aonatsu_Enum.FLG_SCROLL_Y + num);
+			int x = (int)((float)vX * Script.DEFAULT_RATIO) + NeXAS_Script.GetFlg(Aonatsu_Enum.FLG_SCROLL_X + plane);
+			int y = (int)((float)vY * Script.DEFAULT_RATIO) + NeXAS_Script.GetFlg(Aonatsu_Enum.FLG_SCROLL_Y + plane);
 			// Unlike ZSS_, the placement is run to completion before the zoom and move start.
 			yield return NeXAS_Script.SS_(vPos, vChr, new int[]
 			{
@@ -194,8 +194,8 @@ public partial class NeXAS_Script
 				{
 					vPos,
 					0,
-					num2,
-					num3
+					x,
+					y
 				}));
 			}
 			else
@@ -212,8 +212,8 @@ public partial class NeXAS_Script
 					{
 						vPos,
 						0,
-						num2 - 50,
-						num3
+						x - 50,
+						y
 					}));
 					break;
 				case 2:
@@ -221,8 +221,8 @@ public partial class NeXAS_Script
 					{
 						vPos,
 						0,
-						num2 + 50,
-						num3
+						x + 50,
+						y
 					}));
 					break;
 				case 3:
@@ -230,8 +230,8 @@ public partial class NeXAS_Script
 					{
 						vPos,
 						0,
-						num2,
-						num3 - 50
+						x,
+						y - 50
 					}));
 					break;
 				case 4:
@@ -239,8 +239,8 @@ public partial class NeXAS_Script
 					{
 						vPos,
 						0,
-						num2,
-						num3 + 50
+						x,
+						y + 50
 					}));
 					break;
 				case 5:
@@ -248,8 +248,8 @@ public partial class NeXAS_Script
 					{
 						vPos,
 						0,
-						num2 - 50,
-						num3 - 50
+						x - 50,
+						y - 50
 					}));
 					break;
 				case 6:
@@ -257,8 +257,8 @@ public partial class NeXAS_Script
 					{
 						vPos,
 						0,
-						num2 + 50,
-						num3 - 50
+						x + 50,
+						y - 50
 					}));
 					break;
 				case 7:
@@ -266,8 +266,8 @@ public partial class NeXAS_Script
 					{
 						vPos,
 						0,
-						num2 - 50,
-						num3 + 50
+						x - 50,
+						y + 50
 					}));
 					break;
 				case 8:
@@ -275,8 +275,8 @@ public partial class NeXAS_Script
 					{
 						vPos,
 						0,
-						num2 + 50,
-						num3 + 50
+						x + 50,
+						y + 50
 					}));
 					break;
 				default:
@@ -284,8 +284,8 @@ public partial class NeXAS_Script
 					{
 						vPos,
 						0,
-						num2,
-						num3
+						x,
+						y
 					}));
 					break;
 				}
@@ -293,8 +293,8 @@ public partial class NeXAS_Script
 				{
 					vPos,
 					vTime,
-					num2,
-					num3
+					x,
+					y
 				}));
 			}
 			// The wait happens only for a timed move with vWait exactly 1.
@@ -346,9 +346,9 @@ public partial class NeXAS_Script
 
 		public IEnumerator ZSS_(int vPos, int vChr, int vMove, int vTime, int vX, int vY, int vZoom, int vWait, int vAttr, int vParm1, int vParm2, int vParm3)
 		{
-			int num = NeXAS_Script.GetPlaneNo();
-			int num2 = (int)((float)vX * Script.DEFAULT_RATIO) + NeXAS_Script.GetFlg(Aonatsu_Enum.FLG_SCROLL_X + num);
-			int num3 = (int)((float)vY * Script.DEFAULT_RATIO) + NeXAS_Script.GetFlg(Aonatsu_Enum.FLG_SCROLL_Y + num);
+			int plane = NeXAS_Script.GetPlaneNo();
+			int x = (int)((float)vX * Script.DEFAULT_RATIO) + NeXAS_Script.GetFlg(Aonatsu_Enum.FLG_SCROLL_X + plane);
+			int y = (int)((float)vY * Script.DEFAULT_RATIO) + NeXAS_Script.GetFlg(Aonatsu_Enum.FLG_SCROLL_Y + plane);
 			// The placement is started and not awaited, so the zoom and move begin in the same
 			// step.
 			NeXAS_Script.StartCoroutine(NeXAS_Script.SS_(vPos, vChr, new int[]
@@ -367,8 +367,8 @@ public partial class NeXAS_Script
 				{
 					vPos,
 					0,
-					num2,
-					num3
+					x,
+					y
 				}));
 			}
 			else
@@ -381,8 +381,8 @@ public partial class NeXAS_Script
 					{
 						vPos,
 						0,
-						num2 - 50,
-						num3
+						x - 50,
+						y
 					}));
 					break;
 				case 2:
@@ -390,8 +390,8 @@ public partial class NeXAS_Script
 					{
 						vPos,
 						0,
-						num2 + 50,
-						num3
+						x + 50,
+						y
 					}));
 					break;
 				case 3:
@@ -399,8 +399,8 @@ public partial class NeXAS_Script
 					{
 						vPos,
 						0,
-						num2,
-						num3 - 50
+						x,
+						y - 50
 					}));
 					break;
 				case 4:
@@ -408,8 +408,8 @@ public partial class NeXAS_Script
 					{
 						vPos,
 						0,
-						num2,
-						num3 + 50
+						x,
+						y + 50
 					}));
 					break;
 				case 5:
@@ -417,8 +417,8 @@ public partial class NeXAS_Script
 					{
 						vPos,
 						0,
-						num2 - 50,
-						num3 - 50
+						x - 50,
+						y - 50
 					}));
 					break;
 				case 6:
@@ -426,8 +426,8 @@ public partial class NeXAS_Script
 					{
 						vPos,
 						0,
-						num2 + 50,
-						num3 - 50
+						x + 50,
+						y - 50
 					}));
 					break;
 				case 7:
@@ -435,8 +435,8 @@ public partial class NeXAS_Script
 					{
 						vPos,
 						0,
-						num2 - 50,
-						num3 + 50
+						x - 50,
+						y + 50
 					}));
 					break;
 				case 8:
@@ -444,8 +444,8 @@ public partial class NeXAS_Script
 					{
 						vPos,
 						0,
-						num2 + 50,
-						num3 + 50
+						x + 50,
+						y + 50
 					}));
 					break;
 				default:
@@ -453,8 +453,8 @@ public partial class NeXAS_Script
 					{
 						vPos,
 						0,
-						num2,
-						num3
+						x,
+						y
 					}));
 					break;
 				}
@@ -462,8 +462,8 @@ public partial class NeXAS_Script
 				{
 					vPos,
 					vTime,
-					num2,
-					num3
+					x,
+					y
 				}));
 			}
 			if (vTime != 0 && vWait == 1)
