@@ -200,12 +200,11 @@ public partial class NeXAS_Script
 			}
 			else
 			{
-				int num4 = vMove;
 				// Motions 1 to 8 first snap the stand 50 units off target, on -x, +x, -y, +y or a
 				// diagonal, and it then slides in. For example, target x 400 with motion 1 snaps
 				// to 350 and slides to 400 over vTime. Other motion values start at the target
 				// itself.
-				switch (num4)
+				switch (vMove)
 				{
 				case 1:
 					NeXAS_Script.StartCoroutine(NeXAS_Script.MoveStand(new int[]
@@ -373,8 +372,7 @@ public partial class NeXAS_Script
 			}
 			else
 			{
-				int num4 = vMove;
-				switch (num4)
+				switch (vMove)
 				{
 				case 1:
 					NeXAS_Script.StartCoroutine(NeXAS_Script.MoveStand(new int[]
@@ -565,10 +563,9 @@ public partial class NeXAS_Script
 			// Only interval (default 50) and ope are read. Any further arguments are ignored.
 			for (int i = 0; i < _args.Length; i++)
 			{
-				int num = i;
-				if (num != 0)
+				if (i != 0)
 				{
-					if (num == 1)
+					if (i == 1)
 					{
 						ope = _args[i];
 					}
@@ -696,10 +693,9 @@ public partial class NeXAS_Script
 			int ope = 0;
 			for (int i = 0; i < _args.Length; i++)
 			{
-				int num = i;
-				if (num != 0)
+				if (i != 0)
 				{
-					if (num == 1)
+					if (i == 1)
 					{
 						ope = _args[i];
 					}
@@ -756,10 +752,9 @@ public partial class NeXAS_Script
 			int ope = 0;
 			for (int i = 0; i < _args.Length; i++)
 			{
-				int num = i;
-				if (num != 0)
+				if (i != 0)
 				{
-					if (num == 1)
+					if (i == 1)
 					{
 						ope = _args[i];
 					}
