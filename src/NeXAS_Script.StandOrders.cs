@@ -174,8 +174,8 @@ public partial class NeXAS_Script
 			int plane = NeXAS_Script.GetPlaneNo();
 			// The scaled x is truncated toward zero and then offset by the current plane's scroll.
 			// For example, a scaled -2.5 becomes -2 before the scroll is added.
-			int x = (int)((float)vX * Script.DEFAULT_RATIO) + NeXAS_Script.GetFlg(Aonatsu_Enum.FLG_SCROLL_X + plane);
-			int y = (int)((float)vY * Script.DEFAULT_RATIO) + NeXAS_Script.GetFlg(Aonatsu_Enum.FLG_SCROLL_Y + plane);
+			int x = (int)(vX * Script.DEFAULT_RATIO) + NeXAS_Script.GetFlg(Aonatsu_Enum.FLG_SCROLL_X + plane);
+			int y = (int)(vY * Script.DEFAULT_RATIO) + NeXAS_Script.GetFlg(Aonatsu_Enum.FLG_SCROLL_Y + plane);
 			// Unlike ZSS_, the placement is run to completion before the zoom and move start.
 			yield return NeXAS_Script.SS_(vPos, vChr, new int[]
 			{
@@ -346,8 +346,8 @@ public partial class NeXAS_Script
 		public IEnumerator ZSS_(int vPos, int vChr, int vMove, int vTime, int vX, int vY, int vZoom, int vWait, int vAttr, int vParm1, int vParm2, int vParm3)
 		{
 			int plane = NeXAS_Script.GetPlaneNo();
-			int x = (int)((float)vX * Script.DEFAULT_RATIO) + NeXAS_Script.GetFlg(Aonatsu_Enum.FLG_SCROLL_X + plane);
-			int y = (int)((float)vY * Script.DEFAULT_RATIO) + NeXAS_Script.GetFlg(Aonatsu_Enum.FLG_SCROLL_Y + plane);
+			int x = (int)(vX * Script.DEFAULT_RATIO) + NeXAS_Script.GetFlg(Aonatsu_Enum.FLG_SCROLL_X + plane);
+			int y = (int)(vY * Script.DEFAULT_RATIO) + NeXAS_Script.GetFlg(Aonatsu_Enum.FLG_SCROLL_Y + plane);
 			// The placement is started and not awaited, so the zoom and move begin in the same
 			// step.
 			NeXAS_Script.StartCoroutine(NeXAS_Script.SS_(vPos, vChr, new int[]
@@ -1014,7 +1014,7 @@ public partial class NeXAS_Script
 			{
 				cnt++;
 			}
-			int width = (int)((float)NeXAS_Script.GetFlg(Aonatsu_Enum.FLG_XMOVE_Width + NeXAS_Script.GetPlaneNo()) * 1.5f);
+			int width = (int)(NeXAS_Script.GetFlg(Aonatsu_Enum.FLG_XMOVE_Width + NeXAS_Script.GetPlaneNo()) * 1.5f);
 			if (width == 0)
 			{
 				width = 1920;

@@ -713,8 +713,8 @@ public partial class NeXAS_Script
     /// </summary>
     public static INeXAS_Script SetObjectS(int _objectID, string _imageName, int _pos_x, int _pos_y, params int[] _args)
     {
-        _pos_x = (int)((float)_pos_x * 1.5f);
-        _pos_y = (int)((float)_pos_y * 1.5f);
+        _pos_x = (int)(_pos_x * 1.5f);
+        _pos_y = (int)(_pos_y * 1.5f);
         return new NeXAS_Script.Order_SetObject(_objectID, _imageName, _pos_x, _pos_y, _args);
     }
 
@@ -728,8 +728,8 @@ public partial class NeXAS_Script
     /// </summary>
     public static INeXAS_Script SetAnimeObject(int _objectID, string _animName, int _indexNo, int _pos_x, int _pos_y, params int[] _args)
     {
-        _pos_x = (int)((float)_pos_x * Script.DEFAULT_RATIO);
-        _pos_y = (int)((float)_pos_y * Script.DEFAULT_RATIO);
+        _pos_x = (int)(_pos_x * Script.DEFAULT_RATIO);
+        _pos_y = (int)(_pos_y * Script.DEFAULT_RATIO);
         return new NeXAS_Script.Order_SetAnimeObject(_objectID, _animName, _indexNo, _pos_x, _pos_y, _args);
     }
 
@@ -780,8 +780,8 @@ public partial class NeXAS_Script
     /// </summary>
     public static INeXAS_Script MoveObjectS(int _objectID, int _time, int _pos_x, int _pos_y, params int[] _args)
     {
-        _pos_x = (int)((float)_pos_x * Script.DEFAULT_RATIO);
-        _pos_y = (int)((float)_pos_y * Script.DEFAULT_RATIO);
+        _pos_x = (int)(_pos_x * Script.DEFAULT_RATIO);
+        _pos_y = (int)(_pos_y * Script.DEFAULT_RATIO);
         return new NeXAS_Script.Order_MoveObject(_objectID, _time, _pos_x, _pos_y, _args);
     }
 

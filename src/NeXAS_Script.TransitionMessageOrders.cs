@@ -1048,7 +1048,7 @@ public partial class NeXAS_Script
                 // characters give 0.1*5*20=10, so 10000. AutoModeSpeed 3 and 5 characters give
                 // 1.5, truncated to 1000. The length comes from the raw text, not the localized
                 // one.
-                ExecMessageCoroutine = NeXAS_ScriptExecuter.ExecCoroutine(GX4_AdvTextWindow.WaitForSecondsForceExitS((long)(0.1f * NeXAS_Settings.AutoModeSpeed * (float)text.Length) * 1000));
+                ExecMessageCoroutine = NeXAS_ScriptExecuter.ExecCoroutine(GX4_AdvTextWindow.WaitForSecondsForceExitS((long)(0.1f * NeXAS_Settings.AutoModeSpeed * text.Length) * 1000));
                 yield return ExecMessageCoroutine;
                 ExecMessageCoroutine = null;
             }
