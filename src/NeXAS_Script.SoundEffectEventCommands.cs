@@ -1246,8 +1246,8 @@ public partial class NeXAS_Script {
   /// </summary>
   public static INeXAS_Script ZSRRelS(int time, int x, int y = 0)
   {
-    x=(int)(x * 1.5f);
-    y=(int)(y * 1.5f);
+    x=(int)(x * Script.DEFAULT_RATIO);
+    y=(int)(y * Script.DEFAULT_RATIO);
     int _x = GetScrollX();
     int _y = GetScrollY();
     return NeXAS_Script.Scroll(time, _x+x, _y+y);

@@ -1014,7 +1014,7 @@ public partial class NeXAS_Script
 			{
 				cnt++;
 			}
-			int width = (int)(NeXAS_Script.GetFlg(Aonatsu_Enum.FLG_XMOVE_Width + NeXAS_Script.GetPlaneNo()) * 1.5f);
+			int width = (int)(NeXAS_Script.GetFlg(Aonatsu_Enum.FLG_XMOVE_Width + NeXAS_Script.GetPlaneNo()) * Script.DEFAULT_RATIO);
 			if (width == 0)
 			{
 				width = 1920;

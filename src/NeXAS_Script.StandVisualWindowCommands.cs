@@ -62,8 +62,8 @@ public partial class NeXAS_Script
         // Scales the two movement amounts in place, so the caller's array is changed too. It needs
         // at least four arguments, and the cast truncates toward zero: 7 becomes 10 and -7 becomes
         // -10.
-        _args[2] = (int)(_args[2] * 1.5f);
-        _args[3] = (int)(_args[3] * 1.5f);
+        _args[2] = (int)(_args[2] * Script.DEFAULT_RATIO);
+        _args[3] = (int)(_args[3] * Script.DEFAULT_RATIO);
         return new Order_MoveStand(_args);
     }
 

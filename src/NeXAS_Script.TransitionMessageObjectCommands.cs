@@ -707,14 +707,14 @@ public partial class NeXAS_Script
     }
 
     /// <summary>
-    /// Coordinates are scaled by a fixed 1.5 before the order is built, and the float-to-int cast
+    /// Coordinates are scaled by Script.DEFAULT_RATIO (1.5) before the order is built, and the float-to-int cast
     /// truncates toward zero. For example, 101 becomes 151 (from 151.5) and -101 becomes -151. The
     /// _args values are not scaled.
     /// </summary>
     public static INeXAS_Script SetObjectS(int _objectID, string _imageName, int _pos_x, int _pos_y, params int[] _args)
     {
-        _pos_x = (int)(_pos_x * 1.5f);
-        _pos_y = (int)(_pos_y * 1.5f);
+        _pos_x = (int)(_pos_x * Script.DEFAULT_RATIO);
+        _pos_y = (int)(_pos_y * Script.DEFAULT_RATIO);
         return new NeXAS_Script.Order_SetObject(_objectID, _imageName, _pos_x, _pos_y, _args);
     }
 
@@ -724,7 +724,7 @@ public partial class NeXAS_Script
 
     /// <summary>
     /// Positions are scaled by Script.DEFAULT_RATIO and truncated toward zero before the order is
-    /// built. Unlike SetObjectS, this does not use 1.5.
+    /// built, as in SetObjectS.
     /// </summary>
     public static INeXAS_Script SetAnimeObject(int _objectID, string _animName, int _indexNo, int _pos_x, int _pos_y, params int[] _args)
     {

@@ -51,11 +51,11 @@ public partial class NeXAS_Script {
 	/// Divides by 1.5 with truncation toward zero: 100 becomes 66, and -100 becomes -66.
 	/// </summary>
 	public static int GetScrollXS() {
-		return (int)(NeXAS_VisualManager.CurrentDisplayData.EffectScrollX / 1.5f);
+		return (int)(NeXAS_VisualManager.CurrentDisplayData.EffectScrollX / Script.DEFAULT_RATIO);
 	}
 	
 	public static int GetScrollYS() {
-		return (int)(NeXAS_VisualManager.CurrentDisplayData.EffectScrollY / 1.5f);
+		return (int)(NeXAS_VisualManager.CurrentDisplayData.EffectScrollY / Script.DEFAULT_RATIO);
 	}
 	
 	public static int GetStandMoveX(int pos) {
@@ -453,7 +453,7 @@ public partial class NeXAS_Script {
 	/// truncate. The default 3 becomes 5 here, where truncation would give 4.
 	/// </summary>
 	public static INeXAS_Script ActBuru(int pos, int wait = 0, int speed = 20, int dx = 3) {
-		dx = (int)(dx * 1.5f + 0.5f);
+		dx = (int)(dx * Script.DEFAULT_RATIO + 0.5f);
 		return new Order_SetActionBuru(pos, wait, speed, dx);
 	}
 	
@@ -490,20 +490,20 @@ public partial class NeXAS_Script {
 	/// such as 3 becomes 4.
 	/// </summary>
 	public static INeXAS_Script ActPyon(int pos, int wait = 0, int speed = 40, int dx = 0, int dy = 10, int zm = -1) {
-		dx = (int)(dx * 1.5f);
-		dy = (int)(dy * 1.5f);
+		dx = (int)(dx * Script.DEFAULT_RATIO);
+		dy = (int)(dy * Script.DEFAULT_RATIO);
 		return new Order_ActPyon(pos, wait, speed, dx, dy, zm);
 	}
 	
 	public static INeXAS_Script ActPyonDel(int pos, int wait = 1, int speed = 20, int dx = 0, int dy = 15, int zm = -1) {
-		dx = (int)(dx * 1.5f);
-		dy = (int)(dy * 1.5f);
+		dx = (int)(dx * Script.DEFAULT_RATIO);
+		dy = (int)(dy * Script.DEFAULT_RATIO);
 		return new Order_ActPyonDel(pos, wait, speed, dx, dy, zm);
 	}
 	
 	public static INeXAS_Script ActJump(int pos, int wait = 0, int speed = 50, int dx = 0, int dy = 15, int zm = -1) {
-		dx = (int)(dx * 1.5f);
-		dy = (int)(dy * 1.5f);
+		dx = (int)(dx * Script.DEFAULT_RATIO);
+		dy = (int)(dy * Script.DEFAULT_RATIO);
 		return new Order_ActJump(pos, wait, speed, dx, dy, zm);
 	}
 	
@@ -512,7 +512,7 @@ public partial class NeXAS_Script {
 	/// element order is the argument layout read by Order_ShakeStand and must be kept.
 	/// </summary>
 	public static INeXAS_Script ActEsyaku(int pos, int wait = 0, int speed = 50, int dy = 10) {
-		dy = (int)(dy * 1.5f);
+		dy = (int)(dy * Script.DEFAULT_RATIO);
 		return new Order_ShakeStand(new int[]
 		{
 			pos,
@@ -526,8 +526,8 @@ public partial class NeXAS_Script {
 	}
 	
 	public static INeXAS_Script ActDashStd(int pos, int wait = 0, int speed = 50, int dx = 0, int dy = 0, int zm = -1) {
-		dx = (int)(dx * 1.5f);
-		dy = (int)(dy * 1.5f);
+		dx = (int)(dx * Script.DEFAULT_RATIO);
+		dy = (int)(dy * Script.DEFAULT_RATIO);
 		return new Order_ActDashStd(pos, wait, speed, dx, dy, zm);
 	}
 	
@@ -539,32 +539,32 @@ public partial class NeXAS_Script {
 	}
 	
 	public static INeXAS_Script ActSitStd(int pos, int wait = 0, int speed = 50, int dy = 50) {
-		dy = (int)(dy * 1.5f);
+		dy = (int)(dy * Script.DEFAULT_RATIO);
 		return new Order_ActSitStd(pos, wait, speed, dy);
 	}
 	
 	public static INeXAS_Script ActStandup(int pos, int wait = 0, int speed = 100, int dy = 100) {
-		dy = (int)(dy * 1.5f);
+		dy = (int)(dy * Script.DEFAULT_RATIO);
 		return new Order_ActStandup(pos, wait, speed, dy);
 	}
 	
 	public static INeXAS_Script ActStandupScroll(int pos, int wait = 0, int speed = 100, int dy = 100) {
-		dy = (int)(dy * 1.5f);
+		dy = (int)(dy * Script.DEFAULT_RATIO);
 		return new Order_ActStandupScroll(pos, wait, speed, dy);
 	}
 	
 	public static INeXAS_Script ActStandupDel(int pos, int wait = 1, int speed = 100, int dy = 100) {
-		dy = (int)(dy * 1.5f);
+		dy = (int)(dy * Script.DEFAULT_RATIO);
 		return new Order_ActStandupDel(pos, wait, speed, dy);
 	}
 	
 	public static INeXAS_Script ActTsun(int pos, int wait = 0, int speed = 50, int dx = 30) {
-		dx = (int)(dx * 1.5f);
+		dx = (int)(dx * Script.DEFAULT_RATIO);
 		return new Order_ActTsun(pos, wait, speed, dx);
 	}
 	
 	public static INeXAS_Script ActFuru(int pos, int wait = 0, int speed = 100, int dx = 8) {
-		dx = (int)(dx * 1.5f);
+		dx = (int)(dx * Script.DEFAULT_RATIO);
 		return new Order_ActFuru(pos, wait, speed, dx);
 	}
 	
