@@ -23,7 +23,7 @@ public partial class NeXAS_Script
     {
         // Defaults apply to any argument not given; arguments past the third are ignored.
         int _position = 107;
-        int _time = (int)Aonatsu_Enum.MOVE_STOP;
+        int _time = Aonatsu_Enum.MOVE_STOP;
         int _task_flg = 20; //該当コードが無いので適当な値
 
         for (int i = 0; i < _args.Length; i++)
@@ -640,7 +640,7 @@ public partial class NeXAS_Script
         int no              = -1;
         // Defaults cover any trailing argument left out; attr defaults to 100, like the zoom
         // values.
-        int filter_no       = (int)Aonatsu_Enum.FILTER_NORMAL;
+        int filter_no       = Aonatsu_Enum.FILTER_NORMAL;
         int zoom_x          = 100;
         int zoom_y          = 100;
         int attr            = 100;
