@@ -27,10 +27,10 @@ public partial class NeXAS_Script
             int vX = 0;
             int vY = 0;
             int vZoom = 100;
-            int ret = 0;
-            int t3 = 100;
-            int t4 = 100;
-            int t5 = 100;
+            int filter = 0;
+            int alpha = 100;
+            int time = 100;
+            int wait = 100;
 
             // The loop only reads as many values as were passed, so a short argument list never
             // indexes past its end. Values after _args[7] fall to no case and are ignored.
@@ -56,23 +56,23 @@ public partial class NeXAS_Script
                     // _args[4] to _args[7] are only forwarded to SV. If they are missing, SV gets
                     // 0, 100, 100, 100 in those places.
                     case 4:
-                        ret = _args[i];
+                        filter = _args[i];
                         break;
                     case 5:
-                        t3 = _args[i];
+                        alpha = _args[i];
                         break;
                     case 6:
-                        t4 = _args[i];
+                        time = _args[i];
                         break;
                     case 7:
-                        t5 = _args[i];
+                        wait = _args[i];
                         break;
                 }
             }
 
             // SV is awaited, so the zoom and scroll below start only after it has finished. They
             // also start before the visual number is read.
-            yield return StartCoroutine(SV(new int[] { _index, ret, t3, t4, t5 }));
+            yield return StartCoroutine(SV(new int[] { _index, filter, alpha, time, wait }));
 
             // ZoomVisualZS and ScrollMemoryZS run alongside the rest of this method rather than
             // being awaited. The sound and light setup below starts while they are still in
