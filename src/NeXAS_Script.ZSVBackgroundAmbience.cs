@@ -27,7 +27,7 @@ public partial class NeXAS_Script
             int vX = 0;
             int vY = 0;
             int vZoom = 100;
-            int filter = 0;
+            int filter = Aonatsu_Enum.FILTER_NORMAL;
             int alpha = 100;
             int time = 100;
             int wait = 100;
