@@ -15,7 +15,7 @@ public partial class NeXAS_Script {
   {
     // Fade-play elements are ordered time, end, start, pan, speed, then the last slot. The channel
     // number travels separately.
-    return (INeXAS_Script) new NeXAS_Script.Order_SEFadePlay(no, "Bell02#", new int[6]
+    return new NeXAS_Script.Order_SEFadePlay(no, "Bell02#", new int[6]
     {
       time,
       end,
@@ -31,7 +31,7 @@ public partial class NeXAS_Script {
   /// </summary>
   public static INeXAS_Script SE_YUI_TEL(int no = 0, int time = 50, int end = 100, int start = 0, int pan = 0, int speed = 100, int loop = 0)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEFadePlay(no, "Tel16#", new int[6]
+    return new NeXAS_Script.Order_SEFadePlay(no, "Tel16#", new int[6]
     {
       time,
       end,
@@ -44,7 +44,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SE_YUI_TEL_(int no = 0, int time = 50, int end = 100, int start = 0, int pan = 0, int speed = 100)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEFadePlay(no, "Tel16#", new int[6]
+    return new NeXAS_Script.Order_SEFadePlay(no, "Tel16#", new int[6]
     {
       time,
       end,
@@ -58,7 +58,7 @@ public partial class NeXAS_Script {
   public static INeXAS_Script SE_YUI_MAIL(int vol = 100, int pan = 0, int speed = 100, int wait = 0)
   {
     // One-shot elements are ordered vol, pan, speed, wait.
-    return (INeXAS_Script) new NeXAS_Script.Order_SEPlay("Chime15", new int[4]
+    return new NeXAS_Script.Order_SEPlay("Chime15", new int[4]
     {
       vol,
       pan,
@@ -69,7 +69,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SE_YUI_MAIL_(int vol = 100, int pan = 0, int speed = 100)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEPlay("Chime15", new int[4]
+    return new NeXAS_Script.Order_SEPlay("Chime15", new int[4]
     {
       vol,
       pan,
@@ -80,7 +80,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SE_YUI_SMPCLICK(int vol = 100, int pan = 0, int speed = 100, int wait = 0)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEPlay("Button01", new int[4]
+    return new NeXAS_Script.Order_SEPlay("Button01", new int[4]
     {
       vol,
       pan,
@@ -91,7 +91,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SE_YUI_SMPCLICK_(int vol = 100, int pan = 0, int speed = 100)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEPlay("Button01", new int[4]
+    return new NeXAS_Script.Order_SEPlay("Button01", new int[4]
     {
       vol,
       pan,
@@ -102,7 +102,7 @@ public partial class NeXAS_Script {
 
  public static INeXAS_Script SE_YUI_SMPARAM(int no = 0, int time = 50, int end = 100, int start = 0, int pan = 0, int speed = 100, int loop = 0)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEFadePlay(no, "Bell02#", new int[6]
+    return new NeXAS_Script.Order_SEFadePlay(no, "Bell02#", new int[6]
     {
       time,
       end,
@@ -115,7 +115,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SE_YUI_SMPARAM_(int no = 0, int time = 50, int end = 100, int start = 0, int pan = 0, int speed = 100)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEFadePlay(no, "Bell02#", new int[6]
+    return new NeXAS_Script.Order_SEFadePlay(no, "Bell02#", new int[6]
     {
       time,
       end,
@@ -128,7 +128,7 @@ public partial class NeXAS_Script {
 
    public static INeXAS_Script SE_KOTONE_TEL(int no = 0, int time = 50, int end = 100, int start = 0, int pan = 0, int speed = 100, int loop = 0)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEFadePlay(no, "Tel16#", new int[6]
+    return new NeXAS_Script.Order_SEFadePlay(no, "Tel16#", new int[6]
     {
       time,
       end,
@@ -141,7 +141,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SE_KOTONE_TEL_(int no = 0, int time = 50, int end = 100, int start = 0, int pan = 0, int speed = 100)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEFadePlay(no, "Tel16#", new int[6]
+    return new NeXAS_Script.Order_SEFadePlay(no, "Tel16#", new int[6]
     {
       time,
       end,
@@ -154,7 +154,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SE_KOTONE_MAIL(int vol = 100, int pan = 0, int speed = 100, int wait = 0)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEPlay("Chime15", new int[4]
+    return new NeXAS_Script.Order_SEPlay("Chime15", new int[4]
     {
       vol,
       pan,
@@ -165,7 +165,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SE_KOTONE_MAIL_(int vol = 100, int pan = 0, int speed = 100)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEPlay("Chime15", new int[4]
+    return new NeXAS_Script.Order_SEPlay("Chime15", new int[4]
     {
       vol,
       pan,
@@ -176,7 +176,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SE_KOTONE_SMPCLICK(int vol = 100, int pan = 0, int speed = 100, int wait = 0)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEPlay("Button01", new int[4]
+    return new NeXAS_Script.Order_SEPlay("Button01", new int[4]
     {
       vol,
       pan,
@@ -187,7 +187,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SE_KOTONE_SMPCLICK_(int vol = 100, int pan = 0, int speed = 100)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEPlay("Button01", new int[4]
+    return new NeXAS_Script.Order_SEPlay("Button01", new int[4]
     {
       vol,
       pan,
@@ -198,7 +198,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SE_KOTONE_SMPARAM(int no = 0, int time = 50, int end = 100, int start = 0, int pan = 0, int speed = 100, int loop = 0)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEFadePlay(no, "Bell02#", new int[6]
+    return new NeXAS_Script.Order_SEFadePlay(no, "Bell02#", new int[6]
     {
       time,
       end,
@@ -211,7 +211,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SE_KOTONE_SMPARAM_(int no = 0, int time = 50, int end = 100, int start = 0, int pan = 0, int speed = 100)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEFadePlay(no, "Bell02#", new int[6]
+    return new NeXAS_Script.Order_SEFadePlay(no, "Bell02#", new int[6]
     {
       time,
       end,
@@ -224,7 +224,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SE_CHIHIRO_TEL(int no = 0, int time = 50, int end = 100, int start = 0, int pan = 0, int speed = 100, int loop = 0)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEFadePlay(no, "Tel16#", new int[6]
+    return new NeXAS_Script.Order_SEFadePlay(no, "Tel16#", new int[6]
     {
       time,
       end,
@@ -237,7 +237,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SE_CHIHIRO_TEL_(int no = 0, int time = 50, int end = 100, int start = 0, int pan = 0, int speed = 100)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEFadePlay(no, "Tel16#", new int[6]
+    return new NeXAS_Script.Order_SEFadePlay(no, "Tel16#", new int[6]
     {
       time,
       end,
@@ -250,7 +250,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SE_CHIHIRO_MAIL(int vol = 100, int pan = 0, int speed = 100, int wait = 0)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEPlay("Chime15", new int[4]
+    return new NeXAS_Script.Order_SEPlay("Chime15", new int[4]
     {
       vol,
       pan,
@@ -261,7 +261,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SE_CHIHIRO_MAIL_(int vol = 100, int pan = 0, int speed = 100)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEPlay("Chime15", new int[4]
+    return new NeXAS_Script.Order_SEPlay("Chime15", new int[4]
     {
       vol,
       pan,
@@ -272,7 +272,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SE_CHIHIRO_SMPCLICK(int vol = 100, int pan = 0, int speed = 100, int wait = 0)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEPlay("Button01", new int[4]
+    return new NeXAS_Script.Order_SEPlay("Button01", new int[4]
     {
       vol,
       pan,
@@ -283,7 +283,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SE_CHIHIRO_SMPCLICK_(int vol = 100, int pan = 0, int speed = 100)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEPlay("Button01", new int[4]
+    return new NeXAS_Script.Order_SEPlay("Button01", new int[4]
     {
       vol,
       pan,
@@ -294,7 +294,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SE_CHIHIRO_SMPARAM(int no = 0, int time = 50, int end = 100, int start = 0, int pan = 0, int speed = 100, int loop = 0)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEFadePlay(no, "Bell02#", new int[6]
+    return new NeXAS_Script.Order_SEFadePlay(no, "Bell02#", new int[6]
     {
       time,
       end,
@@ -307,7 +307,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SE_CHIHIRO_SMPARAM_(int no = 0, int time = 50, int end = 100, int start = 0, int pan = 0, int speed = 100)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEFadePlay(no, "Bell02#", new int[6]
+    return new NeXAS_Script.Order_SEFadePlay(no, "Bell02#", new int[6]
     {
       time,
       end,
@@ -320,7 +320,7 @@ public partial class NeXAS_Script {
 
    public static INeXAS_Script SE_JYOSEITO1_TEL(int no = 0, int time = 50, int end = 100, int start = 0, int pan = 0, int speed = 100, int loop = 0)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEFadePlay(no, "Tel16#", new int[6]
+    return new NeXAS_Script.Order_SEFadePlay(no, "Tel16#", new int[6]
     {
       time,
       end,
@@ -333,7 +333,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SE_JYOSEITO1_TEL_(int no = 0, int time = 50, int end = 100, int start = 0, int pan = 0, int speed = 100)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEFadePlay(no, "Tel16#", new int[6]
+    return new NeXAS_Script.Order_SEFadePlay(no, "Tel16#", new int[6]
     {
       time,
       end,
@@ -346,7 +346,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SE_JYOSEITO1_MAIL(int vol = 100, int pan = 0, int speed = 100, int wait = 0)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEPlay("Chime15", new int[4]
+    return new NeXAS_Script.Order_SEPlay("Chime15", new int[4]
     {
       vol,
       pan,
@@ -357,7 +357,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SE_JYOSEITO1_MAIL_(int vol = 100, int pan = 0, int speed = 100)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEPlay("Chime15", new int[4]
+    return new NeXAS_Script.Order_SEPlay("Chime15", new int[4]
     {
       vol,
       pan,
@@ -368,7 +368,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SE_JYOSEITO1_SMPCLICK(int vol = 100, int pan = 0, int speed = 100, int wait = 0)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEPlay("Button01", new int[4]
+    return new NeXAS_Script.Order_SEPlay("Button01", new int[4]
     {
       vol,
       pan,
@@ -379,7 +379,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SE_JYOSEITO1_SMPCLICK_(int vol = 100, int pan = 0, int speed = 100)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEPlay("Button01", new int[4]
+    return new NeXAS_Script.Order_SEPlay("Button01", new int[4]
     {
       vol,
       pan,
@@ -390,7 +390,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SE_JYOSEITO1_SMPARAM(int no = 0, int time = 50, int end = 100, int start = 0, int pan = 0, int speed = 100, int loop = 0)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEFadePlay(no, "Bell02#", new int[6]
+    return new NeXAS_Script.Order_SEFadePlay(no, "Bell02#", new int[6]
     {
       time,
       end,
@@ -403,7 +403,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SE_JYOSEITO1_SMPARAM_(int no = 0, int time = 50, int end = 100, int start = 0, int pan = 0, int speed = 100)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEFadePlay(no, "Bell02#", new int[6]
+    return new NeXAS_Script.Order_SEFadePlay(no, "Bell02#", new int[6]
     {
       time,
       end,
@@ -416,7 +416,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SEPlay(string _fileName, params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEPlay(_fileName, _args);
+    return new NeXAS_Script.Order_SEPlay(_fileName, _args);
   }
 
   /// <summary>
@@ -425,17 +425,17 @@ public partial class NeXAS_Script {
   /// </summary>
   public static INeXAS_Script SENoChangeBG()
   {
-	return (INeXAS_Script)new NeXAS_Script.Order_SetFlg(Aonatsu_Enum.FLG_SE_NOSTOP,1);
+	return new NeXAS_Script.Order_SetFlg(Aonatsu_Enum.FLG_SE_NOSTOP,1);
   }
 
   public static INeXAS_Script SEChangeBG()
   {
-	return (INeXAS_Script)new NeXAS_Script.Order_SetFlg(Aonatsu_Enum.FLG_SE_NOSTOP,0);
+	return new NeXAS_Script.Order_SetFlg(Aonatsu_Enum.FLG_SE_NOSTOP,0);
   }
 
   public static INeXAS_Script SEFadeBG(int tm, int vol = 0)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEFadeBG(tm, vol);
+    return new NeXAS_Script.Order_SEFadeBG(tm, vol);
   }
 
   /// <summary>
@@ -443,7 +443,7 @@ public partial class NeXAS_Script {
   /// </summary>
   public static INeXAS_Script SP(string file, int vol = 100)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEPlay(file, new int[1]
+    return new NeXAS_Script.Order_SEPlay(file, new int[1]
     {
       vol
     });
@@ -454,7 +454,7 @@ public partial class NeXAS_Script {
   /// </summary>
   public static INeXAS_Script SP_(string file, int vol = 100)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEPlay(file, new int[4]
+    return new NeXAS_Script.Order_SEPlay(file, new int[4]
     {
       vol,
       0,
@@ -465,7 +465,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SEFadePlay(int _channelNo, string _fileName, params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEFadePlay(_channelNo, _fileName, _args);
+    return new NeXAS_Script.Order_SEFadePlay(_channelNo, _fileName, _args);
   }
 
   /// <summary>
@@ -474,19 +474,19 @@ public partial class NeXAS_Script {
   /// </summary>
   public static INeXAS_Script SFP(int _channelNo, string _fileName, params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEFadePlay(_channelNo, _fileName, _args);
+    return new NeXAS_Script.Order_SEFadePlay(_channelNo, _fileName, _args);
   }
 
   public static INeXAS_Script SEFadeOut(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEFadeOut(_args);
+    return new NeXAS_Script.Order_SEFadeOut(_args);
   }
   /// <summary>
   /// The fade time defaults to 200 when it is omitted.
   /// </summary>
   public static INeXAS_Script SEFadeOutBG(int tm = 200)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEFadeOutBG(tm);
+    return new NeXAS_Script.Order_SEFadeOutBG(tm);
   }
 
   /// <summary>
@@ -494,17 +494,17 @@ public partial class NeXAS_Script {
   /// </summary>
   public static INeXAS_Script SFO(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEFadeOut(_args);
+    return new NeXAS_Script.Order_SEFadeOut(_args);
   }
 
   public static INeXAS_Script SELoopPlay(int _channelNo, string _fileName, params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SELoopPlay(_channelNo, _fileName, _args);
+    return new NeXAS_Script.Order_SELoopPlay(_channelNo, _fileName, _args);
   }
 
   public static INeXAS_Script SEFade(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEFade(_args);
+    return new NeXAS_Script.Order_SEFade(_args);
   }
 
   /// <summary>
@@ -512,22 +512,22 @@ public partial class NeXAS_Script {
   /// </summary>
   public static INeXAS_Script SF(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEFade(_args);
+    return new NeXAS_Script.Order_SEFade(_args);
   }
 
   public static INeXAS_Script SEStop(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SEStop(_args);
+    return new NeXAS_Script.Order_SEStop(_args);
   }
   
   public static INeXAS_Script WaitSE(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_WaitSE(_args);
+    return new NeXAS_Script.Order_WaitSE(_args);
   }
 
   public static INeXAS_Script WaitSES(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_WaitSES(_args);
+    return new NeXAS_Script.Order_WaitSES(_args);
   }
   
   public static void SystemSEPlay(int _seNo)
@@ -798,7 +798,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SetAnimeBuffer(int _bufferID, string _fileName, int _unKnown)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SetAnimeBuffer(_bufferID, _fileName, _unKnown);
+    return new NeXAS_Script.Order_SetAnimeBuffer(_bufferID, _fileName, _unKnown);
   }
 
   public static void SetVisualBuffer(int _bufferID, int _cgID)
@@ -917,7 +917,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script Fade(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_Fade(_args);
+    return new NeXAS_Script.Order_Fade(_args);
   }
 
   #endregion	●function	Fade
@@ -926,7 +926,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script Flash(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_Flash(_args);
+    return new NeXAS_Script.Order_Flash(_args);
   }
 
   #endregion	●function	Flash
@@ -935,7 +935,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script FadeRGB(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_FadeRGB(_args);
+    return new NeXAS_Script.Order_FadeRGB(_args);
   }
 
   #endregion	●function	FadeRGB
@@ -944,7 +944,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script FlashRGB(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_FlashRGB(_args);
+    return new NeXAS_Script.Order_FlashRGB(_args);
   }
 
   #endregion	●function	FlashRGB
@@ -953,7 +953,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script Shake(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_Shake(_args);
+    return new NeXAS_Script.Order_Shake(_args);
   }
 
   /// <summary>
@@ -963,7 +963,7 @@ public partial class NeXAS_Script {
   public static INeXAS_Script SK(int time = 50, int shake = 8, int cycle = 1)
   {
     if (time != 0)
-      return (INeXAS_Script) new NeXAS_Script.Order_Shake(new int[4]
+      return new NeXAS_Script.Order_Shake(new int[4]
       {
         time,
         1,
@@ -971,7 +971,7 @@ public partial class NeXAS_Script {
         cycle
       });
     else
-      return (INeXAS_Script) new NeXAS_Script.Order_Shake(new int[4]
+      return new NeXAS_Script.Order_Shake(new int[4]
       {
         time,
         4097,
@@ -986,7 +986,7 @@ public partial class NeXAS_Script {
   /// </summary>
   public static INeXAS_Script SK_(int time = 50, int shake = 8, int cycle = 1)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_Shake(new int[5]
+    return new NeXAS_Script.Order_Shake(new int[5]
     {
       time,
       1,
@@ -1002,7 +1002,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script RasterX(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_RasterX(_args);
+    return new NeXAS_Script.Order_RasterX(_args);
   }
 
   #endregion	●function	RasterX
@@ -1011,7 +1011,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script RasterY(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_RasterY(_args);
+    return new NeXAS_Script.Order_RasterY(_args);
   }
 
   #endregion	●function	RasterY
@@ -1020,7 +1020,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script WaveX(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_WaveX(_args);
+    return new NeXAS_Script.Order_WaveX(_args);
   }
 
   #endregion	●function	WaveX
@@ -1029,7 +1029,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script WaveY(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_WaveY(_args);
+    return new NeXAS_Script.Order_WaveY(_args);
   }
 
   #endregion	●function	WaveY
@@ -1038,7 +1038,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script NoiseX(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_NoiseX(_args);
+    return new NeXAS_Script.Order_NoiseX(_args);
   }
 
   #endregion	●function	NoiseX
@@ -1047,7 +1047,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script NoiseY(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_NoiseY(_args);
+    return new NeXAS_Script.Order_NoiseY(_args);
   }
 
   #endregion	●function	NoiseY
@@ -1056,7 +1056,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script NoiseYObject(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_NoiseYObject(_args);
+    return new NeXAS_Script.Order_NoiseYObject(_args);
   }
 
   #endregion ●function NoiseYObject
@@ -1065,7 +1065,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script Zoom(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_Zoom(_args);
+    return new NeXAS_Script.Order_Zoom(_args);
   }
 
   #endregion	●function	Zoom
@@ -1074,7 +1074,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script Blur(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_Blur(_args);
+    return new NeXAS_Script.Order_Blur(_args);
   }
 
   #endregion	●function	Blur
@@ -1082,7 +1082,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script BlurZoom(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_BlurZoom(_args);
+    return new NeXAS_Script.Order_BlurZoom(_args);
   }
 
   #endregion	●function	BlurZoom
@@ -1091,7 +1091,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script Scroll(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_Scroll(_args);
+    return new NeXAS_Script.Order_Scroll(_args);
   }
   #endregion	●function	Scroll
 
@@ -1099,7 +1099,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script ScrollMemoryZS(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_ScrollMemoryZS(_args);
+    return new NeXAS_Script.Order_ScrollMemoryZS(_args);
   }
 
    /// <summary>
@@ -1107,7 +1107,7 @@ public partial class NeXAS_Script {
    /// </summary>
    public static INeXAS_Script ZSRMem(int time, int x, int y = 9999)
    {
-	  return (INeXAS_Script) new NeXAS_Script.Order_ScrollMemoryZS(new int[4]
+	  return new NeXAS_Script.Order_ScrollMemoryZS(new int[4]
 	  {
 		  time,
 		  x,
@@ -1117,7 +1117,7 @@ public partial class NeXAS_Script {
   }
    public static INeXAS_Script ZSRMem_(int time, int x, int y = 9999)
   {
-	  return (INeXAS_Script)new NeXAS_Script.Order_ScrollMemoryZS(new int[4]
+	  return new NeXAS_Script.Order_ScrollMemoryZS(new int[4]
 	  {
 		  time,
 		  x,
@@ -1167,7 +1167,7 @@ public partial class NeXAS_Script {
     {
       y = GetScrollY();
     }
-    return (INeXAS_Script) new NeXAS_Script.Order_Scroll(new int[4]
+    return new NeXAS_Script.Order_Scroll(new int[4]
     {
       time,
       x,
@@ -1214,7 +1214,7 @@ public partial class NeXAS_Script {
     {
       y = GetScrollY();
     }
-    return (INeXAS_Script) new NeXAS_Script.Order_Scroll(new int[4]
+    return new NeXAS_Script.Order_Scroll(new int[4]
     {
       time,
       x,
@@ -1271,7 +1271,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script Mosaic(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_Mosaic(_args);
+    return new NeXAS_Script.Order_Mosaic(_args);
   }
 
   #endregion	●function	Mosaic
@@ -1280,7 +1280,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script WaitFilter()
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_WaitFilter();
+    return new NeXAS_Script.Order_WaitFilter();
   }
 
   #endregion	●function	WaitFilter
@@ -1289,7 +1289,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script WaitShake()
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_WaitShake();
+    return new NeXAS_Script.Order_WaitShake();
   }
 
   #endregion	●function	WaitShake
@@ -1298,7 +1298,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script WaitRasterX()
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_WaitRasterX();
+    return new NeXAS_Script.Order_WaitRasterX();
   }
 
   #endregion	●function	WaitRasterX
@@ -1307,7 +1307,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script WaitRasterY()
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_WaitRasterY();
+    return new NeXAS_Script.Order_WaitRasterY();
   }
 
   #endregion	●function	WaitRasterY
@@ -1316,7 +1316,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script WaitWaveX()
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_WaitWaveX();
+    return new NeXAS_Script.Order_WaitWaveX();
   }
 
   #endregion	●function	WaitWaveX
@@ -1325,7 +1325,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script WaitWaveY()
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_WaitWaveY();
+    return new NeXAS_Script.Order_WaitWaveY();
   }
 
   #endregion	●function	WaitWaveY
@@ -1334,7 +1334,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script WaitNoiseX()
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_WaitNoiseX();
+    return new NeXAS_Script.Order_WaitNoiseX();
   }
 
   #endregion	●function	WaitNoiseX
@@ -1343,7 +1343,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script WaitNoiseY()
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_WaitNoiseY();
+    return new NeXAS_Script.Order_WaitNoiseY();
   }
 
   #endregion	●function	WaitNoiseY
@@ -1353,7 +1353,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script WaitZoom()
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_WaitZoom();
+    return new NeXAS_Script.Order_WaitZoom();
   }
 
   #endregion	●function	WaitZoom
@@ -1363,7 +1363,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script WaitBlur()
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_WaitBlur();
+    return new NeXAS_Script.Order_WaitBlur();
   }
 
   #endregion	●function	WaitBlur
@@ -1372,7 +1372,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script WaitScroll()
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_WaitScroll();
+    return new NeXAS_Script.Order_WaitScroll();
   }
 
   #endregion	●function	WaitScroll
@@ -1381,7 +1381,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script WaitMosaic()
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_WaitMosaic();
+    return new NeXAS_Script.Order_WaitMosaic();
   }
 
   #endregion	●function	WaitMosaic
@@ -1390,7 +1390,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script Pinboke(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_Pinboke(_args);
+    return new NeXAS_Script.Order_Pinboke(_args);
   }
 
   #endregion	●function	Pinboke
@@ -1399,7 +1399,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SpeedLine(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SpeedLine(_args);
+    return new NeXAS_Script.Order_SpeedLine(_args);
   }
 
   #endregion	●function	SpeedLine
@@ -1473,7 +1473,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script EventModeStart(int event_no)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_EventModeStart(event_no);
+    return new NeXAS_Script.Order_EventModeStart(event_no);
   }
 
   #endregion	●function	EventModeStart
@@ -1482,7 +1482,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script EventModeChange(int event_no)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_EventModeChange(event_no);
+    return new NeXAS_Script.Order_EventModeChange(event_no);
   }
 
   #endregion	●function	EventModeChange
@@ -1491,7 +1491,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script EventModeEnd()
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_EventModeEnd();
+    return new NeXAS_Script.Order_EventModeEnd();
   }
 
   #endregion	●function	EventModeEnd
@@ -1500,12 +1500,12 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SetFlg(int index, params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SetFlg(index, _args);
+    return new NeXAS_Script.Order_SetFlg(index, _args);
   }
 
   public static INeXAS_Script AddFlg(int index, params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_AddFlg(index, _args);
+    return new NeXAS_Script.Order_AddFlg(index, _args);
   }
 
   #endregion	●function	SetFlg
@@ -1527,7 +1527,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SetSystemFlg(int index, params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SetSystemFlg(index, _args);
+    return new NeXAS_Script.Order_SetSystemFlg(index, _args);
   }
 
   #endregion	●function	SetSystemFlg
@@ -1615,7 +1615,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SetReplayFlg(int replay_no, params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SetReplayFlg(replay_no, _args);
+    return new NeXAS_Script.Order_SetReplayFlg(replay_no, _args);
   }
 
   public int GetReplayFlg(int replay_no)
@@ -1665,7 +1665,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SetSelectMenu(int _selectNo, string _selectMsg, params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SetSelectMenu(_selectNo, _selectMsg, _args);
+    return new NeXAS_Script.Order_SetSelectMenu(_selectNo, _selectMsg, _args);
   }
   #endregion	●function	SetSelectMenu
 
@@ -1704,7 +1704,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script WaitClick()
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_WaitClick();
+    return new NeXAS_Script.Order_WaitClick();
   }
 
   public static void ExitSelectButton(int _selectBtn)
@@ -1720,7 +1720,7 @@ public partial class NeXAS_Script {
   /// </summary>
   public static INeXAS_Script OpenChatMessage(int chr = 0, int sepia = 0)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_OpenChatMessage(chr, sepia);
+    return new NeXAS_Script.Order_OpenChatMessage(chr, sepia);
   }
 
   #endregion	●function	OpenChatMessage
@@ -1730,7 +1730,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script CloseChatMessage()
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_CloseChatMessage();
+    return new NeXAS_Script.Order_CloseChatMessage();
   }
 
   #endregion	●function	CloseChatMessage
@@ -1739,7 +1739,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script ShowChat()
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_ShowChat();
+    return new NeXAS_Script.Order_ShowChat();
   }
   #endregion	●function	ShowChat
 
@@ -1747,7 +1747,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script HideChat()
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_HideChat();
+    return new NeXAS_Script.Order_HideChat();
   }
   #endregion	●function	HideChat
 
@@ -1755,7 +1755,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SetChatMessage(string msg, int chr = 0)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SetChatMessage(msg, chr);
+    return new NeXAS_Script.Order_SetChatMessage(msg, chr);
   }
 
   #endregion	●function	SetChatMessage
@@ -1764,7 +1764,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script SetChatStamp(int chr, int stamp)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SetChatStamp(chr, stamp);
+    return new NeXAS_Script.Order_SetChatStamp(chr, stamp);
   }
 
 
@@ -1774,7 +1774,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script DelChatMessage()
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_DelChatMessage();
+    return new NeXAS_Script.Order_DelChatMessage();
   }
 
   #endregion	●function	DelChatMessage
@@ -1787,7 +1787,7 @@ public partial class NeXAS_Script {
   /// </summary>
   public static INeXAS_Script SMC(int chr, int face, string name, string log, string msg = "", int wnd = 0, int se = 1, int wt = 1)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SMC(chr, face, name, log, msg, wnd, se, wt);
+    return new NeXAS_Script.Order_SMC(chr, face, name, log, msg, wnd, se, wt);
   }
 
   /// <summary>
@@ -1796,7 +1796,7 @@ public partial class NeXAS_Script {
   /// </summary>
   public static INeXAS_Script SMC_(int chr, int face, string name, string log, string msg = "", int wnd = 0, int se = 0)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_SMC(chr, face, name, log, msg, wnd, se, 0);
+    return new NeXAS_Script.Order_SMC(chr, face, name, log, msg, wnd, se, 0);
   }
   #endregion	●function	SMC
 
@@ -1804,7 +1804,7 @@ public partial class NeXAS_Script {
 
   public static INeXAS_Script FadeIn(params int[] _args)
   {
-    return (INeXAS_Script) new NeXAS_Script.Order_FadeIn(_args);
+    return new NeXAS_Script.Order_FadeIn(_args);
   }
 
   #endregion ●function FadeIn
