@@ -363,7 +363,7 @@ public class GX4_AdvTextWindow : MonoBehaviour
             // Guards the gauge fraction against division by zero.
             if (time > 0)
             {
-                GallanexUIController.SetAutoTimeGauge((float)sw.ElapsedMilliseconds / (float)time);
+                GallanexUIController.SetAutoTimeGauge((float)sw.ElapsedMilliseconds / time);
             }
             if (wait_break)
             {

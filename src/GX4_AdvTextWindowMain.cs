@@ -397,7 +397,7 @@ public class GX4_AdvTextWindowMain : MonoBehaviour
     // LastMessage must come from an earlier DispMessage or DispMessageImmediately. A null value is
     // only logged before the next line uses it.
     if (GX4_AdvTextWindowMain.LastMessage == null)
-      Debug.Log((object) "GX4_AdvTextWindowMain.LastMessage");
+      Debug.Log("GX4_AdvTextWindowMain.LastMessage");
     // The new data is merged into LastMessage. The returned cache index gives the text pointer
     // where the typing animation resumes.
     int _insertCache = GX4_AdvTextWindowMain.LastMessage.AddMessageData(ref _dataCont);
