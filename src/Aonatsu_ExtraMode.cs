@@ -1161,11 +1161,11 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 	{
 		// This is the row count plus one. With 23 groups it is 23 / 4 + 1 = 6 rows, and with 2
 		// groups it is 1.
-		int num = _CG.Length / 4 + 1;
+		int rowCount = _CG.Length / 4 + 1;
 		// This rejects any offset that would leave fewer than four rows below it. With 6 rows,
-		// offset 2 is accepted (6 - 2 = 4) and offset 3 is rejected, so the greatest offset is num
+		// offset 2 is accepted (6 - 2 = 4) and offset 3 is rejected, so the greatest offset is rowCount
 		// - 4. Offset 0 always passes, so short lists still draw.
-		if (num - _scroll < 4 && _scroll != 0)
+		if (rowCount - _scroll < 4 && _scroll != 0)
 		{
 			return;
 		}
@@ -1176,7 +1176,7 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 		// cur_Scroll_CG changes only after both guards pass. An offset that is rejected leaves the
 		// previous page and the previous slot states untouched.
 		this.cur_Scroll_CG = _scroll;
-		if (num > 4)
+		if (rowCount > 4)
 		{
 			base.StartCoroutine(this.ShowScroll(0.15f));
 		}
@@ -1185,55 +1185,55 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 			base.StartCoroutine(this.HideScroll(0.15f));
 		}
 		// The thumb length is the visible share of the rows, so 6 rows give 4 / 6 ≈ 0.67.
-		this.ScrollBar.GetChild(0).GetComponent<ScrollBarVertical>().SetButtonLength(4f / (float)num);
+		this.ScrollBar.GetChild(0).GetComponent<ScrollBarVertical>().SetButtonLength(4f / (float)rowCount);
 		// The offset is normalised to 0..1 over the scrollable range. With 6 rows, offset 1 gives
 		// 1 / 2 = 0.5 and offset 2 gives 1.0.
-		this._ScrollValue = (float)this.cur_Scroll_CG / (float)(num - 4);
-		int num2 = 0;
+		this._ScrollValue = (float)this.cur_Scroll_CG / (float)(rowCount - 4);
+		int tile = 0;
 		Transform child = this.CGMode.GetChild(1);
 		// There are more tiles than groups left from this offset. The tiles still needed are
 		// refreshed and the rest destroyed. For example, 23 groups at offset 2 leave 15 groups for
 		// 16 tiles, so one tile goes.
 		if (child.childCount > _CG.Length - this.cur_Scroll_CG * 4)
 		{
-			while (num2 < _CG.Length - this.cur_Scroll_CG * 4)
+			while (tile < _CG.Length - this.cur_Scroll_CG * 4)
 			{
-				int num3 = num2 + this.cur_Scroll_CG * 4;
-				this.SetCGPara(child.GetChild(num2).GetChild(0).GetComponent<SPMImage>(), num3, _CG[num3]);
-				num2++;
+				int cgIndex = tile + this.cur_Scroll_CG * 4;
+				this.SetCGPara(child.GetChild(tile).GetChild(0).GetComponent<SPMImage>(), cgIndex, _CG[cgIndex]);
+				tile++;
 			}
-			while (num2 < child.childCount)
+			while (tile < child.childCount)
 			{
 				// Unity's Destroy takes effect at the end of the frame. childCount therefore still
 				// includes these tiles until then.
-				UnityEngine.Object.Destroy(child.GetChild(num2).gameObject);
-				num2++;
+				UnityEngine.Object.Destroy(child.GetChild(tile).gameObject);
+				tile++;
 			}
 			return;
 		}
-		while (num2 < child.childCount)
+		while (tile < child.childCount)
 		{
-			int num3 = num2 + this.cur_Scroll_CG * 4;
-			this.SetCGPara(child.GetChild(num2).GetChild(0).GetComponent<SPMImage>(), num3, _CG[num3]);
-			num2++;
+			int cgIndex = tile + this.cur_Scroll_CG * 4;
+			this.SetCGPara(child.GetChild(tile).GetChild(0).GetComponent<SPMImage>(), cgIndex, _CG[cgIndex]);
+			tile++;
 		}
-		while (num2 < _CG.Length - this.cur_Scroll_CG * 4)
+		while (tile < _CG.Length - this.cur_Scroll_CG * 4)
 		{
 			// The grid holds at most 16 tiles (four rows of four), however many groups remain.
-			if (num2 >= 16)
+			if (tile >= 16)
 			{
 				break;
 			}
-			int num3 = num2 + this.cur_Scroll_CG * 4;
+			int cgIndex = tile + this.cur_Scroll_CG * 4;
 			GameObject gameObject = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("Prefabs/CG"));
 			gameObject.transform.SetParent(this.CGMode.GetChild(1), false);
 			// The tile grid origin is (-303, 298), with a 329 px column step and a 201 px row
 			// step. Tile 5 is column 1, row 1, which gives (26, 97).
-			int num4 = -303 + 329 * (num2 % 4);
-			int num5 = 298 - 201 * (num2 / 4);
-			gameObject.GetComponent<RectTransform>().anchoredPosition = new Vector2((float)num4, (float)num5);
-			this.SetCGPara(gameObject.transform.GetChild(0).GetComponent<SPMImage>(), num3, _CG[num3]);
-			num2++;
+			int x = -303 + 329 * (tile % 4);
+			int y = 298 - 201 * (tile / 4);
+			gameObject.GetComponent<RectTransform>().anchoredPosition = new Vector2((float)x, (float)y);
+			this.SetCGPara(gameObject.transform.GetChild(0).GetComponent<SPMImage>(), cgIndex, _CG[cgIndex]);
+			tile++;
 		}
 	}
 
@@ -1403,18 +1403,18 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 		}
 		else if (this.ReplayMode_CurPlaying[index] >= 0)
 		{
-			int num = this.ReplayMode_CurPlaying[index] + 1;
-			bool flag = false;
+			int next = this.ReplayMode_CurPlaying[index] + 1;
+			bool stepped = false;
 			// This loop runs at most once and works as a single step, with no unlock check on the
 			// extra thumbnails. Every list in ReplayMode_* therefore needs at least three names.
-			while (num < 3)
+			while (next < 3)
 			{
-				this.ReplayMode_CurPlaying[index] = num;
-				image.sprite = GallanexAssetPackageManager.LoadSprite(visual[num], NORVIRIX.SpritePackage.Thumbnail);
-				flag = true;
+				this.ReplayMode_CurPlaying[index] = next;
+				image.sprite = GallanexAssetPackageManager.LoadSprite(visual[next], NORVIRIX.SpritePackage.Thumbnail);
+				stepped = true;
 				break;
 			}
-			if (!flag)
+			if (!stepped)
 			{
 				this.ReplayMode_CurPlaying[index] = 0;
 				image.sprite = GallanexAssetPackageManager.LoadSprite(visual[0], NORVIRIX.SpritePackage.Thumbnail);
@@ -1631,10 +1631,10 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 	/// </summary>
 	private void ShowEvent(int[] _Event, int _scroll, Sprite sprite)
 	{
-		int num = _Event.Length / 2 + 1;
-		Debug.Log(num.ToString() + " " + _scroll.ToString());
+		int rowCount = _Event.Length / 2 + 1;
+		Debug.Log(rowCount.ToString() + " " + _scroll.ToString());
 		// This rejects any offset that leaves fewer than ten rows. Offset 0 always passes.
-		if (num - _scroll < 10 && _scroll != 0)
+		if (rowCount - _scroll < 10 && _scroll != 0)
 		{
 			return;
 		}
@@ -1643,7 +1643,7 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 			return;
 		}
 		this.cur_Scroll_Event = _scroll;
-		if (num > 10)
+		if (rowCount > 10)
 		{
 			base.StartCoroutine(this.ShowScroll(0.15f));
 		}
@@ -1651,56 +1651,56 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 		{
 			base.StartCoroutine(this.HideScroll(0.15f));
 		}
-		this.ScrollBar.GetChild(0).GetComponent<ScrollBarVertical>().SetButtonLength(4f / (float)num);
-		this._ScrollValue = (float)this.cur_Scroll_Event / (float)(num - 10);
-		int num2 = 0;
+		this.ScrollBar.GetChild(0).GetComponent<ScrollBarVertical>().SetButtonLength(4f / (float)rowCount);
+		this._ScrollValue = (float)this.cur_Scroll_Event / (float)(rowCount - 10);
+		int tile = 0;
 		Transform child = this.EventMode.GetChild(1);
 		// There are more rows than entries left. For example, 35 entries at offset 8 leave 19
 		// entries, so one of the 20 tiles is destroyed.
 		if (child.childCount > _Event.Length - this.cur_Scroll_Event * 2)
 		{
-			while (num2 < _Event.Length - this.cur_Scroll_Event * 2)
+			while (tile < _Event.Length - this.cur_Scroll_Event * 2)
 			{
-				int num3 = num2 + this.cur_Scroll_Event * 2;
-				child.GetChild(num2).GetChild(0).GetComponent<SPMImage>().sprite = sprite;
-				this.SetEventPara(child.GetChild(num2), _Event[num3]);
-				num2++;
+				int eventIndex = tile + this.cur_Scroll_Event * 2;
+				child.GetChild(tile).GetChild(0).GetComponent<SPMImage>().sprite = sprite;
+				this.SetEventPara(child.GetChild(tile), _Event[eventIndex]);
+				tile++;
 			}
-			while (num2 < child.childCount)
+			while (tile < child.childCount)
 			{
-				UnityEngine.Object.Destroy(child.GetChild(num2).gameObject);
-				num2++;
+				UnityEngine.Object.Destroy(child.GetChild(tile).gameObject);
+				tile++;
 			}
 			return;
 		}
-		while (num2 < child.childCount)
+		while (tile < child.childCount)
 		{
-			int num3 = num2 + this.cur_Scroll_Event * 2;
-			child.GetChild(num2).GetChild(0).GetComponent<SPMImage>().sprite = sprite;
-			this.SetEventPara(child.GetChild(num2), _Event[num3]);
-			num2++;
+			int eventIndex = tile + this.cur_Scroll_Event * 2;
+			child.GetChild(tile).GetChild(0).GetComponent<SPMImage>().sprite = sprite;
+			this.SetEventPara(child.GetChild(tile), _Event[eventIndex]);
+			tile++;
 		}
-		while (num2 < _Event.Length - this.cur_Scroll_Event * 2)
+		while (tile < _Event.Length - this.cur_Scroll_Event * 2)
 		{
 			// At most 20 entries exist at once (ten rows of two).
-			if (num2 >= 20)
+			if (tile >= 20)
 			{
 				break;
 			}
-			int num3 = num2 + this.cur_Scroll_Event * 2;
+			int eventIndex = tile + this.cur_Scroll_Event * 2;
 			GameObject gameObject = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("Prefabs/Event"));
 			gameObject.transform.SetParent(this.EventMode.GetChild(1), false);
 			// The event grid origin is (-440, 392), with a 652 px column step and an 82 px row
 			// step. Entry 3 is column 1, row 1, which gives (212, 310).
-			int num4 = -440 + 652 * (num2 % 2);
-			int num5 = 392 - 82 * (num2 / 2);
-			gameObject.GetComponent<RectTransform>().anchoredPosition = new Vector2((float)num4, (float)num5);
+			int x = -440 + 652 * (tile % 2);
+			int y = 392 - 82 * (tile / 2);
+			gameObject.GetComponent<RectTransform>().anchoredPosition = new Vector2((float)x, (float)y);
 			// The new tile is reached by index through child rather than through gameObject. This
-			// works only because SetParent appends it as the last child and num2 equals the child
+			// works only because SetParent appends it as the last child and tile equals the child
 			// count at that point.
-			child.GetChild(num2).GetChild(0).GetComponent<SPMImage>().sprite = sprite;
-			this.SetEventPara(child.GetChild(num2), _Event[num3]);
-			num2++;
+			child.GetChild(tile).GetChild(0).GetComponent<SPMImage>().sprite = sprite;
+			this.SetEventPara(child.GetChild(tile), _Event[eventIndex]);
+			tile++;
 		}
 	}
 
@@ -1828,14 +1828,14 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 	/// </summary>
 	public void ScrollAuto()
 	{
-		float num = (1080f - Input.mousePosition.y) / 1080f;
-		Debug.Log(num.ToString() + " " + this._ScrollValue.ToString());
-		if (num > this._ScrollValue)
+		float autoScroll = (1080f - Input.mousePosition.y) / 1080f;
+		Debug.Log(autoScroll.ToString() + " " + this._ScrollValue.ToString());
+		if (autoScroll > this._ScrollValue)
 		{
 			this.ScrollDown();
 			return;
 		}
-		if (num < this._ScrollValue)
+		if (autoScroll < this._ScrollValue)
 		{
 			this.ScrollUp();
 		}
@@ -1894,9 +1894,9 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 	/// </summary>
 	public void ScrollReadlTime()
 	{
-		float num = 1080f - Input.mousePosition.y;
-		float num2 = (num - this.LastScrollY) / (1000f - this._ScrollBar.Height);
-		this.sumScroll += num2;
+		float scrollY = 1080f - Input.mousePosition.y;
+		float delta = (scrollY - this.LastScrollY) / (1000f - this._ScrollBar.Height);
+		this.sumScroll += delta;
 		switch (Aonatsu_ExtraMode.Mode)
 		{
 		case 1:
@@ -1928,7 +1928,7 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 		}
 		// The baseline moves every frame, so the delta is measured per frame and not from where
 		// the drag began.
-		this.LastScrollY = num;
+		this.LastScrollY = scrollY;
 	}
 
 	/// <summary>
