@@ -1185,10 +1185,10 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 			base.StartCoroutine(this.HideScroll(0.15f));
 		}
 		// The thumb length is the visible share of the rows, so 6 rows give 4 / 6 ≈ 0.67.
-		this.ScrollBar.GetChild(0).GetComponent<ScrollBarVertical>().SetButtonLength(4f / (float)rowCount);
+		this.ScrollBar.GetChild(0).GetComponent<ScrollBarVertical>().SetButtonLength(4f / rowCount);
 		// The offset is normalised to 0..1 over the scrollable range. With 6 rows, offset 1 gives
 		// 1 / 2 = 0.5 and offset 2 gives 1.0.
-		this._ScrollValue = (float)this.cur_Scroll_CG / (float)(rowCount - 4);
+		this._ScrollValue = (float)this.cur_Scroll_CG / (rowCount - 4);
 		int tile = 0;
 		Transform child = this.CGMode.GetChild(1);
 		// There are more tiles than groups left from this offset. The tiles still needed are
@@ -1231,7 +1231,7 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 			// step. Tile 5 is column 1, row 1, which gives (26, 97).
 			int x = -303 + 329 * (tile % 4);
 			int y = 298 - 201 * (tile / 4);
-			gameObject.GetComponent<RectTransform>().anchoredPosition = new Vector2((float)x, (float)y);
+			gameObject.GetComponent<RectTransform>().anchoredPosition = new Vector2(x, y);
 			this.SetCGPara(gameObject.transform.GetChild(0).GetComponent<SPMImage>(), cgIndex, _CG[cgIndex]);
 			tile++;
 		}
@@ -1651,8 +1651,8 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 		{
 			base.StartCoroutine(this.HideScroll(0.15f));
 		}
-		this.ScrollBar.GetChild(0).GetComponent<ScrollBarVertical>().SetButtonLength(4f / (float)rowCount);
-		this._ScrollValue = (float)this.cur_Scroll_Event / (float)(rowCount - 10);
+		this.ScrollBar.GetChild(0).GetComponent<ScrollBarVertical>().SetButtonLength(4f / rowCount);
+		this._ScrollValue = (float)this.cur_Scroll_Event / (rowCount - 10);
 		int tile = 0;
 		Transform child = this.EventMode.GetChild(1);
 		// There are more rows than entries left. For example, 35 entries at offset 8 leave 19
@@ -1694,7 +1694,7 @@ public class Aonatsu_ExtraMode : MonoBehaviour
 			// step. Entry 3 is column 1, row 1, which gives (212, 310).
 			int x = -440 + 652 * (tile % 2);
 			int y = 392 - 82 * (tile / 2);
-			gameObject.GetComponent<RectTransform>().anchoredPosition = new Vector2((float)x, (float)y);
+			gameObject.GetComponent<RectTransform>().anchoredPosition = new Vector2(x, y);
 			// The new tile is reached by index through child rather than through gameObject. This
 			// works only because SetParent appends it as the last child and tile equals the child
 			// count at that point.
