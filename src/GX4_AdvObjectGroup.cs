@@ -208,15 +208,15 @@ public class GX4_AdvObjectGroup : GX4_AdvObject
 
 	private void Load()
 	{
-		// Unit is one sprite height, so num is half the strip height plus one sprite. With clipY
+		// Unit is one sprite height, so wrapUnit is half the strip height plus one sprite. With clipY
 		// 1620 and a height of 100: (810 + 100) / 100 = 9.1, giving a wrap line at -18.7 and a
 		// jump of 72.8.
-		float num = (clipY / 2f + Picture_Height) / Picture_Height;
-		if (move.y <= -num * 2f - 0.5f)
+		float wrapUnit = (clipY / 2f + Picture_Height) / Picture_Height;
+		if (move.y <= -wrapUnit * 2f - 0.5f)
 		{
-			// A jump of 8 * num is two strips of 4 * num. This leapfrogs the parent over the
+			// A jump of 8 * wrapUnit is two strips of 4 * wrapUnit. This leapfrogs the parent over the
 			// child, which sits one strip away, so the two copies keep tiling the view.
-			move.y += num * 8f;
+			move.y += wrapUnit * 8f;
 			move.x = 0f;
 			// Reroll positions after a wrap so the reappearing strip does not repeat the same
 			// pattern.
@@ -228,16 +228,16 @@ public class GX4_AdvObjectGroup : GX4_AdvObject
 		{
 			if (move.y <= 0f)
 			{
-				// The child stays one strip (4 * num) away from the parent, on whichever side
+				// The child stays one strip (4 * wrapUnit) away from the parent, on whichever side
 				// leaves room. It wraps by the same rule as the parent.
-				Child.move.y = move.y + num * 4f;
+				Child.move.y = move.y + wrapUnit * 4f;
 			}
 			else
 			{
-				Child.move.y = move.y - num * 4f;
-				if (Child.move.y <= -num * 2f - 0.5f)
+				Child.move.y = move.y - wrapUnit * 4f;
+				if (Child.move.y <= -wrapUnit * 2f - 0.5f)
 				{
-					Child.move.y += num * 8f;
+					Child.move.y += wrapUnit * 8f;
 					Child.move.x = 0f;
 				}
 			}
@@ -262,10 +262,10 @@ public class GX4_AdvObjectGroup : GX4_AdvObject
 		// Speed and angle are rolled again every frame, so motion jitters around the range's
 		// average. A speed of 360 gives 0.5 units per second. Angle 0 moves right and 90 moves
 		// down, because y is negated.
-		float num2 = Random.Range(velocity_Min, velocity_Max) / 720f;
-		float num3 = Random.Range(direction_Min, direction_Max);
-		float y = (0f - num2) * Mathf.Sin(num3 * ((float)Math.PI / 180f));
-		float x = num2 * Mathf.Cos(num3 * ((float)Math.PI / 180f));
+		float speed = Random.Range(velocity_Min, velocity_Max) / 720f;
+		float angle = Random.Range(direction_Min, direction_Max);
+		float y = (0f - speed) * Mathf.Sin(angle * ((float)Math.PI / 180f));
+		float x = speed * Mathf.Cos(angle * ((float)Math.PI / 180f));
 		move += new Vector3(x, y, 0f) * Time.deltaTime;
 	}
 
@@ -275,22 +275,22 @@ public class GX4_AdvObjectGroup : GX4_AdvObject
 		for (int i = 0; i < 50; i++)
 		{
 			// x spans the clip width plus one sprite on each side, in sprite widths. With clipX
-			// 3105 and a width of 100 that is ±16.5. y is doubled, which matches the 2 * num wrap
+			// 3105 and a width of 100 that is ±16.5. y is doubled, which matches the 2 * wrapUnit wrap
 			// line in Load.
 			float num = Random.Range(0f - clipX / 2f - Picture_Width, clipX / 2f + Picture_Width) / Picture_Width;
 			float num2 = Random.Range(0f - clipY / 2f - Picture_Height, clipY / 2f + Picture_Height) / Picture_Height * 2f;
 			// Zoom is scaled by ratio_x/ratio_y, so quad size follows the chip's share of the
 			// atlas.
-			float num3 = Random.Range(zoom_x_min, zoom_x_max) * ratio_x;
-			float num4 = Random.Range(zoom_y_min, zoom_y_max) * ratio_y;
+			float width = Random.Range(zoom_x_min, zoom_x_max) * ratio_x;
+			float height = Random.Range(zoom_y_min, zoom_y_max) * ratio_y;
 			float x = num;
 			float y = num2;
 			// Corners go top-left, top-right, bottom-right, bottom-left. GenerateIndexes relies on
 			// this order for its clockwise triangles (0,1,2) and (2,3,0).
-			meshVertices[i * 4] = new Vector3(x - 0.5f * num3, y + 0.5f * num4, 0f);
-			meshVertices[i * 4 + 1] = new Vector3(x + 0.5f * num3, y + 0.5f * num4, 0f);
-			meshVertices[i * 4 + 2] = new Vector3(x + 0.5f * num3, y - 0.5f * num4, 0f);
-			meshVertices[i * 4 + 3] = new Vector3(x - 0.5f * num3, y - 0.5f * num4, 0f);
+			meshVertices[i * 4] = new Vector3(x - 0.5f * width, y + 0.5f * height, 0f);
+			meshVertices[i * 4 + 1] = new Vector3(x + 0.5f * width, y + 0.5f * height, 0f);
+			meshVertices[i * 4 + 2] = new Vector3(x + 0.5f * width, y - 0.5f * height, 0f);
+			meshVertices[i * 4 + 3] = new Vector3(x - 0.5f * width, y - 0.5f * height, 0f);
 		}
 	}
 
@@ -471,17 +471,17 @@ public class GX4_AdvObjectGroup : GX4_AdvObject
 	/// </summary>
 	internal static void SetAtlas(GX4_AdvObjectAtlas atlas, int[] animNo, int[] curNo, out float ratio_x, out float ratio_y)
 	{
-		int num = atlas.AnimDatas.Length;
+		int animCount = atlas.AnimDatas.Length;
 		for (int i = 0; i < 50; i++)
 		{
 			// Random.Range with ints excludes the maximum, so every index stays inside AnimDatas
 			// and patData.
-			animNo[i] = Random.Range(0, num);
+			animNo[i] = Random.Range(0, animCount);
 		}
 		for (int j = 0; j < 50; j++)
 		{
-			int num2 = atlas.AnimDatas[animNo[j]].patData.Length;
-			curNo[j] = Random.Range(0, num2);
+			int patCount = atlas.AnimDatas[animNo[j]].patData.Length;
+			curNo[j] = Random.Range(0, patCount);
 		}
 		UpdateRatio(atlas, out ratio_x, out ratio_y);
 	}
@@ -534,10 +534,10 @@ public class GX4_AdvObjectGroup : GX4_AdvObject
 			return 0u;
 		}
 		// Scales a value from 0 to 1 across the uint range.
-		uint num = (uint)(UnityEngine.Random.value * 4.2949673E+09f);
-		IEnumerator enumerator = MakeTask(_task, num);
+		uint hash = (uint)(UnityEngine.Random.value * 4.2949673E+09f);
+		IEnumerator enumerator = MakeTask(_task, hash);
 		CurrentTask = StartCoroutine(enumerator);
-		return num;
+		return hash;
 	}
 
 	private IEnumerator MakeTask(IEnumerator _task, uint _hash)
