@@ -277,14 +277,12 @@ public class GX4_AdvObjectGroup : GX4_AdvObject
 			// x spans the clip width plus one sprite on each side, in sprite widths. With clipX
 			// 3105 and a width of 100 that is ±16.5. y is doubled, which matches the 2 * wrapUnit wrap
 			// line in Load.
-			float num = Random.Range(0f - clipX / 2f - Picture_Width, clipX / 2f + Picture_Width) / Picture_Width;
-			float num2 = Random.Range(0f - clipY / 2f - Picture_Height, clipY / 2f + Picture_Height) / Picture_Height * 2f;
+			float x = Random.Range(0f - clipX / 2f - Picture_Width, clipX / 2f + Picture_Width) / Picture_Width;
+			float y = Random.Range(0f - clipY / 2f - Picture_Height, clipY / 2f + Picture_Height) / Picture_Height * 2f;
 			// Zoom is scaled by ratio_x/ratio_y, so quad size follows the chip's share of the
 			// atlas.
 			float width = Random.Range(zoom_x_min, zoom_x_max) * ratio_x;
 			float height = Random.Range(zoom_y_min, zoom_y_max) * ratio_y;
-			float x = num;
-			float y = num2;
 			// Corners go top-left, top-right, bottom-right, bottom-left. GenerateIndexes relies on
 			// this order for its clockwise triangles (0,1,2) and (2,3,0).
 			meshVertices[i * 4] = new Vector3(x - 0.5f * width, y + 0.5f * height, 0f);
@@ -535,8 +533,7 @@ public class GX4_AdvObjectGroup : GX4_AdvObject
 		}
 		// Scales a value from 0 to 1 across the uint range.
 		uint hash = (uint)(UnityEngine.Random.value * 4.2949673E+09f);
-		IEnumerator enumerator = MakeTask(_task, hash);
-		CurrentTask = StartCoroutine(enumerator);
+		CurrentTask = StartCoroutine(MakeTask(_task, hash));
 		return hash;
 	}
 
