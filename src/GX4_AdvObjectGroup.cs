@@ -246,8 +246,8 @@ public class GX4_AdvObjectGroup : GX4_AdvObject
 		{
 			// Only atlases other than Rain get this horizontal offset, and it is based on
 			// direction_Min alone.
-			offset_x = -2f * Mathf.Cos(direction_Min * ((float)Math.PI / 180f));
-			Child.offset_x = -5f * Mathf.Cos(direction_Min * ((float)Math.PI / 180f));
+			offset_x = -2f * Mathf.Cos(direction_Min * Mathf.Deg2Rad);
+			Child.offset_x = -5f * Mathf.Cos(direction_Min * Mathf.Deg2Rad);
 		}
 	}
 
@@ -264,8 +264,8 @@ public class GX4_AdvObjectGroup : GX4_AdvObject
 		// down, because y is negated.
 		float speed = Random.Range(velocity_Min, velocity_Max) / 720f;
 		float angle = Random.Range(direction_Min, direction_Max);
-		float y = (0f - speed) * Mathf.Sin(angle * ((float)Math.PI / 180f));
-		float x = speed * Mathf.Cos(angle * ((float)Math.PI / 180f));
+		float y = (0f - speed) * Mathf.Sin(angle * Mathf.Deg2Rad);
+		float x = speed * Mathf.Cos(angle * Mathf.Deg2Rad);
 		move += new Vector3(x, y, 0f) * Time.deltaTime;
 	}
 
