@@ -412,50 +412,50 @@ public class GX4_AdvObjectGroup : GX4_AdvObject
 			return;
 		}
 		GX4_AdvObjectAtlas.PageData pageData = atlas.PageDatas[0];
-		Vector2 vector = atlas.AtlasTexOriginalSize[pageData.chipData[0].ChipImageNo];
+		Vector2 texSize = atlas.AtlasTexOriginalSize[pageData.chipData[0].ChipImageNo];
 		// Source rows count from the top while UVs count from the bottom, hence vy - Top. A rect
 		// of Left 0, Right 64 on a 256 texture gives 0.25. Inside an atlas rect of width 0.5 that
 		// becomes ratio_x 0.125.
-		Vector2[] array = new Vector2[4]
+		Vector2[] chipUvs = new Vector2[4]
 		{
-			new Vector2((float)pageData.chipData[0].ChipSrcRect.Left / vector.x, (vector.y - (float)pageData.chipData[0].ChipSrcRect.Top) / vector.y),
-			new Vector2((float)pageData.chipData[0].ChipSrcRect.Right / vector.x, (vector.y - (float)pageData.chipData[0].ChipSrcRect.Top) / vector.y),
-			new Vector2((float)pageData.chipData[0].ChipSrcRect.Right / vector.x, (vector.y - (float)pageData.chipData[0].ChipSrcRect.Bottom) / vector.y),
-			new Vector2((float)pageData.chipData[0].ChipSrcRect.Left / vector.x, (vector.y - (float)pageData.chipData[0].ChipSrcRect.Bottom) / vector.y)
+			new Vector2((float)pageData.chipData[0].ChipSrcRect.Left / texSize.x, (texSize.y - (float)pageData.chipData[0].ChipSrcRect.Top) / texSize.y),
+			new Vector2((float)pageData.chipData[0].ChipSrcRect.Right / texSize.x, (texSize.y - (float)pageData.chipData[0].ChipSrcRect.Top) / texSize.y),
+			new Vector2((float)pageData.chipData[0].ChipSrcRect.Right / texSize.x, (texSize.y - (float)pageData.chipData[0].ChipSrcRect.Bottom) / texSize.y),
+			new Vector2((float)pageData.chipData[0].ChipSrcRect.Left / texSize.x, (texSize.y - (float)pageData.chipData[0].ChipSrcRect.Bottom) / texSize.y)
 		};
 		Rect rect = atlas.AtlasRect[pageData.chipData[0].ChipImageNo];
-		Vector2[] array2 = new Vector2[4]
+		Vector2[] atlasUvs = new Vector2[4]
 		{
-			new Vector2(rect.xMin + array[0].x * rect.width, rect.yMin + array[0].y * rect.height),
-			new Vector2(rect.xMin + array[1].x * rect.width, rect.yMin + array[1].y * rect.height),
-			new Vector2(rect.xMin + array[2].x * rect.width, rect.yMin + array[2].y * rect.height),
-			new Vector2(rect.xMin + array[3].x * rect.width, rect.yMin + array[3].y * rect.height)
+			new Vector2(rect.xMin + chipUvs[0].x * rect.width, rect.yMin + chipUvs[0].y * rect.height),
+			new Vector2(rect.xMin + chipUvs[1].x * rect.width, rect.yMin + chipUvs[1].y * rect.height),
+			new Vector2(rect.xMin + chipUvs[2].x * rect.width, rect.yMin + chipUvs[2].y * rect.height),
+			new Vector2(rect.xMin + chipUvs[3].x * rect.width, rect.yMin + chipUvs[3].y * rect.height)
 		};
-		ratio_x = array2[1].x - array2[0].x;
-		ratio_y = array2[0].y - array2[3].y;
+		ratio_x = atlasUvs[1].x - atlasUvs[0].x;
+		ratio_y = atlasUvs[0].y - atlasUvs[3].y;
 	}
 
 	private static void UpdateData(GX4_AdvObjectAtlas atlas, int[] curNo, int[] animNo, Vector2[] meshUvs, int index)
 	{
 		int pageNo = atlas.AnimDatas[animNo[index]].patData[curNo[index]].PageNo;
 		GX4_AdvObjectAtlas.PageData pageData = atlas.PageDatas[pageNo];
-		Vector2 vector = atlas.AtlasTexOriginalSize[pageData.chipData[0].ChipImageNo];
-		Vector2[] array = new Vector2[4]
+		Vector2 texSize = atlas.AtlasTexOriginalSize[pageData.chipData[0].ChipImageNo];
+		Vector2[] chipUvs = new Vector2[4]
 		{
-			new Vector2((float)pageData.chipData[0].ChipSrcRect.Left / vector.x, (vector.y - (float)pageData.chipData[0].ChipSrcRect.Top) / vector.y),
-			new Vector2((float)pageData.chipData[0].ChipSrcRect.Right / vector.x, (vector.y - (float)pageData.chipData[0].ChipSrcRect.Top) / vector.y),
-			new Vector2((float)pageData.chipData[0].ChipSrcRect.Right / vector.x, (vector.y - (float)pageData.chipData[0].ChipSrcRect.Bottom) / vector.y),
-			new Vector2((float)pageData.chipData[0].ChipSrcRect.Left / vector.x, (vector.y - (float)pageData.chipData[0].ChipSrcRect.Bottom) / vector.y)
+			new Vector2((float)pageData.chipData[0].ChipSrcRect.Left / texSize.x, (texSize.y - (float)pageData.chipData[0].ChipSrcRect.Top) / texSize.y),
+			new Vector2((float)pageData.chipData[0].ChipSrcRect.Right / texSize.x, (texSize.y - (float)pageData.chipData[0].ChipSrcRect.Top) / texSize.y),
+			new Vector2((float)pageData.chipData[0].ChipSrcRect.Right / texSize.x, (texSize.y - (float)pageData.chipData[0].ChipSrcRect.Bottom) / texSize.y),
+			new Vector2((float)pageData.chipData[0].ChipSrcRect.Left / texSize.x, (texSize.y - (float)pageData.chipData[0].ChipSrcRect.Bottom) / texSize.y)
 		};
 		Rect rect = atlas.AtlasRect[pageData.chipData[0].ChipImageNo];
-		Vector2[] array2 = new Vector2[4]
+		Vector2[] atlasUvs = new Vector2[4]
 		{
-			new Vector2(rect.xMin + array[0].x * rect.width, rect.yMin + array[0].y * rect.height),
-			new Vector2(rect.xMin + array[1].x * rect.width, rect.yMin + array[1].y * rect.height),
-			new Vector2(rect.xMin + array[2].x * rect.width, rect.yMin + array[2].y * rect.height),
-			new Vector2(rect.xMin + array[3].x * rect.width, rect.yMin + array[3].y * rect.height)
+			new Vector2(rect.xMin + chipUvs[0].x * rect.width, rect.yMin + chipUvs[0].y * rect.height),
+			new Vector2(rect.xMin + chipUvs[1].x * rect.width, rect.yMin + chipUvs[1].y * rect.height),
+			new Vector2(rect.xMin + chipUvs[2].x * rect.width, rect.yMin + chipUvs[2].y * rect.height),
+			new Vector2(rect.xMin + chipUvs[3].x * rect.width, rect.yMin + chipUvs[3].y * rect.height)
 		};
-		SetSingleUV(meshUvs, index, array2);
+		SetSingleUV(meshUvs, index, atlasUvs);
 	}
 
 	public void SetAtlas(GX4_AdvObjectAtlas _atlas)
