@@ -387,7 +387,7 @@ public class GX4_AdvObjectGroup : GX4_AdvObject
 			int waitFrame = atlas.AnimDatas[animNo[i]].patData[curNo[i]].waitFrame;
 			// Each pattern lasts waitFrame + 1 frames at 60 per second, so a waitFrame of 5 lasts
 			// 0.1 s. Time past that is dropped when curTime resets to 0.
-			if (!(curTime[i] > (float)(waitFrame + 1) / 60f))
+			if (!(curTime[i] > (waitFrame + 1) / 60f))
 			{
 				continue;
 			}
@@ -418,10 +418,10 @@ public class GX4_AdvObjectGroup : GX4_AdvObject
 		// becomes ratio_x 0.125.
 		Vector2[] chipUvs = new Vector2[4]
 		{
-			new Vector2((float)pageData.chipData[0].ChipSrcRect.Left / texSize.x, (texSize.y - (float)pageData.chipData[0].ChipSrcRect.Top) / texSize.y),
-			new Vector2((float)pageData.chipData[0].ChipSrcRect.Right / texSize.x, (texSize.y - (float)pageData.chipData[0].ChipSrcRect.Top) / texSize.y),
-			new Vector2((float)pageData.chipData[0].ChipSrcRect.Right / texSize.x, (texSize.y - (float)pageData.chipData[0].ChipSrcRect.Bottom) / texSize.y),
-			new Vector2((float)pageData.chipData[0].ChipSrcRect.Left / texSize.x, (texSize.y - (float)pageData.chipData[0].ChipSrcRect.Bottom) / texSize.y)
+			new Vector2(pageData.chipData[0].ChipSrcRect.Left / texSize.x, (texSize.y - pageData.chipData[0].ChipSrcRect.Top) / texSize.y),
+			new Vector2(pageData.chipData[0].ChipSrcRect.Right / texSize.x, (texSize.y - pageData.chipData[0].ChipSrcRect.Top) / texSize.y),
+			new Vector2(pageData.chipData[0].ChipSrcRect.Right / texSize.x, (texSize.y - pageData.chipData[0].ChipSrcRect.Bottom) / texSize.y),
+			new Vector2(pageData.chipData[0].ChipSrcRect.Left / texSize.x, (texSize.y - pageData.chipData[0].ChipSrcRect.Bottom) / texSize.y)
 		};
 		Rect rect = atlas.AtlasRect[pageData.chipData[0].ChipImageNo];
 		Vector2[] atlasUvs = new Vector2[4]
@@ -442,10 +442,10 @@ public class GX4_AdvObjectGroup : GX4_AdvObject
 		Vector2 texSize = atlas.AtlasTexOriginalSize[pageData.chipData[0].ChipImageNo];
 		Vector2[] chipUvs = new Vector2[4]
 		{
-			new Vector2((float)pageData.chipData[0].ChipSrcRect.Left / texSize.x, (texSize.y - (float)pageData.chipData[0].ChipSrcRect.Top) / texSize.y),
-			new Vector2((float)pageData.chipData[0].ChipSrcRect.Right / texSize.x, (texSize.y - (float)pageData.chipData[0].ChipSrcRect.Top) / texSize.y),
-			new Vector2((float)pageData.chipData[0].ChipSrcRect.Right / texSize.x, (texSize.y - (float)pageData.chipData[0].ChipSrcRect.Bottom) / texSize.y),
-			new Vector2((float)pageData.chipData[0].ChipSrcRect.Left / texSize.x, (texSize.y - (float)pageData.chipData[0].ChipSrcRect.Bottom) / texSize.y)
+			new Vector2(pageData.chipData[0].ChipSrcRect.Left / texSize.x, (texSize.y - pageData.chipData[0].ChipSrcRect.Top) / texSize.y),
+			new Vector2(pageData.chipData[0].ChipSrcRect.Right / texSize.x, (texSize.y - pageData.chipData[0].ChipSrcRect.Top) / texSize.y),
+			new Vector2(pageData.chipData[0].ChipSrcRect.Right / texSize.x, (texSize.y - pageData.chipData[0].ChipSrcRect.Bottom) / texSize.y),
+			new Vector2(pageData.chipData[0].ChipSrcRect.Left / texSize.x, (texSize.y - pageData.chipData[0].ChipSrcRect.Bottom) / texSize.y)
 		};
 		Rect rect = atlas.AtlasRect[pageData.chipData[0].ChipImageNo];
 		Vector2[] atlasUvs = new Vector2[4]
