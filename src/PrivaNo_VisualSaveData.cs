@@ -380,10 +380,10 @@ public class PrivaNo_VisualSaveData
 	/// </summary>
 	public int SearchStandContainer_PositionID_Add(int _standPosition)
 	{
-		int num = SearchStandContainer_PositionID(_standPosition);
-		if (num != -1)
+		int index = SearchStandContainer_PositionID(_standPosition);
+		if (index != -1)
 		{
-			return num;
+			return index;
 		}
 		StandContainers.Add(new StandContainer());
 		StandContainers[StandContainers.Count - 1].Plane = NeXAS_VisualManager.Plane;
@@ -450,11 +450,11 @@ public class PrivaNo_VisualSaveData
 			}
 			return;
 		}
-		for (int num = 0; num < StandContainers.Count; num++)
+		for (int index = 0; index < StandContainers.Count; index++)
 		{
-			if (StandContainers[num].Position == _positionID && StandContainers[num].Plane == NeXAS_VisualManager.Plane)
+			if (StandContainers[index].Position == _positionID && StandContainers[index].Plane == NeXAS_VisualManager.Plane)
 			{
-				StandContainers.RemoveAt(num);
+				StandContainers.RemoveAt(index);
 				break;
 			}
 		}
@@ -467,15 +467,15 @@ public class PrivaNo_VisualSaveData
 	/// </summary>
 	public void SwapStandContainerPos(int _fromPos, int _dstPos)
 	{
-		int num = SearchStandContainer_PositionID(_dstPos);
-		int num2 = SearchStandContainer_PositionID(_fromPos);
-		if (num != -1)
+		int dstIndex = SearchStandContainer_PositionID(_dstPos);
+		int fromIndex = SearchStandContainer_PositionID(_fromPos);
+		if (dstIndex != -1)
 		{
-			StandContainers[num].Position = _fromPos;
+			StandContainers[dstIndex].Position = _fromPos;
 		}
-		if (num2 != -1)
+		if (fromIndex != -1)
 		{
-			StandContainers[num2].Position = _dstPos;
+			StandContainers[fromIndex].Position = _dstPos;
 		}
 	}
 
@@ -496,13 +496,13 @@ public class PrivaNo_VisualSaveData
 	/// </summary>
 	public int SearchObjectContainer_ObjectID_Add(int _objID)
 	{
-		int num = SearchObjectContainer_ObjectID(_objID);
-		if (num == -1)
+		int index = SearchObjectContainer_ObjectID(_objID);
+		if (index == -1)
 		{
 			ObjectContainers.Add(new ObjectContainer());
-			num = ObjectContainers.Count - 1;
+			index = ObjectContainers.Count - 1;
 		}
-		return num;
+		return index;
 	}
 
 	/// <summary>
@@ -516,16 +516,16 @@ public class PrivaNo_VisualSaveData
 			ObjectContainers.Clear();
 			return;
 		}
-		int num;
+		int index;
 		do
 		{
-			num = SearchObjectContainer_ObjectID(_objID);
-			if (num != -1)
+			index = SearchObjectContainer_ObjectID(_objID);
+			if (index != -1)
 			{
-				ObjectContainers.RemoveAt(num);
+				ObjectContainers.RemoveAt(index);
 			}
 		}
-		while (num != -1);
+		while (index != -1);
 	}
 
 	/// <summary>
