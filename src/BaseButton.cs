@@ -282,10 +282,10 @@ public class BaseButton : PostEffectsBase, IPointerEnterHandler, IPointerExitHan
 		float sy = this.PictureHeight / 1;
 
 		this.UV = new Vector2[]{
-					new Vector2 ((float)a / sx, ((float)sy - d) / sy),
-					new Vector2 ((float)a / sx, ((float)sy - (float)b) / sy),
-					new Vector2 ((float)c / sx, ((float)sy - (float)b) / sy),
-					new Vector2 ((float)c / sx, ((float)sy - d) / sy)
+					new Vector2 (a / sx, (sy - d) / sy),
+					new Vector2 (a / sx, (sy - b) / sy),
+					new Vector2 (c / sx, (sy - b) / sy),
+					new Vector2 (c / sx, (sy - d) / sy)
 			};
 		_Image.UV = UV;
 		_Image.CallUpdate();
@@ -296,10 +296,10 @@ public class BaseButton : PostEffectsBase, IPointerEnterHandler, IPointerExitHan
 		if (string.IsNullOrEmpty(SPMName))
 		{
 			this.UV = new Vector2[]{
-					new Vector2 ((float)0, ((float)0)),
-					new Vector2 ((float)0, ((float)1)),
-					new Vector2 ((float)1, ((float)1)),
-					new Vector2 ((float)1, ((float)0))
+					new Vector2 (0f, 0f),
+					new Vector2 (0f, 1f),
+					new Vector2 (1f, 1f),
+					new Vector2 (1f, 0f)
 			};
 			_Image.UV = UV;
 			_Image.CallUpdate();
@@ -352,10 +352,10 @@ public class BaseButton : PostEffectsBase, IPointerEnterHandler, IPointerExitHan
 		float sy = this.PictureHeight / spm_scale.y;
 
 		this.UV = new Vector2[]{
-					new Vector2 ((float)a / sx, ((float)sy - d) / sy),
-					new Vector2 ((float)a / sx, ((float)sy - (float)b) / sy),
-					new Vector2 ((float)c / sx, ((float)sy - (float)b) / sy),
-					new Vector2 ((float)c / sx, ((float)sy - d) / sy)
+					new Vector2 (a / sx, (sy - d) / sy),
+					new Vector2 (a / sx, (sy - b) / sy),
+					new Vector2 (c / sx, (sy - b) / sy),
+					new Vector2 (c / sx, (sy - d) / sy)
 			};
 		_Image.UV = UV;
 		_Image.CallUpdate();
