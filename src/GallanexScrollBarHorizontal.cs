@@ -112,21 +112,21 @@ public class GallanexScrollBarHorizontal : MonoBehaviour, IPointerEnterHandler, 
         // screenMult above 1 means the screen is wider than 16:9. The 1920 canvas is then
         // height-fitted and centred, so the side margin is removed: at 2560x1080 posX drops by 320
         // and multValue is 1. Otherwise multValue = 1920/width, which is 1.5 at 1280x720.
-        float screenMult = (float)Screen.width * 1080f / ((float)Screen.height * 1920f);
+        float screenMult = Screen.width * 1080f / (Screen.height * 1920f);
         float multValue = 1f;
         if (screenMult > 1f)
         {
-            posX -= ((float)Screen.width - ((float)Screen.height / 1080f) * 1920f) / 2f;
-            multValue = ((float)1920) / ((float)Screen.height / 1080f * 1920f);
+            posX -= (Screen.width - (Screen.height / 1080f) * 1920f) / 2f;
+            multValue = 1920f / (Screen.height / 1080f * 1920f);
         }
         else if (screenMult <= 1f)
         {
-            multValue = ((float)1920) / ((float)Screen.width);
+            multValue = 1920f / Screen.width;
         }
 
         // This equals (posX*multValue - start)/length, clamped to 0..1. At 1280x720, posX 640 maps
         // to canvas x 960. With start 760 and length 400 that gives 0.5.
-        float val = ((posX - (float)start / multValue) / (float)length) * multValue;
+        float val = ((posX - start / multValue) / length) * multValue;
 
         Debug.Log(Screen.width + " " + posX + " " + screenMult + " " + multValue + " " + val);
 
@@ -150,19 +150,19 @@ public class GallanexScrollBarHorizontal : MonoBehaviour, IPointerEnterHandler, 
 
     public void PressedRealTime(float posX)
     {
-        float screenMult = (float)Screen.width * 1080f / ((float)Screen.height * 1920f);
+        float screenMult = Screen.width * 1080f / (Screen.height * 1920f);
         float multValue = 1f;
         if (screenMult > 1f)
         {
-            posX -= ((float)Screen.width - ((float)Screen.height / 1080f) * 1920f) / 2f;
-            multValue = ((float)1920) / ((float)Screen.height / 1080f * 1920f);
+            posX -= (Screen.width - (Screen.height / 1080f) * 1920f) / 2f;
+            multValue = 1920f / (Screen.height / 1080f * 1920f);
         }
         else if (screenMult <= 1f)
         {
-            multValue = ((float)1920) / ((float)Screen.width);
+            multValue = 1920f / Screen.width;
         }
 
-        float val = ((posX - (float)start / multValue) / (float)length) * multValue;
+        float val = ((posX - start / multValue) / length) * multValue;
 
         if (val > 1f)
         {

@@ -92,21 +92,21 @@ public class GallanexScrollBarVertical : MonoBehaviour, IPointerEnterHandler, IP
     /// </summary>
     public void PressedRealTime(float posX)
     {
-        float screenMult = (float)Screen.width * 1080f / ((float)Screen.height * 1920f);
+        float screenMult = Screen.width * 1080f / (Screen.height * 1920f);
         float multValue = 1f;
         if (screenMult > 1f)
         {
-            posX -= ((float)Screen.width - ((float)Screen.height / 1080f) * 1920f) / 2f;
-            multValue = ((float)1920) / ((float)Screen.height / 1080f * 1920f);
+            posX -= (Screen.width - (Screen.height / 1080f) * 1920f) / 2f;
+            multValue = 1920f / (Screen.height / 1080f * 1920f);
         }
         else if (screenMult <= 1f)
         {
-            multValue = ((float)1920) / ((float)Screen.width);
+            multValue = 1920f / Screen.width;
         }
 
         Debug.Log(Screen.width + " " + posX);
 
-        float val = ((posX - (float)start / multValue) / (float)length) * multValue;
+        float val = ((posX - start / multValue) / length) * multValue;
 
         if (val > 1f)
         {
