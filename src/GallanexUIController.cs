@@ -130,17 +130,17 @@ public class GallanexUIController : MonoBehaviour
 		// Both axes are scaled by the width ratio to a 1920 reference. Mouse position starts at
 		// the bottom-left, so the trigger zone is the lower-left 330 x 420 reference area. At 1280
 		// wide that is 220 x 280 pixels.
-		float num = (float)Screen.width / 1920f;
+		float scale = (float)Screen.width / 1920f;
 		switch (this.QUICKCONFIG_STS)
 		{
 		case ENUM_QUICKCONFIG.ON:
-			if (Input.mousePosition.x > 330f * num || Input.mousePosition.y > 420f * num)
+			if (Input.mousePosition.x > 330f * scale || Input.mousePosition.y > 420f * scale)
 			{
 				this.HideQuickConfig();
 			}
 			break;
 		case ENUM_QUICKCONFIG.OFF:
-			if (Input.mousePosition.x <= 330f * num && Input.mousePosition.y <= 420f * num && Aonatsu_GameData._ConfigData.OptionQuick == Aonatsu_CnfInfo.OPTION_QUICK_STS.OPTION_QUICK_USE)
+			if (Input.mousePosition.x <= 330f * scale && Input.mousePosition.y <= 420f * scale && Aonatsu_GameData._ConfigData.OptionQuick == Aonatsu_CnfInfo.OPTION_QUICK_STS.OPTION_QUICK_USE)
 			{
 				this.ShowQuickConfig();
 			}
@@ -161,20 +161,20 @@ public class GallanexUIController : MonoBehaviour
 		else
 		{
 			// The right-edge zone is the last 40 reference pixels (x >= 1880 of 1920).
-			float num = (float)Screen.width / 1920f;
+			float scale = (float)Screen.width / 1920f;
 			switch (this.SAVEBAR_STS)
 			{
 			case ENUM_SAVEBAR.ON:
 				// The bar stays up while the mouse is at the edge or the bar is FIXED, unless the
 				// option is OFF. Otherwise it is hidden.
-				if ((Input.mousePosition.x >= 1880f * num || Aonatsu_GameData._ConfigData.SaveBar_sts != Aonatsu_CnfInfo.SAVEBAR_STS.FREE) && Aonatsu_GameData._ConfigData.OptionSavebar != Aonatsu_CnfInfo.OPTION_SAVEBAR.OPTION_SAVEBAR_OFF)
+				if ((Input.mousePosition.x >= 1880f * scale || Aonatsu_GameData._ConfigData.SaveBar_sts != Aonatsu_CnfInfo.SAVEBAR_STS.FREE) && Aonatsu_GameData._ConfigData.OptionSavebar != Aonatsu_CnfInfo.OPTION_SAVEBAR.OPTION_SAVEBAR_OFF)
 				{
 					return;
 				}
 				this.HideSaveBar();
 				break;
 			case ENUM_SAVEBAR.OFF:
-				if (Input.mousePosition.x >= 1880f * num || Aonatsu_GameData._ConfigData.SaveBar_sts == Aonatsu_CnfInfo.SAVEBAR_STS.FIXED)
+				if (Input.mousePosition.x >= 1880f * scale || Aonatsu_GameData._ConfigData.SaveBar_sts == Aonatsu_CnfInfo.SAVEBAR_STS.FIXED)
 				{
 					if (Aonatsu_GameData._ConfigData.OptionSavebar == Aonatsu_CnfInfo.OPTION_SAVEBAR.OPTION_SAVEBAR_ON)
 					{
@@ -328,10 +328,10 @@ public class GallanexUIController : MonoBehaviour
 			// Row offset 0 to 11 within the visible window; each row is 78 units lower, starting
 			// at 460. Example: last save 20 with start 17 is row 3, y = 460 - 234 = 226. When the
 			// last save lies outside the window the icon is not moved.
-			int num = lastNo - this.saveBar_start;
-			if (num >= 0 && num <= 11)
+			int row = lastNo - this.saveBar_start;
+			if (row >= 0 && row <= 11)
 			{
-				this._SaveBarNewIcon.CallInitialize(new Vector2(0f, (float)(-78 * num + 460)));
+				this._SaveBarNewIcon.CallInitialize(new Vector2(0f, (float)(-78 * row + 460)));
 			}
 		}
 	}
