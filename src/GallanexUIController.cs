@@ -130,7 +130,7 @@ public class GallanexUIController : MonoBehaviour
 		// Both axes are scaled by the width ratio to a 1920 reference. Mouse position starts at
 		// the bottom-left, so the trigger zone is the lower-left 330 x 420 reference area. At 1280
 		// wide that is 220 x 280 pixels.
-		float scale = (float)Screen.width / 1920f;
+		float scale = Screen.width / 1920f;
 		switch (this.QUICKCONFIG_STS)
 		{
 		case ENUM_QUICKCONFIG.ON:
@@ -161,7 +161,7 @@ public class GallanexUIController : MonoBehaviour
 		else
 		{
 			// The right-edge zone is the last 40 reference pixels (x >= 1880 of 1920).
-			float scale = (float)Screen.width / 1920f;
+			float scale = Screen.width / 1920f;
 			switch (this.SAVEBAR_STS)
 			{
 			case ENUM_SAVEBAR.ON:
@@ -331,7 +331,7 @@ public class GallanexUIController : MonoBehaviour
 			int row = lastNo - this.saveBar_start;
 			if (row >= 0 && row <= 11)
 			{
-				this._SaveBarNewIcon.CallInitialize(new Vector2(0f, (float)(-78 * row + 460)));
+				this._SaveBarNewIcon.CallInitialize(new Vector2(0f, -78 * row + 460));
 			}
 		}
 	}
@@ -931,7 +931,7 @@ public class GallanexUIController : MonoBehaviour
 			NeXAS_Script.SystemVoicePlay(Aonatsu_Enum.SYSTEMVOICE_SAVE, -1);
 			if (Aonatsu_SLTabBar.__NewIcon)
 			{
-				Aonatsu_SLTabBar.__NewIcon.CallInitialize(new Vector2((float)(5 + Aonatsu_SLPnlInfo.GetNewIconPage() * 105), 0f));
+				Aonatsu_SLTabBar.__NewIcon.CallInitialize(new Vector2(5 + Aonatsu_SLPnlInfo.GetNewIconPage() * 105, 0f));
 				Aonatsu_SLTabBar.__NewIcon.Alpha = 0f;
 			}
 			break;
@@ -939,7 +939,7 @@ public class GallanexUIController : MonoBehaviour
 			NeXAS_Script.SystemVoicePlay(Aonatsu_Enum.SYSTEMVOICE_LOAD, -1);
 			if (Aonatsu_SLTabBar.__NewIcon)
 			{
-				Aonatsu_SLTabBar.__NewIcon.CallInitialize(new Vector2((float)(5 + Aonatsu_SLPnlInfo.GetNewIconPage() * 105), 0f));
+				Aonatsu_SLTabBar.__NewIcon.CallInitialize(new Vector2(5 + Aonatsu_SLPnlInfo.GetNewIconPage() * 105, 0f));
 				Aonatsu_SLTabBar.__NewIcon.Alpha = 0f;
 			}
 			break;
@@ -1502,7 +1502,7 @@ public class GallanexUIController : MonoBehaviour
 		{
 			return null;
 		}
-		Rect source = new Rect(0f, 0f, (float)Screen.width, (float)Screen.height);
+		Rect source = new Rect(0f, 0f, Screen.width, Screen.height);
 		RenderTexture renderTexture = new RenderTexture((int)source.width, (int)source.height, 0);
 		camera.targetTexture = renderTexture;
 		camera.Render();
