@@ -735,7 +735,7 @@ public class Aonatsu_GameData
 	/// </summary>
 	public static float GetMessageSpeed_DispTimePerCharCulc(int disp_speed)
 	{
-		return (-((float)disp_speed / 32f) + 1f) * 0.1f;
+		return (-(disp_speed / 32f) + 1f) * 0.1f;
 	}
 
 	/// <summary>
