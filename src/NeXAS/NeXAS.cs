@@ -158,9 +158,9 @@ namespace NeXAS
             this.Amplitude = _amplitude;
             // Eight divided by _waveLength, scaled to the screen: _waveLength 4 with ScreenSize
             // 1280 gives 2560. A zero _waveLength gives infinity by float division.
-            this.WaveLength = (8.0f / (float)_waveLength) * ScreenSize;
+            this.WaveLength = (8.0f / _waveLength) * ScreenSize;
             // _wavePhaseVelocity is in sixteenths of a turn, converted to radians: 8 gives π.
-            this.PhaseVelocity = (_wavePhaseVelocity / 16.0f) * 2 * (float)Mathf.PI;
+            this.PhaseVelocity = (_wavePhaseVelocity / 16.0f) * 2 * Mathf.PI;
         }
     }
 
