@@ -283,7 +283,7 @@ namespace zalraRel
                     {
                         // A colour entry of the visual table has no file: a screen-sized picture that
                         // NeXAS_VisualManager.SetVisual fills with the entry's colour.
-                        srcTex = _data.basePictName == "" ? new Texture2D(1920, 1080) : GallanexAssetPackageManager.LoadTex(_data.basePictName, _data.Package);
+                        srcTex = _data.basePictName == "" ? new Texture2D(Script.SCREEN_WIDTH, Script.SCREEN_HEIGHT) : GallanexAssetPackageManager.LoadTex(_data.basePictName, _data.Package);
                         if (srcTex == null) { Debug.LogError(_data.basePictName + " 未找到"); };
                         this.Width = srcTex.width;
                         this.Height = srcTex.height;
