@@ -9,7 +9,7 @@ public class GrabTexture
     public Texture2D GetTexture()
     {
         Camera _camera = Camera.main;
-        Rect rect = new Rect(0, 0, 1920, 1080);
+        Rect rect = new Rect(0, 0, Script.SCREEN_WIDTH, Script.SCREEN_HEIGHT);
         RenderTexture renderTexture = new RenderTexture((int)rect.width, (int)rect.height, 0);
         // レンダーターゲットの切り替え
         _camera.targetTexture = renderTexture;
@@ -34,7 +34,7 @@ public class GrabTexture
     public static RenderTexture GrabRenderTexture()
 	{
         Camera _camera = Camera.main;
-        Rect rect = new Rect(0, 0, 1920, 1080);
+        Rect rect = new Rect(0, 0, Script.SCREEN_WIDTH, Script.SCREEN_HEIGHT);
         RenderTexture renderTexture = new RenderTexture((int)rect.width, (int)rect.height, 0);
         // レンダーターゲットの切り替え
         _camera.targetTexture = renderTexture;
