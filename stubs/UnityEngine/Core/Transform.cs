@@ -29,8 +29,8 @@ namespace UnityEngine
             if (worldPositionStays)
             {
                 Vector3 ps = p != null ? p.WorldScale() : new Vector3(1f, 1f, 1f);
-                m_localRotation = p != null ? M.Mul(M.Inv(p.rotation), wr) : wr;
-                m_localScale = new Vector3(M.Div(ws.x, ps.x), M.Div(ws.y, ps.y), M.Div(ws.z, ps.z));
+                m_localRotation = p != null ? QuaternionMath.Mul(QuaternionMath.Inv(p.rotation), wr) : wr;
+                m_localScale = new Vector3(QuaternionMath.Div(ws.x, ps.x), QuaternionMath.Div(ws.y, ps.y), QuaternionMath.Div(ws.z, ps.z));
                 position = wp;
             }
             if (was != m_go.activeInHierarchy && !m_go.m_building) { if (was) Engine.Deactivate(m_go); else Engine.Activate(m_go); }
@@ -74,8 +74,8 @@ namespace UnityEngine
         }
         public Quaternion rotation
         {
-            get => m_parent != null ? M.Mul(m_parent.rotation, m_localRotation) : m_localRotation;
-            set => m_localRotation = m_parent != null ? M.Mul(M.Inv(m_parent.rotation), value) : value;
+            get => m_parent != null ? QuaternionMath.Mul(m_parent.rotation, m_localRotation) : m_localRotation;
+            set => m_localRotation = m_parent != null ? QuaternionMath.Mul(QuaternionMath.Inv(m_parent.rotation), value) : value;
         }
         public Vector3 lossyScale => WorldScale();
         internal Vector3 WorldScale()
@@ -88,7 +88,7 @@ namespace UnityEngine
         public Vector3 TransformPoint(Vector3 p)
         {
             var lp = LocalPos;
-            var v = M.Rot(m_localRotation, new Vector3(p.x * m_localScale.x, p.y * m_localScale.y, p.z * m_localScale.z));
+            var v = QuaternionMath.Rot(m_localRotation, new Vector3(p.x * m_localScale.x, p.y * m_localScale.y, p.z * m_localScale.z));
             v = new Vector3(v.x + lp.x, v.y + lp.y, v.z + lp.z);
             return m_parent != null ? m_parent.TransformPoint(v) : v;
         }
@@ -96,14 +96,14 @@ namespace UnityEngine
         {
             if (m_parent != null) p = m_parent.InverseTransformPoint(p);
             var lp = LocalPos;
-            var v = M.Rot(M.Inv(m_localRotation), new Vector3(p.x - lp.x, p.y - lp.y, p.z - lp.z));
-            return new Vector3(M.Div(v.x, m_localScale.x), M.Div(v.y, m_localScale.y), M.Div(v.z, m_localScale.z));
+            var v = QuaternionMath.Rot(QuaternionMath.Inv(m_localRotation), new Vector3(p.x - lp.x, p.y - lp.y, p.z - lp.z));
+            return new Vector3(QuaternionMath.Div(v.x, m_localScale.x), QuaternionMath.Div(v.y, m_localScale.y), QuaternionMath.Div(v.z, m_localScale.z));
         }
         public void LookAt(Vector3 worldPosition, Vector3 worldUp)
         {
             var p = position;
             var f = new Vector3(worldPosition.x - p.x, worldPosition.y - p.y, worldPosition.z - p.z);
-            if (f.x != 0f || f.y != 0f || f.z != 0f) rotation = M.LookRotation(f, worldUp);
+            if (f.x != 0f || f.y != 0f || f.z != 0f) rotation = QuaternionMath.LookRotation(f, worldUp);
         }
     }
 
@@ -166,7 +166,7 @@ namespace UnityEngine
     }
 
     // Quaternion maths for the transforms, on the structs' fields.
-    static class M
+    static class QuaternionMath
     {
         internal static float Div(float a, float b) => b == 0f ? 0f : a / b;
         internal static Quaternion Q(float x, float y, float z, float w) => new Quaternion { x = x, y = y, z = z, w = w };
