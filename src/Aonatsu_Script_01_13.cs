@@ -18,7 +18,7 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.EventModeStart(41);        //ここからイベント扱い
         // Only this call and the final black screen pass a one-element array. Every other ZSV here
         // passes four values, or five with the filter bit.
-        yield return NeXAS_Script.ZSV(new int[] {(int)Aonatsu_Enum.VISUAL_BLACK});
+        yield return NeXAS_Script.ZSV(new int[] {Aonatsu_Enum.VISUAL_BLACK});
         yield return NeXAS_Script.FI(0);
         // Not yielded, so it runs in the same advance that resumes after FI(0), before SetObject
         // is even called. It stays in effect until ShowMenu, so the whole intro overlay plays with
@@ -29,12 +29,12 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SetObject(10, "CP10三年前.png", 0, 0, new int[]{121});
         // The 0 and 100 around FADE_ALPHA are swapped in the closing FadeObject further down. Keep
         // the two calls mirrored if either range changes.
-        yield return NeXAS_Script.FadeObject(new int[]{10, 0, (int)Aonatsu_Enum.FADE_ALPHA, 100});
+        yield return NeXAS_Script.FadeObject(new int[]{10, 0, Aonatsu_Enum.FADE_ALPHA, 100});
         yield return NeXAS_Script.WT(new int[]{300});
         yield return NeXAS_Script.Fade(0, 0);
 
         //教室
-        yield return NeXAS_Script.ZSV(new int[]{(int)Aonatsu_Enum.UBG_OD_KYOSHITSU_01A, 0, 0, 100});
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.UBG_OD_KYOSHITSU_01A, 0, 0, 100});
         // GetScrollXS() is read only when the iterator gets here, after the ZSV step above has
         // been resumed, so it sees whatever scroll that background left. Example: if it returns 0,
         // the target passed is -100; if it returns 40, the target is -60.
@@ -45,7 +45,7 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.WT(new int[]{300});
         // Mirror of the opening fade for object 10: the 100 and 0 trade places. This form also
         // takes two extra trailing values, 0 and 1, that the opening call does not.
-        yield return NeXAS_Script.FadeObject(new int[]{10, 100, (int)Aonatsu_Enum.FADE_ALPHA, 0, 0, 1});
+        yield return NeXAS_Script.FadeObject(new int[]{10, 100, Aonatsu_Enum.FADE_ALPHA, 0, 0, 1});
         // Removed only after its fade-out step has been yielded. From here on, id 10 is free
         // again.
         yield return NeXAS_Script.DelObject(new int[]{10});
@@ -56,7 +56,7 @@ public class Aonatsu_Script_01_13 {
 
         // Most scenes from here on follow one order: ZSV, then DS(-1), then any ZSS_ sprite, then
         // CF. The same location alternates between its ZBG_, BG_ and UBG_ members.
-        yield return NeXAS_Script.ZSV(new int[]{(int)Aonatsu_Enum.ZBG_OD_KYOSHITSU_01A, 0, 0, 100});
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.ZBG_OD_KYOSHITSU_01A, 0, 0, 100});
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.CF(50);
         yield return NeXAS_Script.SW();
@@ -74,12 +74,10 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(7, -1, "", "夏休みに入れば、@n教室で海希を毎日見かけることもなくなる。@nその間、少しは気が紛れてくれるかもしれない。※进入暑假，我就不用每天在教室里看到海希了，或许可以暂时忘记心中的悲伤。※進入暑假，我就不用每天在教室裡看到海希了，或許可以暫時忘記心中的悲傷。");
         yield return NeXAS_Script.SM(7, -1, "", "二学期に入れば、また海希と会うことになるのだから、@nどのみち、一時的な逃避に過ぎないのだが……※只是第二学期开学后，又要和海希坐在一起上课，所以充其量也只是权宜之举……※只是第二學期開學後，又要和海希坐在一起上課，所以充其量也只是權宜之舉……");
 
-        yield return NeXAS_Script.ZSV(new int[]{(int)Aonatsu_Enum.BG_OD_KYOSHITSU_01A, 0, 0, 100});
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.BG_OD_KYOSHITSU_01A, 0, 0, 100});
         yield return NeXAS_Script.DS(-1);
-        // Slot 107 is used when one sprite is shown alone. The (int) casts are mixed with uncast
-        // uses elsewhere, and that only compiles if these members already convert to int, so
-        // adding or dropping a cast does not change the value.
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.MIKI_0801EG, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        // Slot 107 is used when one sprite is shown alone.
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.MIKI_0801EG, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
         //海希                                  MIKI_0801EG
         yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_0801EG, "海希※海希※海希", "@v00011062「うん、聴いてみたよ。@nすごくいい曲だね……」※@v00011062「嗯，那首歌我听了，是挺不错的……」※@v00011062「嗯，那首歌我聽了，是挺不錯的……」");
@@ -89,8 +87,8 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(7, -1, "", "いつものようにクラスメイトに囲まれて、@n談笑をしている海希。※海希和平常一样被同学们围在中间，和大家谈笑着。※海希和平常一樣被同學們圍在中間，和大家談笑著。");
          // 262144 is 1 << 18, a single bit OR-ed onto FILTER_SEPIA so both travel in the fifth
          // array slot. If FILTER_SEPIA already had that bit set, the OR would leave it unchanged.
-         yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.BG_MT_TSUGAKURO_02A,0,0,100,
-                (int)Aonatsu_Enum.FILTER_SEPIA | 262144 });// セピア
+         yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.BG_MT_TSUGAKURO_02A,0,0,100,
+                Aonatsu_Enum.FILTER_SEPIA | 262144 });// セピア
             // Opens this flashback block with the values 0,0. The return to the classroom uses
             // 0,100, and the two calls are a pair.
             yield return NeXAS_Script.SEFadeBG(0,0);
@@ -107,7 +105,7 @@ public class Aonatsu_Script_01_13 {
 
         // Every XSV in this chapter is closed by XCF rather than CF. It takes eight scalars
         // instead of an array.
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.UBG_OD_KYOSHITSU_01A, 0, 0, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.UBG_OD_KYOSHITSU_01A, 0, 0, 100, 0, 100, 100, 100);
         yield return NeXAS_Script.SEFadeBG(0,100);
         // This pair's middle values are -200 then +300, a net of +100. The later beach and hill
         // pairs use -200 then +200, a net of 0. Change both lines of a pair together.
@@ -127,7 +125,7 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "（本当に……何してんだ俺は……）※（真的……我到底在做什么呢……）※（真的……我到底在做什麼呢……）");
 
         // The first ZBG_ use after an XSV block goes back to the usual CF close, not XCF.
-        yield return NeXAS_Script.ZSV(new int[]{(int)Aonatsu_Enum.ZBG_OD_KYOSHITSU_01A, 0, 0, 100});
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.ZBG_OD_KYOSHITSU_01A, 0, 0, 100});
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.CF(50);
 
@@ -139,11 +137,11 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "（だからって……）※（那又怎么样……）※（那又怎麼樣……）");
         yield return NeXAS_Script.SM(7, -1, "", "俺は一歩も動けずに、@n灰色の世界でふてくされている。※我没有前进的勇气，只能在灰暗的世界里闹着情绪。※我沒有前進的勇氣，只能在灰暗的世界裡鬧著情緒。");
 
-        yield return NeXAS_Script.ZSV(new int[]{(int)Aonatsu_Enum.BG_OD_KYOSHITSU_01A, 0, 0, 100});
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.BG_OD_KYOSHITSU_01A, 0, 0, 100});
         yield return NeXAS_Script.DS(-1);
         // Same slot 107 and the same motion array as Miki's first sprite, so the two shots line
         // up.
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.MIKI_0801BS, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.MIKI_0801BS, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
         // Side-character voice numbers come from the 00900xxx range and rise in step with the
         // lines. The first argument 6 is shared by ナオ, サヤカ and the stepmother.
@@ -157,15 +155,15 @@ public class Aonatsu_Script_01_13 {
         // inside the current background without a CF.
         yield return NeXAS_Script.DS(-1);
         //千尋                                  CHIHIRO_0801KG
-        yield return NeXAS_Script.ZSS(107, (int)Aonatsu_Enum.CHIHIRO_0801KG, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.CHIHIRO_0801KG, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_0801KG, "千尋※千寻※千尋", "@v00040856「ん……そうか？@nまあ、普通じゃね？」※@v00040856「嗯……有吗？挺正常的吧？」※@v00040856「嗯……有嗎？挺正常的吧？」");
         // Swapped before the narration, so the following -1 lines need no sprite argument of their
         // own.
-        yield return NeXAS_Script.ZSS(107, (int)Aonatsu_Enum.CHIHIRO_0801KT, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.CHIHIRO_0801KT, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.SM(7, -1, "", "興味なさそうに答えつつも、@n榊はチラッとこちらに視線をよこした。※榊的回答兴致缺缺，可他同时却扫了我一眼。※榊的回答興致缺缺，可他同時卻掃了我一眼。");
 
         // The first offset here is -700, against 0 for the plain classroom shots.
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.UBG_OD_KYOSHITSU_01A, -700, 0, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.UBG_OD_KYOSHITSU_01A, -700, 0, 100, 0, 100, 100, 100);
         yield return NeXAS_Script.DS(-1);
         // Read after the XSV step has resumed. Example: if GetScrollXS() returns -700, the target
         // is -800. The leading 50 differs from the 700 used at the chapter opening.
@@ -178,7 +176,7 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(5, -1, "シュウゴ※修悟※修悟", "@v00900210「あっ、そうだ。夏休みに入ったらさ、@n音島あたりでパーッと遊ばね？」※@v00900210「啊，对了。等放暑假了，咱们去音岛好好玩一玩吧？」※@v00900210「啊，對了。等放暑假了，咱們去音島好好玩一玩吧？」");
         yield return NeXAS_Script.SM(7, -1, "", "窓の外の青空を眺めつつも、@n耳は勝手に彼らの会話を捉えてしまう。※我呆呆地眺望着窗外的蓝天，可耳朵却擅自听到了他们的对话内容。※我呆呆地眺望著窗外的藍天，可耳朵卻擅自聽到了他們的對話內容。");
 
-        yield return NeXAS_Script.ZSV(new int[]{(int)Aonatsu_Enum.BG_OD_KYOSHITSU_01A, 0, 0, 100});
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.BG_OD_KYOSHITSU_01A, 0, 0, 100});
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.CF(50);
 
@@ -207,7 +205,7 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SP("Chair01",100);//椅子
 
         yield return NeXAS_Script.SM(7, -1, "", "やがてチャイムが鳴り、@n海希を囲んでいた面々も自らの席へと戻り始める。※不久后，上课铃响了，围着海希的一众也开始陆陆续续回到自己的座位。※不久後，上課鈴響了，圍著海希的一眾也開始陸陸續續回到自己的座位。");
-        yield return NeXAS_Script.ZSV(new int[]{(int)Aonatsu_Enum.ZBG_OD_KYOSHITSU_01A, 0, 0, 100});
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.ZBG_OD_KYOSHITSU_01A, 0, 0, 100});
         // Fades out with 200 here. The later call in this classroom passes 0.
         yield return NeXAS_Script.SEFadeOutBG(200);
 
@@ -236,7 +234,7 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SFO(new int[]{0,200});
         yield return NeXAS_Script.SP("Chair01",100);//椅子
 
-        yield return NeXAS_Script.ZSV(new int[]{(int)Aonatsu_Enum.BG_OD_KYOSHITSU_01A, 0, 0, 100});
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.BG_OD_KYOSHITSU_01A, 0, 0, 100});
         // Passes 0 where the earlier call passed 200.
         yield return NeXAS_Script.SEFadeOutBG(0);
 
@@ -259,14 +257,13 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.WT(new int[]{100});
         // Uses the same FILTER_SEPIA | 262144 value as the earlier flashback. Keep the two
         // identical if this filter changes.
-        yield return NeXAS_Script.ZSV(new int[]{(int)Aonatsu_Enum.VISUAL_BLACK, 0, 0, 100,
-       (int)Aonatsu_Enum.FILTER_SEPIA | 262144 });// セピア
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.VISUAL_BLACK, 0, 0, 100,
+       Aonatsu_Enum.FILTER_SEPIA | 262144 });// セピア
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.CF(20);
         yield return NeXAS_Script.WT(new int[]{100});
 
-        // Written without (int) casts, as in several later calls. It compiles only because these
-        // members already convert to int. Slot 103 is used only with CHIHIRO sprites and 104 only
+        // Slot 103 is used only with CHIHIRO sprites and 104 only
         // with MIKI sprites throughout.
         yield return NeXAS_Script.ZSS_(103, Aonatsu_Enum.CHIHIRO_A801KG, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.ZSS_(104, Aonatsu_Enum.MIKI_A801BS, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
@@ -306,9 +303,9 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.WT(new int[]{150});
 
         //教室
-        yield return NeXAS_Script.ZSV(new int[]{(int)Aonatsu_Enum.ZBG_OD_KYOSHITSU_01A, 0, 0, 100});
+        yield return NeXAS_Script.ZSV(new int[]{Aonatsu_Enum.ZBG_OD_KYOSHITSU_01A, 0, 0, 100});
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.CHIHIRO_U801KT, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U801KT, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
         yield return NeXAS_Script.SW();
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_U801KT, "千尋※千寻※千尋", "@v00040859「及川……？」※@v00040859「及川……？」※@v00040859「及川……？」");
@@ -325,7 +322,7 @@ public class Aonatsu_Script_01_13 {
         // sound and the black screen come after it.
         yield return NeXAS_Script.WaitDay();
         yield return NeXAS_Script.SEFadeBG(0,100);
-        yield return NeXAS_Script.ZSV(new int[] { (int)Aonatsu_Enum.VISUAL_BLACK, 0,0, 100 });
+        yield return NeXAS_Script.ZSV(new int[] { Aonatsu_Enum.VISUAL_BLACK, 0,0, 100 });
         // Two steps on one line; they still run in order, DS(-1) first.
         yield return NeXAS_Script.DS(-1);	yield return NeXAS_Script.CF(0);
 
@@ -338,14 +335,14 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.WT(new int[]{130});
 
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZBG_MT_SUNAHAMA2_01A,0,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZBG_MT_SUNAHAMA2_01A,0,0,100 });
         yield return NeXAS_Script.DS(-1);
 
         // Chihiro is placed and faded in first. Miki's sprite comes after the CF and is the only
         // one here with a two-element motion array, MOVE_RIGHT and 50.
         yield return NeXAS_Script.ZSS_(103, Aonatsu_Enum.CHIHIRO_A901KG, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
-        yield return NeXAS_Script.ZSS(104, Aonatsu_Enum.MIKI_A901BS, new int[]{(int)Aonatsu_Enum.MOVE_RIGHT, 50});
+        yield return NeXAS_Script.ZSS(104, Aonatsu_Enum.MIKI_A901BS, new int[]{Aonatsu_Enum.MOVE_RIGHT, 50});
         yield return NeXAS_Script.SW();
         yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A901BS, "海希※海希※海希", "@v00011066「おはよ、榊くん」※@v00011066「早上好，榊」※@v00011066「早安，榊」");
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A901KT, "千尋※千寻※千尋", "@v00040860「ああ、おはよ。@n他の奴らは一緒じゃないのか？」※@v00040860「哦，早啊。其他人没跟你一起来吗？」※@v00040860「哦，早啊。其他人沒跟你一起來嗎？」");
@@ -359,7 +356,7 @@ public class Aonatsu_Script_01_13 {
         // The cloth sound plays before the switch to the BG_ shot. The inline comment names the
         // sound only.
         yield return NeXAS_Script.SP("Nuno02",100);//布          
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.BG_MT_SUNAHAMA2_01A,0,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.BG_MT_SUNAHAMA2_01A,0,0,100 });
         yield return NeXAS_Script.DS(-1);	yield return NeXAS_Script.CF(50);
 
         yield return NeXAS_Script.SM(7, -1, "", "不穏なものを感じつつ、@nスマホを取り出したときだ──※我满心疑虑地拿出了手机。※我滿心疑慮地拿出了手機。");
@@ -384,21 +381,21 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.CloseChatMessage();
         yield return NeXAS_Script.SM(7, -1, "", "メッセを確認すると同時に、あたしは全てを理解した。※读完信息，我顿时恍然大悟。※讀完訊息，我頓時恍然大悟。");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.UBG_MT_SUNAHAMA2_01A,0,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.UBG_MT_SUNAHAMA2_01A,0,0,100 });
         yield return NeXAS_Script.DS(-1);	
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.CHIHIRO_U901KG, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U901KG, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_U901KG, "千尋※千寻※千尋", "@v00040862「…………ちっ」※@v00040862「…………啧」※@v00040862「…………嘖」");
         yield return NeXAS_Script.SM(7, -1, "", "同じように、難しい顔をしている榊くん。※同时，榊也露出了复杂的表情。※同時，榊也露出了複雜的表情。");
         yield return NeXAS_Script.SM(7, -1, "", "彼にも同じ内容のメッセが来てるのだろう。※看来他也收到了相同的信息。※看來他也收到了相同的訊息。");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZBG_MT_SUNAHAMA2_01A,0,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZBG_MT_SUNAHAMA2_01A,0,0,100 });
         yield return NeXAS_Script.DS(-1);
 
         // Both sprites are placed before the CF so they appear together. The 104/103 pairing is
         // kept.
-        yield return NeXAS_Script.ZSS_(104, Aonatsu_Enum.MIKI_A901KN2, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
-        yield return NeXAS_Script.ZSS_(103, Aonatsu_Enum.CHIHIRO_A901KG, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(104, Aonatsu_Enum.MIKI_A901KN2, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(103, Aonatsu_Enum.CHIHIRO_A901KG, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
         yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A901KN2, "海希※海希※海希", "@v00011071「…………@t0170@hなんか、ごめんね」※@v00011071「…………@t0170@h那个，对不起」※@v00011071「…………@t0170@h那個，對不起」");
         yield return NeXAS_Script.SM(7, -1, "", "もちろん、あたしが謝る必要なんてないのに、@n無意識のうちに口にしていた。※当然，我也知道我没有必要道歉，但还是下意识地说出了口。※當然，我也知道我沒有必要道歉，但還是下意識地說出了口。");
@@ -418,7 +415,7 @@ public class Aonatsu_Script_01_13 {
 
         // The sprite is set before the music change, so the new track starts with Miki already
         // shown.
-        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.MIKI_U901KN, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.MIKI_U901KN, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.BP(Aonatsu_Enum.BGM_KOI);
         yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U901KN, "海希※海希※海希", "@v00011074（あたし……何してるんだろ……）※@v00011074（我到底在干什么啊……）※@v00011074（我到底在幹什麼啊……）");
         // Indexes 0 and 1 start the same looped name, staggered by a 15 wait. Names ending in # go
@@ -453,12 +450,12 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.WT(new int[]{15});
         yield return NeXAS_Script.SFP( 1, "Walk07#",new int[]{50,80} );
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZBG_MT_ENOSHIMAKOEN_01A,0,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZBG_MT_ENOSHIMAKOEN_01A,0,0,100 });
         // Here the sound comes back before DS(-1). In the other fade-ins of this chapter DS(-1)
         // comes after the background call.
         yield return NeXAS_Script.SEFadeBG(0,100);
         yield return NeXAS_Script.DS(-1);	
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.CHIHIRO_U901KT, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U901KT, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
         yield return NeXAS_Script.SW();
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_U901KT, "千尋※千寻※千尋", "@v00040866（うわの空って、こういうのを言うんだろうな……）※@v00040866（心不在焉说的就是这种状态吧……）※@v00040866（心不在焉說的就是這種狀態吧……）");
@@ -478,9 +475,9 @@ public class Aonatsu_Script_01_13 {
 
         // The offset of 100 on this XSV matches the 100 in the third slot of the sprite below and
         // the +100 on the scroll. Move all three together.
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.ZBG_MT_ENOSHIMAKOEN_01A, 100, 0, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.ZBG_MT_ENOSHIMAKOEN_01A, 100, 0, 100, 0, 100, 100, 100);
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.MIKI_A901KN2, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.MIKI_A901KN2, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100});
         // Example: if GetScrollXS() returns 100, the target is 200.
         yield return NeXAS_Script.ZSR(new int[]{100, NeXAS_Script.GetScrollXS() + 100});
         yield return NeXAS_Script.XCF(50);
@@ -489,16 +486,16 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(7, -1, "", "確かに、かなりかわいい。@nいつもだったら性格も明るくて、@n付き合いやすいとは思う。※她长得确实很可爱，平时性格也很开朗，相处起来很轻松。※她長得確實很可愛，平時性格也很開朗，相處起來很輕鬆。");
         yield return NeXAS_Script.SM(7, -1, "", "だけど──※但是——※但是——");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZBG_MT_ENOSHIMAKOEN_01A,0,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZBG_MT_ENOSHIMAKOEN_01A,0,0,100 });
         yield return NeXAS_Script.DS(-1);	
-        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U901KG, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U901KG, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_U901KG, "千尋※千寻※千尋", "@v00040871（周りが囃し立てるからって、その気にはなれねーな）※@v00040871（就算周围老是起哄，我也没那个意思啊）※@v00040871（就算周圍老是起鬨，我也沒那個意思啊）");
         yield return NeXAS_Script.SM(7, -1, "", "魅力的な異性、というよりは、@n妹みたいだ、という感じしかしない。※比起充满魅力的异性，向坂给我的感觉更像是妹妹。※比起充滿魅力的異性，向坂給我的感覺更像是妹妹。");
 
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_U901KT, "千尋※千寻※千尋", "@v00040872（というよりも……向坂は及川のことを……？）※@v00040872（更何况……向坂是不是喜欢及川……？）※@v00040872（更何況……向坂是不是喜歡及川……？）");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.BG_MT_ENOSHIMAKOEN_01A,0,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.BG_MT_ENOSHIMAKOEN_01A,0,0,100 });
         yield return NeXAS_Script.DS(-1);	yield return NeXAS_Script.CF(50);
 
         yield return NeXAS_Script.SM(7, -1, "", "本人は意識しているのか、いないのか。※也不知道本人有没有自觉。※也不知道本人有沒有自覺。");
@@ -506,9 +503,9 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(7, -1, "", "向坂は『及川を傷つけた』という@n罪悪感でかなりヘコんでいる。※向坂觉得自己伤害了及川，深深的罪恶感让她悔恨交加。※向坂覺得自己傷害了及川，深深的罪惡感讓她悔恨交加。");
         yield return NeXAS_Script.SM(7, -1, "", "及川は及川で、@n『向坂から完全に拒絶された』と思い込み、@nこの世の終わりみたいな顔で落ち込んでいる。※及川则以为自己被向坂彻底拒绝了，那一蹶不振的样子像是世界末日来了一样。※及川則以為自己被向坂徹底拒絕了，那一蹶不振的樣子像是世界末日來了一樣。");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZBG_MT_ENOSHIMAKOEN_01A,0,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZBG_MT_ENOSHIMAKOEN_01A,0,0,100 });
         yield return NeXAS_Script.DS(-1);	
-        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U901KN4, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U901KN4, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_U901KN4, "千尋※千寻※千尋", "@v00040873（上手くいかねーもんだな……）※@v00040873（事与愿违啊……）※@v00040873（事與願違啊……）");
         yield return NeXAS_Script.SM(7, -1, "", "互いにいがみ合っていなくても、@n心の距離が離れてしまうことはよくある。※即使没有反目成仇，心与心之间的距离也可能会越离越远。※即使沒有反目成仇，心與心之間的距離也可能會越離越遠。");
@@ -525,12 +522,12 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.DS(-1);
         // Sits where the screen is already faded and cleared, as WaitDay does at the day break.
         yield return NeXAS_Script.WaitTime();
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZBG_MT_SUNAHAMA2_02A,0,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZBG_MT_SUNAHAMA2_02A,0,0,100 });
         yield return NeXAS_Script.SEFadeBG(0,100);
         yield return NeXAS_Script.DS(-1);
 
-        yield return NeXAS_Script.ZSS_(104, Aonatsu_Enum.MIKI_A901KN2, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
-        yield return NeXAS_Script.ZSS_(103, Aonatsu_Enum.CHIHIRO_A901KT, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(104, Aonatsu_Enum.MIKI_A901KN2, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(103, Aonatsu_Enum.CHIHIRO_A901KT, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(100);
 
         yield return NeXAS_Script.SW();
@@ -539,7 +536,7 @@ public class Aonatsu_Script_01_13 {
 
         // A vertical offset of -1200 on the ZBG_ hill shot. The same call recurs later in this
         // chapter with the same values and the same scroll pair.
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.ZBG_MT_ENKEI_02A, 0, -1200, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.ZBG_MT_ENKEI_02A, 0, -1200, 100, 0, 100, 100, 100);
         yield return NeXAS_Script.ZSRRel(0, -200, 0);
         yield return NeXAS_Script.ZSRRel(133572, 200, 0);
         yield return NeXAS_Script.XCF(100);
@@ -552,10 +549,10 @@ public class Aonatsu_Script_01_13 {
 
         yield return NeXAS_Script.SM(7, -1, "", "知りたくなかったことを知ってしまい、@nさらに空しさが募っていく。※知道了一点也不想知道的事情，我顿时感觉更加空虚了。※知道了一點也不想知道的事情，我頓時感覺更加空虛了。");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZBG_MT_SUNAHAMA2_02A,0,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZBG_MT_SUNAHAMA2_02A,0,0,100 });
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(104, Aonatsu_Enum.MIKI_A901BS, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
-        yield return NeXAS_Script.ZSS_(103, Aonatsu_Enum.CHIHIRO_A901KG, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(104, Aonatsu_Enum.MIKI_A901BS, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(103, Aonatsu_Enum.CHIHIRO_A901KG, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
 
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A901KG, "千尋※千寻※千尋", "@v00040876「あー、なんだ。@n無理やりつき合わせて悪かったな」※@v00040876「啊～怎么说呢。硬是让你陪了我这么久，真不好意思」※@v00040876「啊～怎麼說呢。硬是讓你陪了我這麼久，真不好意思」");
@@ -570,18 +567,18 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A901BS, "海希※海希※海希", "@v00011080「そうだね。友だちは多い方がいいし」※@v00011080「好呀，朋友还是越多越好」※@v00011080「好呀，朋友還是越多越好」");
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A901KT3, "千尋※千寻※千尋", "@v00040879「そうだな」※@v00040879「是啊」※@v00040879「是啊」");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.UBG_MT_SUNAHAMA2_02A,0,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.UBG_MT_SUNAHAMA2_02A,0,0,100 });
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U901KT3, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U901KT3, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
         yield return NeXAS_Script.SM(7, -1, "", "そう答えた榊くんは、@nどこかホッとしたような表情だった。※榊一边应答着，一边露出了释然的表情。※榊一邊應答著，一邊露出了釋然的表情。");
         yield return NeXAS_Script.SM(7, -1, "", "そんな彼を見て、@nあたしもなぜか安心してしまう。※看到他这样，我也不知为何放下心来了。※看到他這樣，我也不知為何放下心來了。");
 
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZBG_MT_SUNAHAMA2_02A,0,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZBG_MT_SUNAHAMA2_02A,0,0,100 });
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(104, Aonatsu_Enum.MIKI_A901BS, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
-        yield return NeXAS_Script.ZSS_(103, Aonatsu_Enum.CHIHIRO_A901KT, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(104, Aonatsu_Enum.MIKI_A901BS, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(103, Aonatsu_Enum.CHIHIRO_A901KT, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
 
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A901KT, "千尋※千寻※千尋", "@v00040880「友だちっていっても、@n俺にはほとんどいねーけどな、@t0380@hCHIHIRO_A901KMははっ……」※@v00040880「不过，我基本就没什么朋友，@t0380@hCHIHIRO_A901KM哈哈……」※@v00040880「不過，我基本上就沒什麼朋友，@t0380@hCHIHIRO_A901KM哈哈……」");
@@ -594,9 +591,9 @@ public class Aonatsu_Script_01_13 {
 
         // The only background in this chapter with 200 in the fourth slot instead of 100. It is
         // followed by CF(100).
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.BBG_MT_SUNAHAMA2_02A,0,0,200 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.BBG_MT_SUNAHAMA2_02A,0,0,200 });
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.MIKI_U901KN2, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.MIKI_U901KN2, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(100);
 
         yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U901KN2, "海希※海希※海希", "@v00011082「でもあたし……@n@t0250@hMIKI_U901KN大切な友だちを、傷つけちゃった……」※@v00011082「可是我……@t0250@hMIKI_U901KN伤害了重要的朋友……」※@v00011082「可是我……@t0250@hMIKI_U901KN傷害了重要的朋友……」");
@@ -618,10 +615,10 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A901KN4, "千尋※千寻※千尋", "@v00040883「まあ……キツイよな」※@v00040883「也是……很痛苦吧」※@v00040883「也是……很痛苦吧」");
         yield return NeXAS_Script.SM(7, -1, "", "榊くんの言葉に、あたしは静かに頷いた。※我静静地点了点头。※我靜靜地點了點頭。");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZBG_MT_SUNAHAMA2_02A,0,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZBG_MT_SUNAHAMA2_02A,0,0,100 });
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(104, Aonatsu_Enum.MIKI_A901KN2, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
-        yield return NeXAS_Script.ZSS_(103, Aonatsu_Enum.CHIHIRO_A901KT, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(104, Aonatsu_Enum.MIKI_A901KN2, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(103, Aonatsu_Enum.CHIHIRO_A901KT, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
 
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A901KT, "千尋※千寻※千尋", "@v00040884「もしかしてさ、向坂はそいつのこと……@n@t0369@hCHIHIRO_A901KT3好きだったんじゃねーか？」※@v00040884「有没有一种可能……@t0369@hCHIHIRO_A901KT3你喜欢你的那位朋友？」※@v00040884「有沒有一種可能……@t0369@hCHIHIRO_A901KT3你喜歡你的那位朋友？」");
@@ -632,7 +629,7 @@ public class Aonatsu_Script_01_13 {
 
         yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A901BS, "海希※海希※海希", "@v00011088「ううん、大丈夫……。@n@t0590@hMIKI_A901KNうん、好き、だったのかも……しれない」※@v00011088「不，没关系……@t0590@hMIKI_A901KN嗯……我可能确实喜欢他」※@v00011088「不，沒關係……@t0590@hMIKI_A901KN嗯……我可能確實喜歡他」");
 
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.ZBG_MT_ENKEI_02A, 0, -1200, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.ZBG_MT_ENKEI_02A, 0, -1200, 100, 0, 100, 100, 100);
         yield return NeXAS_Script.ZSRRel(0, -200, 0);
         yield return NeXAS_Script.ZSRRel(133572, 200, 0);
         yield return NeXAS_Script.XCF(100);
@@ -643,10 +640,10 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(7, -1, "", "榊くんが今、それを気づかせてくれた。※在榊的引导下，我终于认识到了这一点。※在榊的引導下，我終於認識到了這一點。");
         yield return NeXAS_Script.SM(7, -1, "", "でも……※可是……※可是……");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZBG_MT_SUNAHAMA2_02A,0,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZBG_MT_SUNAHAMA2_02A,0,0,100 });
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(104, Aonatsu_Enum.MIKI_A901KN2, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
-        yield return NeXAS_Script.ZSS_(103, Aonatsu_Enum.CHIHIRO_A901KT2, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(104, Aonatsu_Enum.MIKI_A901KN2, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(103, Aonatsu_Enum.CHIHIRO_A901KT2, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
         yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A901KN2, "海希※海希※海希", "@v00011089「でも……もう、手遅れなんだ。@nあんなこと、言ったんだもん」※@v00011089「可是……现在为时已晚了。我都说出那种话了」※@v00011089「可是……現在為時已晚了。我都說出那種話了」");
 
@@ -691,9 +688,9 @@ public class Aonatsu_Script_01_13 {
         // The second value is 0, where the other SFO calls pass 50, 100 or 200.
         yield return NeXAS_Script.SFO(new int[]{0, 0});
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.UBG_MT_SUNAHAMA2_02A,0,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.UBG_MT_SUNAHAMA2_02A,0,0,100 });
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U901KT, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U901KT, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
 
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_U901KT, "千尋※千寻※千尋", "@v00040894「もしもし……？\u3000はい……。@n@t0420@hCHIHIRO_U901KT2え……？\u3000も、もう一度……」※@v00040894「喂……？是的……@t0420@hCHIHIRO_U901KT2哎……？你、你再说一次……」※@v00040894「喂……？是的……@t0420@hCHIHIRO_U901KT2哎……？你、你再說一次……」");
@@ -711,7 +708,7 @@ public class Aonatsu_Script_01_13 {
         // The screen, sound and stage are all cleared before this wait, as at the earlier break.
         yield return NeXAS_Script.WaitTime();
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZBG_MT_FUJISAWA_02A,0,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZBG_MT_FUJISAWA_02A,0,0,100 });
         yield return NeXAS_Script.SEFadeBG(0,100);
         yield return NeXAS_Script.DS(-1);	yield return NeXAS_Script.CF(100);
 
@@ -727,7 +724,7 @@ public class Aonatsu_Script_01_13 {
 
         //車
         yield return NeXAS_Script.SP("Car11",100);
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.BG_MT_FUJISAWA_02A,0,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.BG_MT_FUJISAWA_02A,0,0,100 });
         yield return NeXAS_Script.DS(-1);	yield return NeXAS_Script.CF(50);
         yield return NeXAS_Script.SM(7, -1, "", "視線の先にある総合病院の前に、@nブレーキ音を派手に鳴らしつつタクシーが停まった。※伴随着刺耳的刹车声，一辆出租车停在眼前的综合医院前面。※伴隨著刺耳的剎車聲，一輛計程車停在眼前的綜合醫院前面。");
         //ドア
@@ -735,7 +732,7 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(7, -1, "", "そして、そのドアが開くなり、@n飛び出してきたのは……※然后，车门打开，两个人从里面冲了出来……※然後，車門打開，兩個人從裡面衝了出來……");
 
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「榊と…………海希！？」※「榊…………还有海希？！」※「榊…………還有海希？！」");		
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.ZBG_MT_FUJISAWA_02A, -300, 200, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.ZBG_MT_FUJISAWA_02A, -300, 200, 100, 0, 100, 100, 100);
         yield return NeXAS_Script.DS(-1);
         // Read after the XSV at -300 has resumed. Example: if GetScrollXS() returns -300, the
         // target is -400.
@@ -751,7 +748,7 @@ public class Aonatsu_Script_01_13 {
         // Background walking sound, passed the same 100,0,100,0 as the earlier dash sound.
         yield return NeXAS_Script.SE_WALK_ROAD_O(100,0,100,0);//歩く
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZBG_MT_FUJISAWA_02A,0,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZBG_MT_FUJISAWA_02A,0,0,100 });
         yield return NeXAS_Script.DS(-1);	yield return NeXAS_Script.CF(50);
 
         yield return NeXAS_Script.SM(7, -1, "", "俺の足は総合病院に向けて動き出す。※我向着综合医院走去。※我向著綜合醫院走去。");
@@ -775,15 +772,15 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SFO(new int[]{0,50});
         // In the hospital the ZBG_ shots use -300 to -400, UBG_ shots -600 or -700, and BG_ shots
         // 0. The offsets go with the variant, not with the speaker.
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-400,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-400,0,100 });
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_A901KN3, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_A901KN3, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
 
         //千尋                                  CHIHIRO_A901KN3
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A901KN3, "千尋※千寻※千尋", "@v00040896「母さん……！\u3000お、親父は？」※@v00040896「母亲……！老、老爸呢？」※@v00040896「母親……！老、老爸呢？」");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-600,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-600,0,100 });
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.CF(50);
 
@@ -794,9 +791,9 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(7, -1, "", "年齢よりも若く見える女性だが、@n表情には疲労の色が濃く浮かんでいた。※她是一位看起来很显年轻的女性，现在却难掩疲劳的面色。※她是一位看起來很顯年輕的女性，現在卻難掩疲勞的臉色。");
         yield return NeXAS_Script.SM(7, -1, "", "元々神経質な性格なのだが、@nそれがいつも以上に強調されている気がした。※本来性格就有些神经质，这在疲倦的作用下似乎变得尤为明显。※本來性格就有些神經質，這在疲倦的作用下似乎變得尤為明顯。");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-400,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-400,0,100 });
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_A901KN, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_A901KN, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
 
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A901KN, "千尋※千寻※千尋", "@v00040897「そんな……」※@v00040897「怎么会……」※@v00040897「怎麼會……」");
@@ -816,12 +813,12 @@ public class Aonatsu_Script_01_13 {
         // here.
         yield return NeXAS_Script.ZSR(new int[]{131122,-300,0});
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.MIKI_A901KT, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100});
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.MIKI_A901KT, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100});
 
         yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A901KT, "海希※海希※海希", "@v00011096「あ、あの……@t0190@hMIKI_A901KN2向坂海希って言います。@n榊くんとは同じクラスで……」※@v00011096「您、您好……@t0190@hMIKI_A901KN2我叫向坂海希，是榊的同班同学……」※@v00011096「您、您好……@t0190@hMIKI_A901KN2我叫向坂海希，是榊的同班同學……」");
         yield return NeXAS_Script.SM(6, -1, "千尋の義母※千寻继母※千尋繼母", "@v00900229「ああ、なるほど。@n@t0350@h彼女とデート、ってわけね」※@v00900229「哦，我懂了，@t0350@h你是在和女朋友约会啊」※@v00900229「哦，我懂了，@t0350@h你是在和女朋友約會啊」");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.BG_OD_BYOINROKA_01A,0,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.BG_OD_BYOINROKA_01A,0,0,100 });
         yield return NeXAS_Script.DS(-1);	yield return NeXAS_Script.CF(50);
 
         yield return NeXAS_Script.SM(7, -1, "", "そう考えるのも仕方がないとは思う。※她会这样想也没办法。※她會這樣想也沒辦法。");
@@ -830,7 +827,7 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(7, -1, "", "何故、ここまで対立してしまうのだろうか？※为什么会走到如此水火不容的地步呢？※為什麼會走到如此水火不容的地步呢？");
         yield return NeXAS_Script.SM(7, -1, "", "お互いに、明確な敵意も、憎しみも、@n持っていないはずなのに。※我们无冤无仇，彼此之间也没有明确的敌意。※我們無冤無仇，彼此之間也沒有明確的敵意。");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-600,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-600,0,100 });
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.CF(50);
         yield return NeXAS_Script.SM(6, -1, "千尋の義母※千寻继母※千尋繼母", "@v00900230「その歳でデートなんて早いわね。@nああ……もしかすると、今の子たちでは普通なの？」※@v00900230「这个年纪就去约会，未免太早了吧。哦……可能对现在的孩子来说很正常？」※@v00900230「這個年紀就去約會，未免太早了吧。哦……可能對現在的孩子來說很正常？」");
@@ -841,7 +838,7 @@ public class Aonatsu_Script_01_13 {
 
         yield return NeXAS_Script.SM(6, -1, "千尋の義母※千寻继母※千尋繼母", "@v00900232「どれだけ私が、あなたとお父さんを@n気にかけているか……わかりもしないでしょうけど」※@v00900232「为了你和爸爸，我到底操了多少心……你心里怕是根本没数吧」※@v00900232「為了你和爸爸，我到底操了多少心……你心裡怕是根本沒數吧」");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.BG_OD_BYOINROKA_01A,0,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.BG_OD_BYOINROKA_01A,0,0,100 });
         yield return NeXAS_Script.DS(-1);	yield return NeXAS_Script.CF(50);
 
         yield return NeXAS_Script.SM(7, -1, "", "そんな事ない、分かっている。※怎么会，我都知道。※怎麼會，我都知道。");
@@ -849,9 +846,9 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(7, -1, "", "だけど、それは全く上手くいっていない。※却总不能称心如意。※卻總不能稱心如意。");
         yield return NeXAS_Script.SM(7, -1, "", "それは、息子であろうとする俺も同じで。※我作为儿子也一样。※我作為兒子也一樣。");
         yield return NeXAS_Script.SM(7, -1, "", "人間関係に歯車があるとするならば、@n俺と彼女のそれは、悲鳴を上げつつ軋んでいる状態だ。※如果把人际关系比作齿轮，那我和她接触的部分一定正嘎吱作响。※如果把人際關係比作齒輪，那我和她接觸的部分一定正嘎吱作響。");
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-400,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-400,0,100 });
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_A901KN3, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_A901KN3, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A901KN3, "千尋※千寻※千尋", "@v00040899「母さん……@nそれは、今言うべきことじゃないだろ？」※@v00040899「母亲……现在不是说这个的时候吧？」※@v00040899「母親……現在不是說這個的時候吧？」");
         yield return NeXAS_Script.SM(7, -1, "", "言葉を強くして反論するのは簡単だ。※我可以很强硬地顶撞她。※我可以很強硬地頂撞她。");
@@ -860,7 +857,7 @@ public class Aonatsu_Script_01_13 {
 
         yield return NeXAS_Script.ZSR(new int[]{131122,-300,0});
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.MIKI_A901KN2, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100});
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.MIKI_A901KN2, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100});
         // @k closes all three parts, and a WM follows after the shake. Every @k line in this
         // chapter has a later WM.
         yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A901KN2, "海希※海希※海希", "@v00011097「……っ！」@k※@v00011097「……！」@k※@v00011097「……！」@k");
@@ -871,9 +868,9 @@ public class Aonatsu_Script_01_13 {
 
         yield return NeXAS_Script.SM(7, -1, "", "耐え切れないように激昂する母さんの言葉に、@n思わず耳を塞ぎたくなる。※母亲的声调突然激昂，似乎绷断了忍耐的最后一根弦。我简直想把耳朵捂起来了。※母親的聲調突然激昂，似乎繃斷了忍耐的最後一根弦。我簡直想把耳朵捂起來了。");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-400,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-400,0,100 });
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_A901KN, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_A901KN, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
 
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A901KN, "千尋※千寻※千尋", "@v00040900「そんなこと……ない。@n母さんは、俺の母さんだ」※@v00040900「没有的事……母亲就是我的母亲」※@v00040900「沒有的事……母親就是我的母親」");
@@ -891,7 +888,7 @@ public class Aonatsu_Script_01_13 {
         // as they were.
         yield return NeXAS_Script.ZSR(new int[]{131122,-300,0});
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.MIKI_A901KN2, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100});
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.MIKI_A901KN2, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100});
         yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A901KN2, "海希※海希※海希", "@v00011098「あ、あの……@n二人とも落ち着いてください」※@v00011098「那、那个……你们都冷静一点」※@v00011098「那、那個……你們都冷靜一點」");
         yield return NeXAS_Script.SM(7, -1, "", "耐え切れなくなったのか、@n向坂が、俺と母さんを仲裁しようとするのだが──※向坂可能是看不下去了，她插入我们中间，想要劝我们停下——※向坂可能是看不下去了，她插入我們中間，想要勸我們停下——");
         yield return NeXAS_Script.SM(6, -1, "千尋の義母※千寻继母※千尋繼母", "@v00900237「あなたには関係ないでしょう。@nそれとも彼女だからって、もう家族になったつもり？」※@v00900237「这事不关你的事吧。还是说你觉得你这位小女友已经算这个家的一份子了？」※@v00900237「這事不關你的事吧。還是說你覺得你這位小女友已經算這個家的一份子了？」");
@@ -901,7 +898,7 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.ActBuru(NeXAS_Script.POS_MIKI, 0, 20, 3);
         yield return NeXAS_Script.WM();
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.BG_OD_BYOINROKA_01A,0,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.BG_OD_BYOINROKA_01A,0,0,100 });
         yield return NeXAS_Script.DS(-1);	yield return NeXAS_Script.CF(50);
 
         yield return NeXAS_Script.SM(7, -1, "", "母さんは、皮肉げにくちびるを歪めている。※母亲一脸讥讽地看着向坂。※母親一臉譏諷地看著向坂。");
@@ -909,7 +906,7 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(7, -1, "", "こんな言葉を他人に投げつける人じゃなかった。※也不会用言辞诋毁他人。※也不會用言辭詆毀他人。");
         yield return NeXAS_Script.SM(7, -1, "", "彼女がそんな風になってしまった原因は……@nきっと俺にあるのだろう。※她之所以变成了现在这样……原因一定在我。※她之所以變成了現在這樣……原因一定在我。");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-600,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-600,0,100 });
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.CF(50);
 
@@ -918,7 +915,7 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A901KN2, "海希※海希※海希", "@v00011101「そ、そんな……」※@v00011101「怎、怎么会呢……」※@v00011101「怎、怎麼會呢……」");
 
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.BG_OD_BYOINROKA_01A,0,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.BG_OD_BYOINROKA_01A,0,0,100 });
         yield return NeXAS_Script.DS(-1);	yield return NeXAS_Script.CF(50);
 
         yield return NeXAS_Script.SM(7, -1, "", "振り返って向坂を見ることが出来なかった。※我不敢回头去看向坂。※我不敢回頭去看向坂。");
@@ -927,12 +924,12 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(7, -1, "", "それは、俺のこと理解してくれていない、@n母さんへの怒り。※我气母亲，为什么不能理解我的想法。※我氣母親，為什麼不能理解我的想法。");
         yield return NeXAS_Script.SM(7, -1, "", "最悪なのは……向坂をなじることへの怒りが、@n湧いてこないことだ。※最混账的是……母亲正毫不讲理地指责向坂，我却没有对此产生怒意。※最混帳的是……母親正毫不講理地指責向坂，我卻沒有對此產生怒意。");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-400,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-400,0,100 });
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U901KN3, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U901KN3, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_U901KN3, "千尋※千寻※千尋", "@v00040903「母さん……@t0140@hCHIHIRO_U901IK2いい加減にしてくれっ！」※@v00040903「母亲……@t0140@hCHIHIRO_U901IK2你不要太过分了！」※@v00040903「母親……@t0140@hCHIHIRO_U901IK2你不要太過分了！」");
-        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U901KN2, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U901KN2, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.SM(7, -1, "", "視界が歪んでいく。※视野开始扭曲。※視野開始扭曲。");
         yield return NeXAS_Script.SM(7, -1, "", "自分でも言葉が、荒くなっていくのが分かる。※我知道，我的语气正变得粗暴。※我知道，我的語氣正變得粗暴。");
         yield return NeXAS_Script.SM(7, -1, "", "このまま言葉を続ければ……間違いなく俺は──※如果放任我继续说下去……可以肯定——※如果放任我繼續說下去……可以肯定——");
@@ -945,7 +942,7 @@ public class Aonatsu_Script_01_13 {
         // The same line is spoken again right after the fade, when the view returns to the
         // corridor. Both copies must be changed together.
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「それ以上は、やめてくれませんか？」※「可以不要再说了吗？」※「可以不要再說了嗎？」");
-        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U901KT2, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U901KT2, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.SM(7, -1, "", "その時、背後から、@nやけに落ち着いた声が聞こえた。※这时从背后传来了一个很镇定的声音。※這時從背後傳來了一個很鎮定的聲音。");
 
         yield return NeXAS_Script.DW();
@@ -953,7 +950,7 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.WT(new int[]{50});
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.BG_OD_BYOINROKA_01A,0,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.BG_OD_BYOINROKA_01A,0,0,100 });
         yield return NeXAS_Script.DS(-1);	yield return NeXAS_Script.CF(100);
         yield return NeXAS_Script.SW();
         // Repeats, word for word in all three parts, the line spoken just before the fade.
@@ -962,7 +959,7 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(7, -1, "", "俺が口を出すべき場面じゃないのは、わかっている。※我知道，这不是我该插嘴的场合。※我知道，這不是我該插嘴的場合。");
         yield return NeXAS_Script.SM(7, -1, "", "それでも、身体と口が勝手に動いていた。※可身体和嘴巴却不自觉地动了起来。※可身體和嘴巴卻不自覺地動了起來。");
 
-        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.CHIHIRO_0901KT2, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.CHIHIRO_0901KT2, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "（それに……今の榊はヤバい状態だし）※（而且……榊现在的状态很糟糕）※（而且……榊現在的狀態很糟糕）");
         yield return NeXAS_Script.SM(7, -1, "", "背中を見るだけでもわかるほど、@n彼の身体は怒りに震えていた。※从背后都能看得出来，他已经愤怒到发抖了。※從背後都能看得出來，他已經憤怒到發抖了。");
         yield return NeXAS_Script.SM(7, -1, "", "その怒りの原因は分からないけど……発露はわかる。※虽然不知道他具体是因为什么而愤怒……但很显然，他已经无法再控制自己的怒火。※雖然不知道他具體是因為什麼而憤怒……但很顯然，他已經無法再控制自己的怒火。");
@@ -972,9 +969,9 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "（部外者だろうが、@n邪魔者だと言われようが……）※（就算我是局外人，就算会被当作碍事的人……）※（就算我是局外人，就算會被當作礙事的人……）");
         yield return NeXAS_Script.SM(7, -1, "", "最悪の事態だけは、避けなければならない。※至少要极力避免最坏的事态发生。※至少要極力避免最壞的事態發生。");
         yield return NeXAS_Script.SM(7, -1, "", "そう思えば、ためらいも恐怖も感じなかった。※这样一想，内心的犹豫和恐惧顿时烟消云散。※這樣一想，內心的猶豫和恐懼頓時煙消雲散。");
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-400,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-400,0,100 });
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_A901KT2, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_A901KT2, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
 
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A901KT2, "千尋※千寻※千尋", "@v00040904「お、及川……？」※@v00040904「及、及川……？」※@v00040904「及、及川……？」");
@@ -983,12 +980,12 @@ public class Aonatsu_Script_01_13 {
 
         yield return NeXAS_Script.ZSR(new int[]{131122,-300,0});
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.MIKI_A901KN, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100});
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.MIKI_A901KN, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100});
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「海希、大丈夫？」※「海希，你没事吧？」※「海希，你沒事吧？」");
         yield return NeXAS_Script.SM(7, -1, "", "涙目になっている海希に、@nつとめて優しく声をかける。※我用尽可能轻柔的声音向泪眼婆娑的海希问道。※我用盡可能輕柔的聲音向淚眼婆娑的海希問道。");
         yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A901KN2, "海希※海希※海希", "@v00011102「う、うん……」※@v00011102「嗯、嗯……」※@v00011102「嗯、嗯……」");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-700,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-700,0,100 });
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.CF(50);
 
@@ -997,13 +994,13 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(7, -1, "", "こちらに興味もなにも@n持っていないことが伝わってくる。※看得出来，她对我没有一点兴趣。※看得出來，她對我沒有一點興趣。");
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「はじめまして、及川達観です。@n榊くんのクラスメイトで……友人です」※「你好，我叫及川达观，是榊的同学……也是他的朋友」※「你好，我叫及川達觀，是榊的同學……也是他的朋友」");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-400,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-400,0,100 });
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_A901KN, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_A901KN, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A901KN, "千尋※千寻※千尋", "@v00040905「及川……」※@v00040905「及川……」※@v00040905「及川……」");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-700,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-700,0,100 });
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.CF(50);
         yield return NeXAS_Script.SM(6, -1, "千尋の義母※千寻继母※千尋繼母", "@v00900242「そう……。それで、何様のつもりかしら？」※@v00900242「哦……然后呢，你当自己是谁呢？」※@v00900242「哦……然後呢，你當自己是誰呢？」");
@@ -1025,7 +1022,7 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(7, -1, "", "そうじゃなければ、榊がここまで自分を@n抑えようと努力する理由にならない。※不然榊也不可能这么努力地压抑自己。※不然榊也不可能這麼努力地壓抑自己。");
         yield return NeXAS_Script.SM(7, -1, "", "だから、落ち着いてくれれば……@nきっとこの場は収まるはずだ。※所以，只要她能冷静下来……场面一定可以平息。※所以，只要她能冷靜下來……場面一定可以平息。");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-700,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-700,0,100 });
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.CF(50);
 
@@ -1039,15 +1036,15 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「ご主人が事故に遭ったのですから、@n混乱するのも理解できます」※「丈夫遭遇事故，我也可以理解您不知所措的心情」※「丈夫遭遇事故，我也可以理解您不知所措的心情」");
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「でもそれは……きっと榊くんも同じはずです」※「但是……榊一定也是一样的」※「但是……榊一定也是一樣的」");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-400,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-400,0,100 });
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_A901KN, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_A901KN, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
 
         yield return NeXAS_Script.SM(7, -1, "", "何より、二人は家族だ。※毕竟是一家人。※畢竟是一家人。");
         yield return NeXAS_Script.SM(7, -1, "", "だからこそ、抱いている感情も、@n基本的には同じなはず。※内心的想法应该也基本相同。※內心的想法應該也基本相同。");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-700,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-700,0,100 });
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.CF(50);
 
@@ -1062,9 +1059,9 @@ public class Aonatsu_Script_01_13 {
 
         // Miki's single shot uses -300 here, against -400 for Chihiro's ZBG_ shots in the same
         // corridor.
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-300,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-300,0,100 });
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.MIKI_A901KN2, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.MIKI_A901KN2, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
 
         yield return NeXAS_Script.SM(7, -1, "", "俺は海希に視線を向ける。※我看向海希。※我看向海希。");
@@ -1075,24 +1072,24 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(7, -1, "", "自分も今まで海希を傷つけてきたのに、@n身勝手な話かもしれない。※明明我也一直都在伤害着海希，现在提出这种请求可能有点自私。※明明我也一直都在傷害著海希，現在提出這種請求可能有點自私。");
         yield return NeXAS_Script.SM(7, -1, "", "だけど俺は、言わずにいられなかった。※但我还是要说。※但我還是要說。");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-700,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-700,0,100 });
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.CF(50);
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「あなたは善意から榊くんに同行した彼女に、@n『尻軽』『変な虫』などと、根拠なく侮辱しました」※「她是出于好心跟着榊一起来的，您却毫无根据地侮辱她，说她“轻浮”，是“坏女人”」※「她是出於好心跟著榊一起來的，您卻毫無根據地侮辱她，說她“輕浮”，是“壞女人”」");
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「一人の大人として……向坂に謝罪してください」※「作为一名成年人……请您向她道歉」※「作為一名成年人……請您向她道歉」");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-400,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-400,0,100 });
         yield return NeXAS_Script.DS(-1);
         // Both sprites are placed before the CF. MIKI_A901TR is used only here.
-        yield return NeXAS_Script.ZSS_(104, Aonatsu_Enum.MIKI_A901TR, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
-        yield return NeXAS_Script.ZSS_(103, Aonatsu_Enum.CHIHIRO_A901KT2, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(104, Aonatsu_Enum.MIKI_A901TR, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(103, Aonatsu_Enum.CHIHIRO_A901KT2, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
         yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A901TR, "海希※海希※海希", "@v00011104「…………たっ、くん……」※@v00011104「…………小达……」※@v00011104「…………小達……」");
 
         //千尋                                  CHIHIRO_A901KT3
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A901KT3, "千尋※千寻※千尋", "@v00040906「…………@t0110@h及川」※@v00040906「…………@t0110@h及川」※@v00040906「…………@t0110@h及川」");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-700,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-700,0,100 });
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.CF(50);
 
@@ -1101,7 +1098,7 @@ public class Aonatsu_Script_01_13 {
 
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「……ありがとうございます」※「……谢谢」※「……謝謝」");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.BG_OD_BYOINROKA_01A,0,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.BG_OD_BYOINROKA_01A,0,0,100 });
         yield return NeXAS_Script.DS(-1);	yield return NeXAS_Script.CF(50);
 
         yield return NeXAS_Script.SM(7, -1, "", "俺は、大人に戻ってくれた一人の女性に、@n深く頭を下げた。※看着眼前重新变回成年人的女性，我向她深深地鞠了一躬。※看著眼前重新變回成年人的女性，我向她深深地鞠了一躬。");
@@ -1114,9 +1111,9 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.WT(new int[]{150});
 
         // -350 is used only for this shot, between the -300 and -400 used elsewhere.
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-350,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-350,0,100 });
         yield return NeXAS_Script.DS(-1);	
-        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_A901BS, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_A901BS, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(100);
         yield return NeXAS_Script.SW();
 
@@ -1136,13 +1133,13 @@ public class Aonatsu_Script_01_13 {
         
         // The only DS call here with an array. It names POS_CHIHIRO, MOVE_DOWN and 50, and the
         // cloth sound follows.
-        yield return NeXAS_Script.DS(new int[]{ NeXAS_Script.POS_CHIHIRO, (int)Aonatsu_Enum.MOVE_DOWN, 50 });
+        yield return NeXAS_Script.DS(new int[]{ NeXAS_Script.POS_CHIHIRO, Aonatsu_Enum.MOVE_DOWN, 50 });
         yield return NeXAS_Script.SP("Nuno02",100);//布
         yield return NeXAS_Script.SM(7, -1, "", "榊は疲れたように@nソファの背もたれに身体を預ける。※榊靠在了沙发背上，一副身心俱疲的样子。※榊靠在了沙發背上，一副身心俱疲的樣子。");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-700,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-700,0,100 });
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U901KT, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U901KT, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
 
         // Track change placed between the sprite fade-in and Chihiro's first line in this shot.
@@ -1164,17 +1161,17 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_U901KT, "千尋※千寻※千尋", "@v00040917「……血は水よりも濃いってことなのかね」※@v00040917「……就是所谓的血浓于水吧」※@v00040917「……就是所謂的血濃於水吧」");
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「……うーん」※「……唔」※「……唔」");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-300,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-300,0,100 });
         yield return NeXAS_Script.DS(-1);	yield return NeXAS_Script.CF(50);
 
         yield return NeXAS_Script.SM(7, -1, "", "的確な言葉が見つからず、@nただうなることしかできない。※我一时想不到合适的话，只得出声附和。※我一時想不到合適的話，只得出聲附和。");
         yield return NeXAS_Script.SM(7, -1, "", "いや、榊自身も答えは求めていないのだろう。※不对，榊其实也没有寻求我的回答吧。※不對，榊其實也沒有尋求我的回答吧。");
         yield return NeXAS_Script.SM(7, -1, "", "今の気持ちを吐き出したい……@nそれだけのはずだ。※他只是想向人吐露现在的想法。※他只是想向人吐露現在的想法。");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-700,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-700,0,100 });
         yield return NeXAS_Script.DS(-1);
 
-        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U901KT, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U901KT, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
 
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_U901KN, "千尋※千寻※千尋", "@v00040918「まあ、そう思い込みすぎて……@n今度は俺が失敗したのかもしれないな」※@v00040918「不过，就是因为我太相信这种观点……这次又是我失败了」※@v00040918「不過，就是因為我太相信這種觀點……這次又是我失敗了」");
@@ -1194,16 +1191,16 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「それならさ……@n一度離れてみたらどうだ？」※「那么……要不要试着先分开一下？」※「那麼……要不要試著先分開一下？」");
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_U901KN, "千尋※千寻※千尋", "@v00040926「離れる？」※@v00040926「分开？」※@v00040926「分開？」");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-300,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-300,0,100 });
         yield return NeXAS_Script.DS(-1);	yield return NeXAS_Script.CF(50);
 
         yield return NeXAS_Script.SM(7, -1, "", "榊の話を聞いていると、@n彼は一つの考えに囚われている気がする。※从榊的描述中，我发现他被困在了一种想法里面。※從榊的描述中，我發現他被困在了一種想法裡面。");
         yield return NeXAS_Script.SM(7, -1, "", "──家族は一緒にいなければならない。※——一家人就必须住在一起。※——一家人就必須住在一起。");
         yield return NeXAS_Script.SM(7, -1, "", "その考えが、榊を苦しめている。※这种思考折磨着他。※這種思考折磨著他。");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-700,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-700,0,100 });
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U901KN, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U901KN, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
 
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「このままだと、榊が大事にしている家族も、@n自分自身も壊れるって……わかってるだろ？」※「要是继续维持现状，你和你所珍视的家庭都会逐步崩溃……其实你自己也很清楚吧？」※「要是繼續維持現狀，你和你所珍視的家庭都會逐步崩潰……其實你自己也很清楚吧？」");
@@ -1222,7 +1219,7 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(7, -1, "", "あくまでも『こういう道もある』という@nその場の思いつきの提案でしかない。※这只是我灵光乍现想出来的方案，只是告诉他还有这种思路而已。※這只是我靈光乍現想出來的方案，只是告訴他還有這種思路而已。");
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「バイトとかしたほうが、生活は楽だろうね」※「可能去找份兼职比较好，生活也会轻松一些」※「可能去找份兼職比較好，生活也會輕鬆一些」");
 
-        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.CHIHIRO_U901KT2, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.CHIHIRO_U901KT2, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_U901KT2, "千尋※千寻※千尋", "@v00040930「バイトか……できるかな、俺に」※@v00040930「兼职啊……我能行吗」※@v00040930「兼職啊……我可以嗎」");
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「榊くらいガタイが良ければ、@n最低限の仕事の口はありそうだし……肉体労働とか」※「像你这么大的个头，最起码工作还是能找到的……比如体力活」※「像你這麼大的個頭，最起碼工作還是能找到的……比如粗活」");
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_U901BS, "千尋※千寻※千尋", "@v00040931「あっ、お前今、@n肉体労働しか出来ないって思ったろ？@n俺だってな、真面目に勉強すればな……」※@v00040931「啊，你刚才是不是觉得我就只能干些体力活了？我也是能行的，只要我认真学习……」※@v00040931「啊，你剛才是不是覺得我就只能幹些粗活了？我也是可以的，只要我認真學習……」");
@@ -1244,13 +1241,13 @@ public class Aonatsu_Script_01_13 {
         // -600 here, against -300 for the earlier Miki cuts in this corridor.
         yield return NeXAS_Script.ZSR(new int[]{131122,-600,0});
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.MIKI_U901BS3, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100});
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.MIKI_U901BS3, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100});
 
         yield return NeXAS_Script.SM(7, -1, "", "榊のとなりに座り、ずっと黙っていた海希が、@nぽつりと、呆れたような声で、つぶやいた。※坐在榊的身边一直沉默不语的海希突然小声说道。※坐在榊的身邊一直沉默不語的海希突然小聲說道。");
 
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_U901BS, "千尋※千寻※千尋", "@v00040934「だな、確かに、おせっかいだ」※@v00040934「是啊，的确很爱管闲事」※@v00040934「是啊，的確很愛管閒事」");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-300,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZBG_OD_BYOINROKA_01A,-300,0,100 });
         yield return NeXAS_Script.DS(-1);	yield return NeXAS_Script.CF(50);
 
         yield return NeXAS_Script.SM(7, -1, "", "おせっかいおせっかいと連呼されることは、@nなんとなく心外だった。※被这样连着说多管闲事，总让我觉得很意外。※被這樣連著說多管閒事，總讓我覺得很意外。");
@@ -1259,23 +1256,23 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「とはいってもさ……。俺が何かすることで、@nいい方向に変わることがもし、あるなら……」※「可是啊……如果我的行为能够让事情向好的方向发展……」※「可是啊……如果我的行為能夠讓事情向好的方向發展……」");
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「……しないより、したほうがいいじゃん」※「……那总比坐视不管要好吧」※「……那總比坐視不管要好吧」");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-700,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-700,0,100 });
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U901EG2, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U901EG2, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
 
         yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_U901EG2, "千尋※千寻※千尋", "@v00040935「……なんだよそれ」※@v00040935「……你这是什么意思啊」※@v00040935「……你這是什麼意思啊」");
 
         yield return NeXAS_Script.ZSR(new int[]{131122,-600,0});
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.MIKI_U901EG, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100});
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.MIKI_U901EG, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100});
         yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U901EG, "海希※海希※海希", "@v00011106「あははっ、変わらないなあ……@t0440@hMIKI_U901BS3そういうとこ」※@v00011106「哈哈，你这一点……@t0440@hMIKI_U901BS3还真是一点没变啊」※@v00011106「哈哈，你這一點……@t0440@hMIKI_U901BS3還真是一點沒變啊」");
         yield return NeXAS_Script.SM(7, -1, "", "海希は屈託なく笑ったかと思うと、@n少し目を伏せて、※海希开朗地笑了笑，却又马上垂下了眼。※海希開朗地笑了笑，卻又馬上垂下了眼。");
 
         // DW, then the event image with its own DS and CF, then SW, so the image is fully up
         // before the text resumes.
         yield return NeXAS_Script.DW();
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.EV_MIKI_12A,0,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.EV_MIKI_12A,0,0,100 });
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.CF(50);
         yield return NeXAS_Script.SW();
@@ -1292,7 +1289,7 @@ public class Aonatsu_Script_01_13 {
         // After this @k line the zoomed ZEV_ image at 500,-200 is faded in, and only then comes
         // the WM.
         yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_0101BS, "海希※海希※海希", "@v00011109「ううん。悪いのはあたしの方だよ。@n@t0510@h本当に……本当にごめんなさい」@k※@v00011109「没有的事，错的是我。@t0510@h真的……真的很对不起」@k※@v00011109「沒有的事，錯的是我。@t0510@h真的……真的很對不起」@k");
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZEV_MIKI_12A,500,-200,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZEV_MIKI_12A,500,-200,100 });
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.CF(50);
         yield return NeXAS_Script.WM();
@@ -1303,7 +1300,7 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(7, -1, "", "俺は前のめりになって、@n海希の言葉を受け入れた。※我兴奋地向前探身，不假思索地接受了海希的请求。※我興奮地向前探身，不假思索地接受了海希的請求。");
         yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_0101BS, "海希※海希※海希", "@v00011112「ありがとう……@n@t0430@hありがとう、たっくん……うっ、ぐすっ……」@k※@v00011112「谢谢……@t0430@h谢谢你，小达……呜、呜呜……」@k※@v00011112「謝謝……@t0430@h謝謝你，小達……嗚、嗚嗚……」@k");
         // Same offsets as the first zoom, with the B image.
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.ZEV_MIKI_12B,500,-200,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.ZEV_MIKI_12B,500,-200,100 });
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.CF(50);
         yield return NeXAS_Script.WM();
@@ -1313,7 +1310,7 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「海希、大丈夫だから……。@n…………ありがとう」※「海希，没事的啦…………谢谢」※「海希，沒事的啦…………謝謝」");
 
         // Back to the full EV_ image at 0,0 after the two zoomed ones.
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.EV_MIKI_12B,0,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.EV_MIKI_12B,0,0,100 });
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.CF(50);
 
@@ -1323,9 +1320,9 @@ public class Aonatsu_Script_01_13 {
         yield return NeXAS_Script.SM(7, -1, "", "そして、俺のために泣いてくれている――※她甚至还在为我哭泣——※她甚至還在為我哭泣——");
         yield return NeXAS_Script.SM(7, -1, "", "そんな都合のいい、@n幸福感にも包まれるのを感じた。※这让我沉浸在了自我陶醉的幸福感之中。※這讓我沉浸在了自我陶醉的幸福感之中。");
 
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-700,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.UBG_OD_BYOINROKA_01A,-700,0,100 });
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U901EG, new int[]{(int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U901EG, new int[]{Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100});
         yield return NeXAS_Script.CF(50);
 
         // Placed before Chihiro's next line, so his line is the first one after the event images.
@@ -1336,7 +1333,7 @@ public class Aonatsu_Script_01_13 {
         // @k in all three parts, then the black screen and its CF, and only then the matching WM.
         yield return NeXAS_Script.SM(7, -1, "", "その日は夜遅くまで、@n色々なことを、三人で語り合った。@k※那天，我们三个一直聊到了深夜。@k※那天，我們三個一直聊到了深夜。@k");
         //暗転
-        yield return NeXAS_Script.ZSV( new int[] { (int)Aonatsu_Enum.VISUAL_BLACK,0,0,100 });
+        yield return NeXAS_Script.ZSV( new int[] { Aonatsu_Enum.VISUAL_BLACK,0,0,100 });
         yield return NeXAS_Script.DS(-1);	yield return NeXAS_Script.CF(100);
         yield return NeXAS_Script.WM();
         yield return NeXAS_Script.SM(7, -1, "", "結局、二人のデートを邪魔してしまったな、@nと、少しの後悔を胸に秘めながら。※不过，我的心中依然产生了些许悔意。因为到头来，我还是打扰到了他们约会。※不過，我的心中依然產生了些許悔意。因為到頭來，我還是打擾到了他們約會。");

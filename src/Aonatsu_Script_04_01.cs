@@ -20,7 +20,7 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.EventModeStart(34);
         // Opens on VISUAL_BLACK followed by FI(0). Each later section opens with the same pair,
         // and Bank_11 ends with it too.
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.VISUAL_BLACK);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.VISUAL_BLACK);
         yield return NeXAS_Script.FI(0);
         // Not yielded, so it takes effect before the CP image step below is handed out. The menu
         // stays hidden until the ShowMenu just before the first SW.
@@ -46,7 +46,7 @@ public class Aonatsu_Script_04_01
         // The background change and the 1500-long ZSR below both sit between Fade(0, 0) and
         // Fade(100, 100, 1).
         yield return NeXAS_Script.Fade(0, 0);
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.UBG_GK_GAIKAN_01E, 300, -300, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.UBG_GK_GAIKAN_01E, 300, -300, 100);
         // GetScrollXS() is evaluated when the iterator resumes after the ZSV step, so it reads the
         // scroll only once that step has been handed out. Reading it into a variable earlier would
         // give an older value.
@@ -68,10 +68,10 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.DelObjectGroup(PREFIX + 1);
         yield return NeXAS_Script.WT(200);
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.UBG_GK_KYOSHITSU_01A, -300, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.UBG_GK_KYOSHITSU_01A, -300, 0, 100);
         // A lone character goes on ZSS_ id 107 throughout this bank; scenes with two characters
         // use 103 and 104.
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.YUI_U201KM3, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.YUI_U201KM3, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
 
         //  Fade
         yield return NeXAS_Script.Fade(100, 100, 1);        
@@ -85,7 +85,7 @@ public class Aonatsu_Script_04_01
         // The text holds three parts split by ※, in the order Japanese, Simplified Chinese,
         // Traditional Chinese, and the name field is split the same way. Tags such as @v00020000
         // and @t0295@hYUI_U201MJ repeat in every part.
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_U201KM3, "結※结※結", "@v00020000「はっ、はじめまして。@n@t0295@hYUI_U201MJ……仲手川結です」※@v00020000「同、同学们好，@t0295@hYUI_U201MJ我叫仲手川结……」※@v00020000「同、同學們好，@t0295@hYUI_U201MJ我叫仲手川結……」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U201KM3, "結※结※結", "@v00020000「はっ、はじめまして。@n@t0295@hYUI_U201MJ……仲手川結です」※@v00020000「同、同学们好，@t0295@hYUI_U201MJ我叫仲手川结……」※@v00020000「同、同學們好，@t0295@hYUI_U201MJ我叫仲手川結……」");
 
         //OP
         yield return NeXAS_Script.DW();
@@ -93,14 +93,14 @@ public class Aonatsu_Script_04_01
         // the menu back.
         NeXAS_Script.HideMenu();
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.VISUAL_BLACK);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.VISUAL_BLACK);
         // DS(-1) follows the black visual here, as it follows most ZSV and XSV calls in this bank.
         yield return NeXAS_Script.DS(-1);
 
         yield return NeXAS_Script.WT(100);
 
         // BGM_OP2 starts before the CPEndYui image goes up.
-        yield return NeXAS_Script.BP((int)Aonatsu_Enum.BGM_OP2);
+        yield return NeXAS_Script.BP(Aonatsu_Enum.BGM_OP2);
         // Reuses id PREFIX, which is free because the CP04 image was deleted earlier.
         yield return NeXAS_Script.SetObject(PREFIX, "CPEndYui.png", 0, 0, 121);
         yield return NeXAS_Script.FadeObject(new int[] {PREFIX, 0, Aonatsu_Enum.FADE_ALPHA, 100});
@@ -110,7 +110,7 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.WT(300);
 
         yield return NeXAS_Script.Fade(0, 0);
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.BG_GK_KYOSHITSU_01A, 0, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.BG_GK_KYOSHITSU_01A, 0, 0, 100);
         yield return NeXAS_Script.Fade(100, 100, 1);
         yield return NeXAS_Script.WT(300);
 
@@ -131,16 +131,16 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.SM(7, -1, "", "前者はこれから青春を過ごす場所であり、" 
                                                 + "@n後者はこれから青春を共にするクラスメイト。" + "※" + "教室是我今后度过青春的场所，而这些陌生人则是共同挥洒青春的同班同学。" + "※" + "教室是我今後度過青春的場所，而這些陌生人則是共同揮灑青春的同班同學。");
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.UBG_GK_KYOSHITSU_01A, -300, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.UBG_GK_KYOSHITSU_01A, -300, 0, 100);
             // The order is background, then sprite, then CF, so the sprite is placed on the new
             // background before CF(100).
-            yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.YUI_U201BS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+            yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.YUI_U201BS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(100);
 
         ////////////////////////////////////////
         ////一身上の都合
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_U201BS, "結※结※結", "@v00020001「ええと……一身上の都合で、"
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U201BS, "結※结※結", "@v00020001「ええと……一身上の都合で、"
                                                                         + "@n転校してまいりました」" + "※" + "@v00020001「呃……因为个人原因，今天转学到这里」" + "※" + "@v00020001「呃……因為個人原因，今天轉學到這裡」");
 
         yield return NeXAS_Script.SM(7, -1, "", "『一身上の都合』とは、" 
@@ -152,7 +152,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////このあたりは、右も左もわからず
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_U201AS, "結※结※結", "@v00020002「このあたりは、右も左もわからず、"
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U201AS, "結※结※結", "@v00020002「このあたりは、右も左もわからず、"
                                                                         + "@nまだ不慣れでして……」" + "※" + "@v00020002「我初来乍到，多有不甚了解之处……」" + "※" + "@v00020002「我新來乍到，多有不甚了解之處……」");
 
         yield return NeXAS_Script.SM(7, -1, "", "うーん……どうにも"
@@ -164,7 +164,7 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.SM(7, -1, "", "クラスメイトのみなさんの……"
                                                 + "@n特に男性の視線には、なかなか慣れなくて。" + "※" + "同学们投来的好奇视线……尤其是男生们的视线让我非常不适应。" + "※" + "同學們投來的好奇視線……尤其是男生們的視線讓我非常不適應。");
 
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_U201KM, "結※结※結", "@v00020003「えっと……@t0210@hYUI_U201EGとにかく、@n色々と教えていただけると嬉しいです」※@v00020003「呃……@t0210@hYUI_U201EG希望同学们能多给予我一些帮助」※@v00020003「呃……@t0210@hYUI_U201EG希望同學們能多給予我一些幫助」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U201KM, "結※结※結", "@v00020003「えっと……@t0210@hYUI_U201EGとにかく、@n色々と教えていただけると嬉しいです」※@v00020003「呃……@t0210@hYUI_U201EG希望同学们能多给予我一些帮助」※@v00020003「呃……@t0210@hYUI_U201EG希望同學們能多給予我一些幫助」");
 
         ////////////////////////////////////////
         ////小さく頭を下げてから、改めて教室を見回す
@@ -173,24 +173,24 @@ public class Aonatsu_Script_04_01
         // ActEsyaku on POS_YUI comes just before this line, and again after the line ending in @k
         // below.
         yield return NeXAS_Script.SM(7, -1, "", "小さく頭を下げてから、改めて教室を見回す。" + "※" + "我低头向同学们致意，随后又重新审视了一圈教室。" + "※" + "我低頭向同學們致意，隨後又重新審視了一圈教室。");
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.BG_GK_KYOSHITSU_01A, 0, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.BG_GK_KYOSHITSU_01A, 0, 0, 100);
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.CF(50);
 
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_U201BS, "結※结※結", "@v00020004（確かに、七葉とは雰囲気は違いますけど……）" 
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U201BS, "結※结※結", "@v00020004（確かに、七葉とは雰囲気は違いますけど……）" 
                                                                                 + "※"
                                                                                 + "@v00020004（氛围确实和七叶大相径庭……）" + "※" + "@v00020004（氛圍確實和七葉大相徑庭……）");
 
         yield return NeXAS_Script.SM(7, -1, "", "その雰囲気こそが、"
                                                 + "@n私の求めていたものなのですから。" + "※" + "但这样的氛围也恰恰是我所追求的。" + "※" + "但這樣的氛圍也恰恰是我所追求的。");
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.UBG_GK_KYOSHITSU_01A, -300, 0, 100);
-            yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.YUI_U201EG2, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.UBG_GK_KYOSHITSU_01A, -300, 0, 100);
+            yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.YUI_U201EG2, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(100);
 
         // The @k at the end of each part appears in all three languages; keep tags like this
         // matched across the parts.
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_U201EG2, "結※结※結", "@v00020005「これから一年間、よろしくお願いします！」"
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U201EG2, "結※结※結", "@v00020005「これから一年間、よろしくお願いします！」"
                                                                                 + "@k"
                                                                                 + "※"
                                                                                 + "@v00020005「接下来的一年，请大家多多关照！」"
@@ -208,7 +208,7 @@ public class Aonatsu_Script_04_01
         // below, so channel 0 is not reused before then.
         yield return NeXAS_Script.SFP(0, "Clap02#", 50, 80);
         //Fade
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.ZBG_GK_KYOSHITSU_01A, 0, 0, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.ZBG_GK_KYOSHITSU_01A, 0, 0, 100, 0, 100, 100, 100);
         // The x values of the two ZSRRel calls, -200 and 200, sum to zero. The pair sits between
         // XSV and XCF, and its values should change together.
         yield return NeXAS_Script.ZSRRel(0, -200, 0);
@@ -242,8 +242,8 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.SM(7, -1, "", "確かにこれも、" 
                                                 + "@n青春の一幕と言えなくもないですね。" + "※" + "这样的光景似乎也能算作青春画卷上的一幕。" + "※" + "這樣的光景似乎也能算作青春畫捲上的一幕。");
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.UBG_GK_KYOSHITSU_01A, -300, 0, 100);
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.YUI_U202BS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.UBG_GK_KYOSHITSU_01A, -300, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.YUI_U202BS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(50);
 
         yield return NeXAS_Script.SM(7, -1, "", "さて……私の物語は、" 
@@ -263,22 +263,22 @@ public class Aonatsu_Script_04_01
         ////ホームルームが終わってから、いえ、同じクラスになる可能性の方が、
         ////////////////////////////////////////
         yield return NeXAS_Script.SELoopPlay(0, "Chime07", 100, 0, 100, 1);
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.ZBG_GK_KYOSHITSU_01A, 0, 0, 100);
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.YUI_A201KM, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.ZBG_GK_KYOSHITSU_01A, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.YUI_A201KM, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
 
         //Fade
-        yield return NeXAS_Script.RFI((int)Aonatsu_Enum.RULE_KAITEN | 65536, 100);
+        yield return NeXAS_Script.RFI(Aonatsu_Enum.RULE_KAITEN | 65536, 100);
 
         yield return NeXAS_Script.SW();
 
         // 結 speaks with index 2 and @v0002 voice ids, which rise in file order from 00020000 to
         // 00020039.
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_A201KM, "結※结※結", "@v00020007「うーん、残念です……」" 
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_A201KM, "結※结※結", "@v00020007「うーん、残念です……」" 
                                                                         + "※" + "@v00020007「唔，好可惜啊……」" + "※" + "@v00020007「唔，好可惜啊……」");
         yield return NeXAS_Script.SM(7, -1, "", "ホームルームが終わってから、"
                                                 + "@n私は誰にも聞こえないようにつぶやいた。" + "※" + "班会结束之后，我自言自语地小声嘀咕道。" + "※" + "班會結束之後，我自言自語地小聲嘀咕道。");
 
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_A201AS, "結※结※結", "@v00020008（いえ、同じクラスになる可能性の方が、"
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_A201AS, "結※结※結", "@v00020008（いえ、同じクラスになる可能性の方が、"
                                                                                 + "@nむしろ低かったのですが……）" + "※" + "@v00020008（不对，能转到他们班级的几率才是微乎其微的……）" + "※" + "@v00020008（不對，能轉到他們班級的機率才是微乎其微的……）");
 
         //////////////////////////////////////
@@ -294,7 +294,7 @@ public class Aonatsu_Script_04_01
         //////////////////////////////////////
         //でも
         //////////////////////////////////////
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_A202MJ, "結※结※結", "@v00020009（でも……何としても見つけないと）" + "※" + "@v00020009（但无论如何，我一定要找到他）" + "※" + "@v00020009（但無論如何，我一定要找到他）");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_A202MJ, "結※结※結", "@v00020009（でも……何としても見つけないと）" + "※" + "@v00020009（但无论如何，我一定要找到他）" + "※" + "@v00020009（但無論如何，我一定要找到他）");
 
         //////////////////////////////////////
         //あの人を追いかけて
@@ -312,7 +312,7 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.SP("Door08O", 100);
 
         //半開き
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.ZBG_GK_ROKA_01A, 0, 0, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.ZBG_GK_ROKA_01A, 0, 0, 100, 0, 100, 100, 100);
         yield return NeXAS_Script.DS(-1);
         // Computed after XSV and DS(-1) have been handed out. The target is 100 less than the
         // scroll X at that moment, so a current value of 0 gives -100.
@@ -344,10 +344,10 @@ public class Aonatsu_Script_04_01
         //////////////////////////////////////
         //でも、クラスに溶け込めるように
         //////////////////////////////////////
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.ZBG_GK_ROKA_01A, 200, 0, 100);
-            yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.YUI_A201MJ, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.ZBG_GK_ROKA_01A, 200, 0, 100);
+            yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.YUI_A201MJ, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(50);
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_A201MJ, "結※结※結", "@v00020010（でも、クラスに溶け込めるように、"
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_A201MJ, "結※结※結", "@v00020010（でも、クラスに溶け込めるように、"
                                                                                 + "@n努力はしないと……）" + "※"  +
                                                                                                       "@v00020010（但我必须努力融入到班集体里才行……）" + "※" + "@v00020010（但我必須努力融入到班集體裡才行……）");
 
@@ -360,7 +360,7 @@ public class Aonatsu_Script_04_01
         //////////////////////////////////////
         //さて、他のクラスをチェックしないと……
         //////////////////////////////////////
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_A202BS, "結※结※結", "@v00020011「さて、他のクラスをチェックしないと……」" + "※" + "@v00020011「好了，接下来该确认一下其他班级的情况了……」" + "※" + "@v00020011「好了，接下來該確認一下其他班級的情況了……」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_A202BS, "結※结※結", "@v00020011「さて、他のクラスをチェックしないと……」" + "※" + "@v00020011「好了，接下来该确认一下其他班级的情况了……」" + "※" + "@v00020011「好了，接下來該確認一下其他班級的情況了……」");
 
         //////////////////////////////////////
         //教室からは生徒たちが
@@ -369,7 +369,7 @@ public class Aonatsu_Script_04_01
                                                 + "@n続々と廊下に出てきます。" + "※" + "同学们陆陆续续走出教室来到走廊。" + "※" + "同學們陸陸續續走出教室來到走廊。");
 
         //目の前を横切る二人
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.UBG_GK_ROKA_01A, 0, 0, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.UBG_GK_ROKA_01A, 0, 0, 100, 0, 100, 100, 100);
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.ZSR(50, NeXAS_Script.GetScrollXS() - 100);
         yield return NeXAS_Script.XCF(20);
@@ -377,12 +377,12 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.WT(50);
         // 結 enters with MOVE_RIGHT at x -100. The ZSS_ after the next line keeps x -100, so the
         // swapped sprite stays in the same place.
-        yield return NeXAS_Script.ZSS(107, (int)Aonatsu_Enum.YUI_U202OD, (int)Aonatsu_Enum.MOVE_RIGHT, 50, -100);
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.YUI_U202OD, Aonatsu_Enum.MOVE_RIGHT, 50, -100);
 
         //////////////////////////////////////
         //……っ！
         //////////////////////////////////////
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_U202OD, "結※结※結", "@v00020012「……っ！」" + "※" + "@v00020012「……唔！」" + "※" + "@v00020012「……唔！」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U202OD, "結※结※結", "@v00020012「……っ！」" + "※" + "@v00020012「……唔！」" + "※" + "@v00020012「……唔！」");
 
         //////////////////////////////////////
         //思わず柱の影に隠れてしまったり。
@@ -390,7 +390,7 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.SM(7, -1, "", "思わず柱の影に隠れてしまったり。" + "※" + "我下意识地躲到了柱子背后。" + "※" + "我下意識地躲到了柱子背後。");
 
         // x -100 matches the ZSS entry above.
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.YUI_U201KM, Aonatsu_Enum.MOVE_STOP, 20, -100, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.YUI_U201KM, Aonatsu_Enum.MOVE_STOP, 20, -100, 0, 100);
         yield return NeXAS_Script.SM(7, -1, "", "こんなに、男の子がいっぱいいる環境は、"
                                                 + "@nやっぱり少し面食らってしまいます。" + "※" + "学校里到处都是男生，这样的环境未免让我有些不知所措。" + "※" + "學校裡到處都是男生，這樣的環境未免讓我有些不知所措。");
 
@@ -400,7 +400,7 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.SM(7, -1, "", "でも、急がないと。"
                                                 + "@nタツミさんが、帰ってしまうかもしれません。" + "※" + "但现在必须尽快行动才行，不然“ｔａｔｓｕｍｉ”可能就要回去了。" + "※" + "但現在必須盡快行動才行，不然“ｔａｔｓｕｍｉ”可能就要回去了。");
 
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.ZBG_GK_ROKA_01A, 300, 0, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.ZBG_GK_ROKA_01A, 300, 0, 100, 0, 100, 100, 100);
         yield return NeXAS_Script.DS(-1);
         // The mirror of the earlier ZSR(50, GetScrollXS() - 100): here the target is 100 more than
         // the current scroll X.
@@ -409,12 +409,12 @@ public class Aonatsu_Script_04_01
 
         yield return NeXAS_Script.WT(50);
         // The mirrored entry: MOVE_LEFT with +100.
-        yield return NeXAS_Script.ZSS(107, (int)Aonatsu_Enum.YUI_A201KM2, (int)Aonatsu_Enum.MOVE_LEFT, 50, +100);
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.YUI_A201KM2, Aonatsu_Enum.MOVE_LEFT, 50, +100);
 
         ////////////////////////////////////////
         ////まずは、Ｂ組から……
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_A201KM2, "結※结※結", "@v00020013「まずは、Ｂ組から……」" + "※" + "@v00020013「先从Ｂ班开始确认……」" + "※" + "@v00020013「先從Ｂ班開始確認……」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_A201KM2, "結※结※結", "@v00020013「まずは、Ｂ組から……」" + "※" + "@v00020013「先从Ｂ班开始确认……」" + "※" + "@v00020013「先從Ｂ班開始確認……」");
 
         ////////////////////////////////////////
         ////タツミさんは────────────
@@ -424,7 +424,7 @@ public class Aonatsu_Script_04_01
                                                 "ｔａｔｓｕｍｉ——" + "@e" + "※" + "ｔａｔｓｕｍｉ——" + "@e");
 
         //隣のクラスの中を回り込むときの演出
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.BG_GK_KYOSHITSU1_01A, 0, 0, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.BG_GK_KYOSHITSU1_01A, 0, 0, 100, 0, 100, 100, 100);
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.XCF(100);
         yield return NeXAS_Script.WT(20);
@@ -447,18 +447,16 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////Ａ組……
         ////////////////////////////////////////
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.UBG_GK_ROKA_01A, 300, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.UBG_GK_ROKA_01A, 300, 0, 100);
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.CF(50);
         yield return NeXAS_Script.WT(50);
 
-        // ZSS is passed (int)Aonatsu_Enum.MOVE_STOP, while ZSS_ is passed the member without a
-        // cast; keep the form that matches the call.
-        yield return NeXAS_Script.ZSS(107, (int)Aonatsu_Enum.YUI_A201KM3, (int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_A201KM3, "結※结※結", "@v00020014「Ａ組……」" + "※" + "@v00020014「Ａ班……」" + "※" + "@v00020014「Ａ班……」");
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.YUI_A201KM3, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_A201KM3, "結※结※結", "@v00020014「Ａ組……」" + "※" + "@v00020014「Ａ班……」" + "※" + "@v00020014「Ａ班……」");
 
         //隣のクラスの中を回り込むときの演出
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.ZBG_GK_KYOSHITSU1_01A, 0, 0, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.ZBG_GK_KYOSHITSU1_01A, 0, 0, 100, 0, 100, 100, 100);
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.ZSR(200, NeXAS_Script.GetScrollXS() - 100);
         yield return NeXAS_Script.XCF(50);
@@ -473,13 +471,13 @@ public class Aonatsu_Script_04_01
         ////…………あっ！
         ////////////////////////////////////////
 
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_A201EG, "結※结※結", "@v00020015「…………あっ！」" + "※" + "@v00020015「……啊！」" + "※" + "@v00020015「……啊！」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_A201EG, "結※结※結", "@v00020015「…………あっ！」" + "※" + "@v00020015「……啊！」" + "※" + "@v00020015「……啊！」");
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.UBG_GK_KYOSHITSU1_01A, -400, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.UBG_GK_KYOSHITSU1_01A, -400, 0, 100);
         yield return NeXAS_Script.DS(-1);
         // Two characters at once: MIKI on 103 and CHIHIRO on 104, both set before CF(50).
-        yield return NeXAS_Script.ZSS_(103, (int)Aonatsu_Enum.MIKI_A202EG2, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
-        yield return NeXAS_Script.ZSS_(104, (int)Aonatsu_Enum.CHIHIRO_A201EG, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(103, Aonatsu_Enum.MIKI_A202EG2, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(104, Aonatsu_Enum.CHIHIRO_A201EG, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(50);
 
         ////////////////////////////////////////
@@ -493,7 +491,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////いた……！息を呑む私。
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_A201EG2, "結※结※結", "@v00020016「いた……！」" + "※" + "@v00020016「他在……！」" + "※" + "@v00020016「他在……！」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_A201EG2, "結※结※結", "@v00020016「いた……！」" + "※" + "@v00020016「他在……！」" + "※" + "@v00020016「他在……！」");
 
         ////////////////////////////////////////
         ////教室の……固まって……
@@ -512,7 +510,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////タツミさん……
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_A201TR, "結※结※結", "@v00020017「タツミさん……」" + "※" + "@v00020017「ｔａｔｓｕｍｉ……」" + "※" + "@v00020017「ｔａｔｓｕｍｉ……」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_A201TR, "結※结※結", "@v00020017「タツミさん……」" + "※" + "@v00020017「ｔａｔｓｕｍｉ……」" + "※" + "@v00020017「ｔａｔｓｕｍｉ……」");
 
         yield return NeXAS_Script.SM(7, -1, "", "胸がきゅーっと締め付けられる感覚。" + "※" + "胸口顿时一紧。" + "※" + "胸口頓時一緊。");
         yield return NeXAS_Script.SM(7, -1, "", "目頭まで熱くなってきて、"
@@ -526,15 +524,15 @@ public class Aonatsu_Script_04_01
                                                 + "※"
                                                 + "我重新振奋精神，转过身去。" + "※" + "我重新振奮精神，轉過身去。");
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.UBG_GK_ROKA_01A, 300, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.UBG_GK_ROKA_01A, 300, 0, 100);
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.YUI_A201KM2, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.YUI_A201KM2, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(50);
 
         ////////////////////////////////////////
         ////えっと、クラスの席順は……
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_A201KM2, "結※结※結", "@v00020018「えっと、クラスの席順は……」" + "※" + "@v00020018「唔，班级的座位顺序是……」" + "※" + "@v00020018「唔，班級的座位順序是……」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_A201KM2, "結※结※結", "@v00020018「えっと、クラスの席順は……」" + "※" + "@v00020018「唔，班级的座位顺序是……」" + "※" + "@v00020018「唔，班級的座位順序是……」");
 
         //////////////////////////////////////
         //教室の廊下には、
@@ -545,7 +543,7 @@ public class Aonatsu_Script_04_01
         //////////////////////////////////////
         //及川達観さん……達観さん……タツミさん……
         //////////////////////////////////////
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_A201KT, "結※结※結", "@v00020019「及川……達観さん……」" + "※" + "@v00020019「及川……达观……」" + "※" + "@v00020019「及川……達觀……」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_A201KT, "結※结※結", "@v00020019「及川……達観さん……」" + "※" + "@v00020019「及川……达观……」" + "※" + "@v00020019「及川……達觀……」");
 
         //////////////////////////////////////
         //男の子の名前を見つけて、言葉にしてみます。
@@ -553,7 +551,7 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.SM(7, -1, "", "男の子の名前を見つけて、言葉にしてみます。"
                                                 + "※"
                                                 + "我找到他的名字，念了出来。" + "※" + "我找到他的名字，念了出來。");
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.YUI_A201BS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.YUI_A201BS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
 
         ////////////////////////////////////////
         ////なるほど。『達観』と書いて『タツミ』と読むのですね。
@@ -582,7 +580,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////やっと、会えました……やっと、会えました……
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_A202TR3, "結※结※結", "@v00020020「やっと……@t0197@hYUI_A202EG3やっと、会えました……」※@v00020020「终于……@t0197@hYUI_A202EG3终于找到你了……」※@v00020020「終於……@t0197@hYUI_A202EG3終於找到你了……」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_A202TR3, "結※结※結", "@v00020020「やっと……@t0197@hYUI_A202EG3やっと、会えました……」※@v00020020「终于……@t0197@hYUI_A202EG3终于找到你了……」※@v00020020「終於……@t0197@hYUI_A202EG3終於找到你了……」");
 
         ////////////////////////////////////////
         ////その声は、誰にも聞かれることなく、消えていく。
@@ -593,7 +591,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////そうだねー。これでたっくん、ちーくんといつでも一緒だね
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_0202BS, "海希※海希※海希", "@o020@v00010000「そだねー。これでたっくん、"
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_0202BS, "海希※海希※海希", "@o020@v00010000「そだねー。これでたっくん、"
                                                                         + "@nちーくんといつでも一緒だね」" + "※" + "@o020@v00010000「是呀。这下咱们三个就能一直在一起啦」" + "※" + "@o020@v00010000「是呀。這下咱們三個就能一直在一起啦」");
 
         yield return NeXAS_Script.SM(7, -1, "", "ポニーテールのかわいらしい女の子が、"
@@ -602,7 +600,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////俺が生活指導の丸山に念を送ったおかげだな。
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_0201EG3, "千尋※千寻※千尋", "@o020@v00040000「俺が生活指導の丸山に念を送ったおかげだな」" + "※" + "@o020@v00040000「这可都多亏了我再三拜托生活指导的丸山老师好不好」" + "※" + "@o020@v00040000「這可都多虧了我再三拜託生活指導的丸山老師好不好」");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_0201EG3, "千尋※千寻※千尋", "@o020@v00040000「俺が生活指導の丸山に念を送ったおかげだな」" + "※" + "@o020@v00040000「这可都多亏了我再三拜托生活指导的丸山老师好不好」" + "※" + "@o020@v00040000「這可都多虧了我再三拜託生活指導的丸山老師好不好」");
 
         yield return NeXAS_Script.SM(7, -1, "", "背の高い男の子は、子供のような笑みを浮かべて、"
                                                 + "@n達観さんのわき腹を突いています。" + "※" + "个子高挑的男生笑得跟小孩子一样，还不停地戳着达观的侧腹。" + "※" + "個子高挑的男生笑得跟小孩子一樣，還不停地戳著達觀的側腹。");
@@ -610,7 +608,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////同じクラスになれたんですね……
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_A201BS, "結※结※結", "@v00020021「同じクラスに、なったんですね……」" + "※" + "@v00020021「原来他们三个分到了一个班……」" + "※" + "@v00020021「原來他們三個分到了一個班……」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_A201BS, "結※结※結", "@v00020021「同じクラスに、なったんですね……」" + "※" + "@v00020021「原来他们三个分到了一个班……」" + "※" + "@v00020021「原來他們三個分到了一個班……」");
 
         ////////////////////////////////////////
         ////ああ、そうです。二人はあの時、達観さんと一緒に電車に乗っていた方々です。
@@ -623,7 +621,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////ど、どうやって、声をかけましょうか？声をかけないと、始まりませんし……
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_A202KN, "結※结※結", "@v00020022（ど、どうやって、声をかけましょうか？"
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_A202KN, "結※结※結", "@v00020022（ど、どうやって、声をかけましょうか？"
                                                                                 + "@n声をかけないと、始まりませんし……）" + "※" + "@v00020022（我、我该怎么向他们搭话？不主动一点，一切都无从谈起啊……）" + "※" +
                                                                                                                            "@v00020022（我、我該怎麼向他們搭話？不主動一點，一切都無從談起啊……）");
 
@@ -641,7 +639,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////達観さん……お友達になっていただけませんか？
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_A201BS, "結※结※結", "@v00020023（達観さん……お友だちになっていただけませんか？）" + "※" + "@v00020023（达观……能和我成为朋友吗？）" + "※" + "@v00020023（達觀……能和我成為朋友嗎？）");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_A201BS, "結※结※結", "@v00020023（達観さん……お友だちになっていただけませんか？）" + "※" + "@v00020023（达观……能和我成为朋友吗？）" + "※" + "@v00020023（達觀……能和我成為朋友嗎？）");
 
         ////////////////////////////////////////
         ////いえ、『達観さん』だけだと、ちょっと恥ずかしいかもしれません。
@@ -654,20 +652,20 @@ public class Aonatsu_Script_04_01
         ////まずは、こうしましょう。
         ////////////////////////////////////////
         yield return NeXAS_Script.SM(7, -1, "", "まずは、こうしましょう。" + "※" + "那一开始先这样吧。" + "※" + "那一開始先這樣吧。");
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_A201EG, "結※结※結", "@v00020024（私も……みなさんの仲間に入れていただけませんか？）" + "※" + "@v00020024（能让我加入你们吗？）" + "※" + "@v00020024（能讓我加入你們嗎？）");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_A201EG, "結※结※結", "@v00020024（私も……みなさんの仲間に入れていただけませんか？）" + "※" + "@v00020024（能让我加入你们吗？）" + "※" + "@v00020024（能讓我加入你們嗎？）");
 
         ////////////////////////////////////////
         ////うん、これで行ってみましょう。
         ////////////////////////////////////////
         yield return NeXAS_Script.SM(7, -1, "", "…………" + "※" + "…………" + "※" + "…………");
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.YUI_A202BS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.YUI_A202BS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
 
         yield return NeXAS_Script.SM(7, -1, "", "……うん、これで行ってみましょう。" + "※" + "……嗯，就决定这么说。" + "※" + "……嗯，就決定這麼說。");
 
         ////////////////////////////////////////
         ////何度も何度も、あの電車の中での出来事を頭の中でプレイバックしていました。
         ////////////////////////////////////////
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.ZBG_TRAIN_02A, 0, 0, 100, (int)Aonatsu_Enum.FILTER_SEPIA | 262144, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.ZBG_TRAIN_02A, 0, 0, 100, Aonatsu_Enum.FILTER_SEPIA | 262144, 100, 100, 100);
 
         yield return NeXAS_Script.SEFadeOutBG(20);
         yield return NeXAS_Script.ZSRRel(0, -200, 0);
@@ -702,18 +700,18 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.WT(20);
         yield return NeXAS_Script.SFP(1, "Walk12#", 50, 40);
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.BG_GK_ROKA_01A, 0, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.BG_GK_ROKA_01A, 0, 0, 100);
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(104, (int)Aonatsu_Enum.CHIHIRO_0201DY, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
-        yield return NeXAS_Script.ZSS_(103, (int)Aonatsu_Enum.MIKI_0201BS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(104, Aonatsu_Enum.CHIHIRO_0201DY, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(103, Aonatsu_Enum.MIKI_0201BS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(50);
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_0201DY, "千尋※千寻※千尋", "@o040@v00040001「つーわけで、同じクラスになれた記念に、" 
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_0201DY, "千尋※千寻※千尋", "@o040@v00040001「つーわけで、同じクラスになれた記念に、" 
                                                                                         + "@n俺に素晴らしい考えがあるわけだが」" + "※" + "@o040@v00040001「为了庆祝我们三个同班，我有一个非常棒的主意」" + "※" + "@o040@v00040001「為了慶祝我們三個同班，我有一個非常棒的主意」");
 
         ////////////////////////////////////////
         ////えー、なに？もったいぶらずに聞かせてよ、ちーくん
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_0201EG, "海希※海希※海希", "@o040@v00010001「えー、なに？"
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_0201EG, "海希※海希※海希", "@o040@v00010001「えー、なに？"
                                                                         + "@nもったいぶらずに聞かせてよ、ちーくん」" + "※" + "@o040@v00010001「哎，什么主意？别卖关子了快说说嘛，小千」" + "※" +
                                                                                                                       "@o040@v00010001「哎，什麼主意？別賣關子了快說說嘛，小千」");
 
@@ -724,13 +722,13 @@ public class Aonatsu_Script_04_01
 
         //Fade
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(104, (int)Aonatsu_Enum.CHIHIRO_A202EG, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
-        yield return NeXAS_Script.ZSS(103, (int)Aonatsu_Enum.MIKI_A201BS, (int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(104, Aonatsu_Enum.CHIHIRO_A202EG, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS(103, Aonatsu_Enum.MIKI_A201BS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
 
         ////////////////////////////////////////
         ////ひでーな達観。常に未来を見据える俺の話は、聞く価値アリアリだろうが
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_A202EG, "千尋※千寻※千尋", "@o070@v00040002「ひでーな達観。常に未来を見据える俺の話は、"
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A202EG, "千尋※千寻※千尋", "@o070@v00040002「ひでーな達観。常に未来を見据える俺の話は、"
                                                                             + "@n聞く価値アリアリだろうが」" + "※" + "@o070@v00040002「太过分了吧达观。我可是时时刻刻将目光定在遥远的未来好吗，我的主意别提多有建设性了」" + "※" + "@o070@v00040002「太過分了吧達觀。我可是時時刻刻將目光定在遙遠的未來好嗎，我的主意別提多有建設性了」");
 
         ////////////////////////////////////////
@@ -742,12 +740,12 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////あははっ、これは言い返せないよねー、ちーくん。それで、考えって何？
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_A202EG, "海希※海希※海希", "@o070@v00010002「あははっ、@nこれは言い返せないよねー、ちーくん。@n@t0490@hMIKI_A202HEそれで、考えって何？」※@o070@v00010002「哈哈哈，小千，这话你就没法反驳了吧。@t0490@hMIKI_A202HE所以，你到底打的是什么算盘？」※@o070@v00010002「哈哈哈，小千，這話你就沒辦法反駁了吧。@t0490@hMIKI_A202HE所以，你到底打的是什麼算盤？」");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A202EG, "海希※海希※海希", "@o070@v00010002「あははっ、@nこれは言い返せないよねー、ちーくん。@n@t0490@hMIKI_A202HEそれで、考えって何？」※@o070@v00010002「哈哈哈，小千，这话你就没法反驳了吧。@t0490@hMIKI_A202HE所以，你到底打的是什么算盘？」※@o070@v00010002「哈哈哈，小千，這話你就沒辦法反駁了吧。@t0490@hMIKI_A202HE所以，你到底打的是什麼算盤？」");
 
         ////////////////////////////////////////
         ////おう！　今年の夏休みはな
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_A201EG3, "千尋※千寻※千尋", "@v00040003「おう！　今年の夏休みはな……」" + "※" + "@v00040003「好好听着，今年暑假……」" + "※" + "@v00040003「好好聽著，今年暑假……」");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A201EG3, "千尋※千寻※千尋", "@v00040003「おう！　今年の夏休みはな……」" + "※" + "@v00040003「好好听着，今年暑假……」" + "※" + "@v00040003「好好聽著，今年暑假……」");
         yield return NeXAS_Script.SM(7, -1, "", "そんな事を言い合いながら、"
                                                 + "@n三人が私の方へ、歩いてやってきます。" + "※" + "一边欢声笑语聊着天，三个人一边朝着我这边走了过来。" + "※" + "一邊歡聲笑語聊著天，三個人一邊朝著我這邊走了過來。");
 
@@ -757,7 +755,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////ああ……こ、声をかけないと……
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_A202OD, "結※结※結", "@v00020025（ああ……こ、声をかけないと……）" + "※" + "@v00020025（啊……必、必须找机会搭话……）" + "※" + "@v00020025（啊……必、必須找機會搭話……）");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_A202OD, "結※结※結", "@v00020025（ああ……こ、声をかけないと……）" + "※" + "@v00020025（啊……必、必须找机会搭话……）" + "※" + "@v00020025（啊……必、必須找機會搭話……）");
 
         yield return NeXAS_Script.SM(7, -1, "", "突然の事態に混乱しつつも、"
                                                 + "言葉を探します。" + "※" + "突发的情况让我有些乱了阵脚，但我拼了命地组织语言。" + "※" + "突發的情況讓我有些亂了陣腳，但我拚了命地組織語言。");
@@ -781,10 +779,10 @@ public class Aonatsu_Script_04_01
                                                 + "※"
                                                 + "２公尺，１公尺……３０公分……" + "@k");
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.ZBG_GK_ROKA_01A, 0, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.ZBG_GK_ROKA_01A, 0, 0, 100);
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(104, (int)Aonatsu_Enum.CHIHIRO_U201BS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
-        yield return NeXAS_Script.ZSS_(103, (int)Aonatsu_Enum.MIKI_U201BS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(104, Aonatsu_Enum.CHIHIRO_U201BS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(103, Aonatsu_Enum.MIKI_U201BS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(50);
 
         yield return NeXAS_Script.WM();
@@ -792,7 +790,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////達観さん……っ！
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_A202OD, "結※结※結", "@v00020026（達観さん……っ！）" + "※" + "@v00020026（达观……！）" + "※" + "@v00020026（達觀……！）");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_A202OD, "結※结※結", "@v00020026（達観さん……っ！）" + "※" + "@v00020026（达观……！）" + "※" + "@v00020026（達觀……！）");
 
         yield return NeXAS_Script.SM(7, -1, "", "三人と私の距離がどんどん近づいて──" + "※" + "三个人离我越来越近——" + "※" + "三個人離我越來越近——");
         // Matches the two Walk12# sounds started on channels 0 and 1.
@@ -805,7 +803,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////…………っ！
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_A202TR2, "結※结※結", "@v00020027「…………っ！」" + "※" + "@v00020027「…………唔！」" + "※" + "@v00020027「…………唔！」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_A202TR2, "結※结※結", "@v00020027「…………っ！」" + "※" + "@v00020027「…………唔！」" + "※" + "@v00020027「…………唔！」");
         yield return NeXAS_Script.DS(-1);
         // Walk12O goes on channels 0 and 1, which were both closed with SFO just above.
         yield return NeXAS_Script.SELoopPlay(0, "Walk12O", 100, 0, 100, 1 );
@@ -828,7 +826,7 @@ public class Aonatsu_Script_04_01
 
         // Matches Heart02# on channel 2.
         yield return NeXAS_Script.SFO(2, 200);
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.BG_GK_ROKA_01A, 0, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.BG_GK_ROKA_01A, 0, 0, 100);
         yield return NeXAS_Script.CF(50);
 
         yield return NeXAS_Script.WM();
@@ -844,8 +842,8 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////私の姿が見えなかった、ということはないでしょう。見事にすれ違ったのですから。
         ////////////////////////////////////////
-        yield return NeXAS_Script.ZSS(107, (int)Aonatsu_Enum.YUI_A201KM3, (int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_A201KM3, "結※结※結", "@v00020028「え……？」" + "※" + "@v00020028「哎……？」" + "※" + "@v00020028「哎……？」");
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.YUI_A201KM3, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_A201KM3, "結※结※結", "@v00020028「え……？」" + "※" + "@v00020028「哎……？」" + "※" + "@v00020028「哎……？」");
 
         yield return NeXAS_Script.SM(7, -1, "", "私の姿が見えなかった、ということはないでしょう。"
                                                 + "@n見事にすれ違ったのですから。" + "※"
@@ -853,15 +851,15 @@ public class Aonatsu_Script_04_01
 
         // The fourth ZSV argument is 150 for this BBG view, where most calls pass 100; the last
         // BBG basket view passes 200.
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.BBG_GK_ROKA_01A, 0, 0, 150);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.BBG_GK_ROKA_01A, 0, 0, 150);
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.YUI_U201KM, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.YUI_U201KM, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(100);
 
         ////////////////////////////////////////
         ////……ということは、達観さんは、私の顔を。
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_U201KM, "結※结※結", "@v00020029「ということは……" + "@n達観さんは、覚えていない……」" + "※" + "@v00020029「也就是说……达观已经忘记我了……」" + "※" + "@v00020029「也就是說……達觀已經忘記我了……」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U201KM, "結※结※結", "@v00020029「ということは……" + "@n達観さんは、覚えていない……」" + "※" + "@v00020029「也就是说……达观已经忘记我了……」" + "※" + "@v00020029「也就是說……達觀已經忘記我了……」");
 
         yield return NeXAS_Script.SM(7, -1, "", "私の顔を。" + "※" + "不记得我长什么样了。" + "※" + "不記得我長什麼樣了。");
 
@@ -887,7 +885,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////ショック……ですね……
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_U201KN, "結※结※結", "@v00020030（ショック……ですね……）" 
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U201KN, "結※结※結", "@v00020030（ショック……ですね……）" 
                                                                                 + "※" + 
                                                                                 "@v00020030（挺让人受打击的对吧……）" + "※" + "@v00020030（挺讓人受打擊的對吧……）");
 
@@ -902,7 +900,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         yield return NeXAS_Script.SM(7, -1, "", "しばらくの間、"
                                                 + "@n一歩も動けなかったくらいですから。" + "※" + "以至于我杵在原地一动也动不了。" + "※" + "以至於我杵在原地一動也動不了。");
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_U201BS, "結※结※結", "@v00020031「でも……変わってませんね、みなさん」" + "※" + "@v00020031「不过……他们还是一如既往那么要好」" + "※" + "@v00020031「不過……他們還是一如既往那麼要好」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U201BS, "結※结※結", "@v00020031「でも……変わってませんね、みなさん」" + "※" + "@v00020031「不过……他们还是一如既往那么要好」" + "※" + "@v00020031「不過……他們還是一如既往那麼要好」");
 
         ////////////////////////////////////////
         ////達観さんとお友だちの二人は
@@ -916,7 +914,7 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.SM(7, -1, "", "そこにある絆も、"
                                                 + "何一つ色あせていません。" + "※" + "坚不可摧的纽带将他们彼此牢牢地系在了一起。" + "※" + "堅不可摧的紐帶將他們彼此牢牢地繫在了一起。");
 
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_U201MJ, "結※结※結", "@v00020032（私は、あの輪の中に入れるのでしょうか……？）" + "※" + "@v00020032（我真的能顺利加入他们吗……？）" + "※" + "@v00020032（我真的能順利加入他們嗎……？）");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U201MJ, "結※结※結", "@v00020032（私は、あの輪の中に入れるのでしょうか……？）" + "※" + "@v00020032（我真的能顺利加入他们吗……？）" + "※" + "@v00020032（我真的能順利加入他們嗎……？）");
 
         ////////////////////////////////////////
         ////少しだけ、不安になってしまいます。
@@ -932,7 +930,7 @@ public class Aonatsu_Script_04_01
                                                 + "难道果真像爸爸说的那样，我转学过来只是一时兴起，根本就是鲁莽而无意义的行为吗？" + "※"
                                                 + "難道果真像爸爸說的那樣，我轉學過來只是一時興起，根本就是魯莽而無意義的行為嗎？");
 
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_U202BS, "結※结※結", "@v00020033「いいえ……そんなことはない」" + "※" + "@v00020033「不是的……绝对不会是那样」" + "※" + "@v00020033「不是的……絕對不會是那樣」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U202BS, "結※结※結", "@v00020033「いいえ……そんなことはない」" + "※" + "@v00020033「不是的……绝对不会是那样」" + "※" + "@v00020033「不是的……絕對不會是那樣」");
 
         ////////////////////////////////////////
         ////私は、私の意志で、私の青春を取り戻すのです。
@@ -941,7 +939,7 @@ public class Aonatsu_Script_04_01
                                                 + "@n私の青春を取り戻すのです。" + "※" + "我要以自己的意志寻回属于自己的青春。" + "※" +
                                                 "我要以自己的意志尋回屬於自己的青春。");
 
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_U202TR2, "結※结※結", "@v00020034「でも、その前に……」" + "※" + "@v00020034「但是，在此之前……」" + "※" + "@v00020034「但是，在此之前……」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U202TR2, "結※结※結", "@v00020034「でも、その前に……」" + "※" + "@v00020034「但是，在此之前……」" + "※" + "@v00020034「但是，在此之前……」");
 
         ////////////////////////////////////////
         ////ドキドキしたままの心臓を、何とか落ち着かせる。達観さんを見つけたときから、痛いほどに鼓動が激しくなっていた。
@@ -955,7 +953,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////第一に、まともに話せるようにならないと、何もできない……。私の青春は、そんな小さなところから始まるのでした。
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_U201AS, "結※结※結", "@v00020035「まずは、男の子に慣れた方が" 
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U201AS, "結※结※結", "@v00020035「まずは、男の子に慣れた方が" 
                                                                                 + "@nいいのかもしれませんね……」" + "※" + "@v00020035「看来我必须先让自己习惯和男生打交道才行……」" + "※" + "@v00020035「看來我必須先讓自己習慣和男生打交道才行……」");
         yield return NeXAS_Script.SM(7, -1, "", "第一に、まともに話せるようにならないと、"
                                                 + "@n何もできない……。" + "※" + "首当其冲是先能正常和男生交谈开始，不然一切都无从谈起……" + "※" +
@@ -975,7 +973,7 @@ public class Aonatsu_Script_04_01
         // image on PREFIX.
         yield return NeXAS_Script.WaitDay();
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.VISUAL_BLACK);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.VISUAL_BLACK);
         yield return NeXAS_Script.FI(0);
         NeXAS_Script.HideMenu();
 
@@ -987,7 +985,7 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.FadeObject(new int[] {PREFIX, 0, Aonatsu_Enum.FADE_ALPHA, 100});
         yield return NeXAS_Script.WT(300);
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.BG_GK_KYOSHITSU1_01A, 0, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.BG_GK_KYOSHITSU1_01A, 0, 0, 100);
         yield return NeXAS_Script.CF(100);
         yield return NeXAS_Script.WT(300);
 
@@ -997,7 +995,7 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.WT(50);
 
         //Fade
-        yield return NeXAS_Script.ZSS(107, (int)Aonatsu_Enum.KOTONE_A202KM, (int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.KOTONE_A202KM, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         // ShowMenu comes after the sprite and before SW, as in the other sections.
         NeXAS_Script.ShowMenu();
         yield return NeXAS_Script.SW();
@@ -1005,7 +1003,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////ふぅ……
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(3, (int)Aonatsu_Enum.KOTONE_A202KM, "ことね※琴音※琴音", "@v00030000「ふぅ……」" + "※" + "@v00030000「呼……」" + "※" + "@v00030000「呼……」");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_A202KM, "ことね※琴音※琴音", "@v00030000「ふぅ……」" + "※" + "@v00030000「呼……」" + "※" + "@v00030000「呼……」");
 
         ////////////////////////////////////////
         ////かったるい入学式が終わってから、私は教室で小さく息をついた。
@@ -1013,7 +1011,7 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.SM(7, -1, "", "かったるい入学式が終わってから、"
                                                 + "@n私は教室で小さく息をついた。" + "※" + "在极其枯燥的入学典礼结束之后，我便一人待在教室里叹着气。" + "※" + "在極其枯燥的入學典禮結束之後，我便一人待在教室裡嘆著氣。");
 
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.ZBG_GK_KYOSHITSU1_01A, 0, 0, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.ZBG_GK_KYOSHITSU1_01A, 0, 0, 100, 0, 100, 100, 100);
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.ZSR(200, NeXAS_Script.GetScrollXS() - 100);
         yield return NeXAS_Script.XCF(50);
@@ -1021,7 +1019,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////よし、誰も私を、変な目で見ていない
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(3, (int)Aonatsu_Enum.KOTONE_A201MJ, "ことね※琴音※琴音", "@v00030001（よし、誰も私を、変な目で見ていない）" + "※" + "@v00030001（很好，没有人用奇异的目光盯着我）" + "※" + "@v00030001（很好，沒有人用奇異的目光盯著我）");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_A201MJ, "ことね※琴音※琴音", "@v00030001（よし、誰も私を、変な目で見ていない）" + "※" + "@v00030001（很好，没有人用奇异的目光盯着我）" + "※" + "@v00030001（很好，沒有人用奇異的目光盯著我）");
 
         ////////////////////////////////////////
         ////地味でもなく、悪目立ちもせず……いい感じのスタートだ。
@@ -1031,14 +1029,14 @@ public class Aonatsu_Script_04_01
                                                 + "既没有那么朴素，也没有因太花哨而显眼……是个不错的开头。" + "※" +
                                                 "既沒有那麼樸素，也沒有因太花俏而顯眼……是個不錯的開頭。");
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.BG_GK_KYOSHITSU1_01A, 0, 0, 100);
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.KOTONE_A202BS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.BG_GK_KYOSHITSU1_01A, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.KOTONE_A202BS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(50);
 
         ////////////////////////////////////////
         ////メイクは濃すぎず、ナチュラルに。一生懸命過ぎて、失敗している感じにはなっていないし……
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(3, (int)Aonatsu_Enum.KOTONE_A202BS, "ことね※琴音※琴音", "@v00030002（メイクは濃すぎず、ナチュラルに。"
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_A202BS, "ことね※琴音※琴音", "@v00030002（メイクは濃すぎず、ナチュラルに。"
                                                                                             + "@n一生懸命過ぎて、"
                                                                                             + "@n失敗している感じにはなっていないし……）"
                                                                                             + "※"
@@ -1063,7 +1061,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////でも、カーディガンくらいは……いいよね？
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(3, (int)Aonatsu_Enum.KOTONE_A202HE, "ことね※琴音※琴音", "@v00030004（でも、カーディガンくらいは……いいよね？）"
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_A202HE, "ことね※琴音※琴音", "@v00030004（でも、カーディガンくらいは……いいよね？）"
                                                               + "※"
                                                               + "@v00030004（但在外面套件对襟毛衣什么的总归是可以的吧？）"
                                                               + "※"
@@ -1079,7 +1077,7 @@ public class Aonatsu_Script_04_01
 
         // ことね speaks with index 3 and @v0003 ids. @t0310@hKOTONE_A202HE appears in all three
         // parts.
-        yield return NeXAS_Script.SM(3, (int)Aonatsu_Enum.KOTONE_A202MH, "ことね※琴音※琴音", "@v00030005（学園デビューはひとまず順調……"
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_A202MH, "ことね※琴音※琴音", "@v00030005（学園デビューはひとまず順調……"
                                                                             + "@n"
                                                                             + "@t0310"
                                                                             + "@hKOTONE_A202HE"
@@ -1112,7 +1110,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////今までの私は、もういないんだから
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(3, (int)Aonatsu_Enum.KOTONE_A201BS, "ことね※琴音※琴音", "@v00030006（今までの私は、もういないんだから）" + "※" + "@v00030006（我已经彻底告别了过去）" + "※" + "@v00030006（我已經徹底告別了過去）");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_A201BS, "ことね※琴音※琴音", "@v00030006（今までの私は、もういないんだから）" + "※" + "@v00030006（我已经彻底告别了过去）" + "※" + "@v00030006（我已經徹底告別了過去）");
 
         ////////////////////////////////////////
         ////日陰の文学少女に徹しても、素敵な出会いなどあるはずもなく、日々の変化なんて望むべくもなかった。
@@ -1126,7 +1124,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////春休みの原宿通いで、知識と経験も、一応ついたはず
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(3, (int)Aonatsu_Enum.KOTONE_A201MJ, "ことね※琴音※琴音", "@v00030007（春休みの原宿通いで、"
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_A201MJ, "ことね※琴音※琴音", "@v00030007（春休みの原宿通いで、"
                                                                             + "@n知識と経験も、"
                                                                             + "一応ついたはず）"
                                                                             + "※"
@@ -1163,18 +1161,18 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         yield return NeXAS_Script.SM(7, -1, "", "あったとしても……"
                                                 + "それは昔と同じ明日だ。" + "※" + "就算没那么黑暗……那也只会过上和过去一样的生活。" + "※" + "就算沒那麼黑暗……那也只會過上和過去一樣的生活。");
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.ZBG_GK_KYOSHITSU1_01A, 200, 0, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.ZBG_GK_KYOSHITSU1_01A, 200, 0, 100, 0, 100, 100, 100);
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.ZSR(100, NeXAS_Script.GetScrollXS() + 100);
         yield return NeXAS_Script.XCF(50);
 
         yield return NeXAS_Script.WT(50);
-        yield return NeXAS_Script.ZSS(107, (int)Aonatsu_Enum.KOTONE_A201EG2, (int)Aonatsu_Enum.MOVE_LEFT, 50, +100);
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.KOTONE_A201EG2, Aonatsu_Enum.MOVE_LEFT, 50, +100);
 
         ////////////////////////////////////////
         ////あっ、そのポーチ、かわいい～。メリーカントだよね？
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(3, (int)Aonatsu_Enum.KOTONE_A201EG2, "ことね※琴音※琴音", "@v00030008「あっ、そのポーチ、かわいい～。"
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_A201EG2, "ことね※琴音※琴音", "@v00030008「あっ、そのポーチ、かわいい～。"
                                                                         + "@nメリーカントだよね？」" + "※" + "@v00030008「啊，这个包包好可爱呀，是玛莉官牌的吧？」" + "※" + "@v00030008「啊，這個包包好可愛呀，是瑪莉官牌的吧？」");
 
         ////////////////////////////////////////
@@ -1199,19 +1197,19 @@ public class Aonatsu_Script_04_01
 
         // Heart02# on channel 2 again, matched by the SFO(2, 100) after the one-second line.
         yield return NeXAS_Script.SFP(2, "Heart02#", 50, 80);
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.BBG_GK_KYOSHITSU1_01A, 300, 0, 150, 0, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.BBG_GK_KYOSHITSU1_01A, 300, 0, 150, 0, 100, 100, 100);
         yield return NeXAS_Script.SEFadeBG(20);
         yield return NeXAS_Script.ZSRRel(0, -200, 0);
         // Here the second x is 300 against -200 in the first, so unlike the ±200 pairs the two do
         // not sum to zero. Copy values per pair, not from another pair.
         yield return NeXAS_Script.ZSRRel(133072, 300, 0);
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.KOTONE_U201EG2, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.KOTONE_U201EG2, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.XCF(100);
 
         ////////////////////////////////////////
         ////し、鎮まれ心臓……上ずるな、私の声
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(3, (int)Aonatsu_Enum.KOTONE_U201EG2, "ことね※琴音※琴音", "@v00030009（し、鎮まれ心臓……上ずるな、私の声）" + "※" + "@v00030009（安、安分点啊我的心脏……声音也千万别颤抖啊）" + "※" + "@v00030009（安、安分點啊我的心臟……聲音也千萬別顫抖啊）");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_U201EG2, "ことね※琴音※琴音", "@v00030009（し、鎮まれ心臓……上ずるな、私の声）" + "※" + "@v00030009（安、安分点啊我的心脏……声音也千万别颤抖啊）" + "※" + "@v00030009（安、安分點啊我的心臟……聲音也千萬別顫抖啊）");
 
         yield return NeXAS_Script.SM(7, -1, "", "必死に願いつつ、"
                                                 + "@n私は意識して笑みを浮かべる。" + "※" + "我一边在内心祈求，一边拼命挤出了笑容。" + "※" + "我一邊在內心祈求，一邊拚命擠出了笑容。");
@@ -1230,13 +1228,13 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.SM(7, -1, "", "その間、一秒もかかっていない。" + "※" + "然而也就看了不到一秒钟。" + "※" + "然而也就看了不到一秒鐘。");
         //Fade
         yield return NeXAS_Script.SFO(2, 100);
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.ZBG_GK_KYOSHITSU1_01A, 300, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.ZBG_GK_KYOSHITSU1_01A, 300, 0, 100);
         // SEFadeBG is called here with a second argument of 100, as after the hallway scene where
         // the three walk past.
         yield return NeXAS_Script.SEFadeBG(20, 100);
 
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.KOTONE_A201EG2, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.KOTONE_A201EG2, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(50);
 
         ////////////////////////////////////////
@@ -1247,7 +1245,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////うん。今年の春コレだよね
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(3, (int)Aonatsu_Enum.KOTONE_A201BS, "ことね※琴音※琴音", "@v00030010「うん。今年の春コレだよね」" + "※" + "@v00030010「嗯，今年春天必买的包对吧」" + "※" + "@v00030010「嗯，今年春天必買的包對吧」");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_A201BS, "ことね※琴音※琴音", "@v00030010「うん。今年の春コレだよね」" + "※" + "@v00030010「嗯，今年春天必买的包对吧」" + "※" + "@v00030010「嗯，今年春天必買的包對吧」");
 
         ////////////////////////////////////////
         ////お値段しめて、６４８０円（税別）だったはず。
@@ -1258,7 +1256,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////……自己紹介も聞いてたけど、マユちゃんだっけ？
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(3, (int)Aonatsu_Enum.KOTONE_A201BS, "ことね※琴音※琴音", "@v00030011「……自己紹介も聞いてたけど、"
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_A201BS, "ことね※琴音※琴音", "@v00030011「……自己紹介も聞いてたけど、"
                                                                             + "@nマユちゃんだっけ？」" + "※" + "@v00030011「……我刚刚听了你自我介绍，是叫真由吗？」" + "※" + "@v00030011「……我剛剛聽了你自我介紹，是叫真由嗎？」");
 
         ////////////////////////////////////////
@@ -1270,7 +1268,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////私は椎野ことね。よろしくね
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(3, (int)Aonatsu_Enum.KOTONE_A201EG, "ことね※琴音※琴音", "@v00030012「私は椎野ことね。よろしくね」" + "※" + "@v00030012「我叫椎野琴音，请多关照」" + "※" + "@v00030012「我叫椎野琴音，請多關照」");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_A201EG, "ことね※琴音※琴音", "@v00030012「私は椎野ことね。よろしくね」" + "※" + "@v00030012「我叫椎野琴音，请多关照」" + "※" + "@v00030012「我叫椎野琴音，請多關照」");
 
         ////////////////////////////////////////
         ////よしっ！完璧な自己紹介。いける……いけるじゃん、私！
@@ -1290,14 +1288,14 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////そうだ。メッセ交換しよ？
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(3, (int)Aonatsu_Enum.KOTONE_A202HE, "ことね※琴音※琴音", "@v00030013「そうだ。メッセ交換しよ？」" + "※" + "@v00030013「对了，我们加一下好友吧」" + "※" + "@v00030013「對了，我們加一下好友吧」");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_A202HE, "ことね※琴音※琴音", "@v00030013「そうだ。メッセ交換しよ？」" + "※" + "@v00030013「对了，我们加一下好友吧」" + "※" + "@v00030013「對了，我們加一下好友吧」");
 
         ////////////////////////////////////////
         ////いいよー。みんなもいいよね？
         ////////////////////////////////////////
         yield return NeXAS_Script.SM(6, -1, "マユ※真由※真由", "@v00900002「いいよー。みんなもいいよね？」" + "※" + "@v00900002「好啊，你们也同意吧？」" + "※" + "@v00900002「好啊，你們也同意吧？」");
 
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.UBG_GK_KYOSHITSU1_01A, 200, 0, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.UBG_GK_KYOSHITSU1_01A, 200, 0, 100, 0, 100, 100, 100);
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.ZSR(100, NeXAS_Script.GetScrollXS() + 100);
         yield return NeXAS_Script.XCF(50);
@@ -1330,15 +1328,15 @@ public class Aonatsu_Script_04_01
                                                 + "於是乎，不費吹灰之力我就和所有人添加了好友。");
         yield return NeXAS_Script.SM(7, -1, "", "上手くいきすぎて、怖くなるくらいだ。" + "※" + "一切都太过一帆风顺，让我有些难以置信。" + "※" + "一切都太過一帆風順，讓我有些難以置信。");
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.ZBG_GK_KYOSHITSU1_01A, 300, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.ZBG_GK_KYOSHITSU1_01A, 300, 0, 100);
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.KOTONE_A201BS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.KOTONE_A201BS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(50);
 
         ////////////////////////////////////////
         ////みんなは、どこの学校から？私、湘北台なの
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(3, (int)Aonatsu_Enum.KOTONE_A201BS, "ことね※琴音※琴音", "@v00030014「みんなは、どこの学校から？@n私、湘北台なの」" + "※" + "@v00030014「各位都是哪所学校毕业的？我是湘北台」" + "※" + "@v00030014「各位都是哪所學校畢業的？我是湘北台」");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_A201BS, "ことね※琴音※琴音", "@v00030014「みんなは、どこの学校から？@n私、湘北台なの」" + "※" + "@v00030014「各位都是哪所学校毕业的？我是湘北台」" + "※" + "@v00030014「各位都是哪所學校畢業的？我是湘北台」");
 
         ////////////////////////////////////////
         ////結構内陸だねー。あたしとユズキは西両瀬で、アイナちゃんは……穂谷南だっけ？
@@ -1353,14 +1351,14 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////うん、よろしくー
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(3, (int)Aonatsu_Enum.KOTONE_A201EG2, "ことね※琴音※琴音", "@v00030015「うん、よろしくー」" + "※" + "@v00030015「嗯，请多关照」" + "※" + "@v00030015「嗯，請多關照」");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_A201EG2, "ことね※琴音※琴音", "@v00030015「うん、よろしくー」" + "※" + "@v00030015「嗯，请多关照」" + "※" + "@v00030015「嗯，請多關照」");
 
         ////////////////////////////////////////
         ////すごい……すごいぞ、私。
         ////////////////////////////////////////
         yield return NeXAS_Script.SM(7, -1, "", "すごい……すごいぞ、私。" + "※" + "厉害啊……我真是太厉害了。" + "※" + "厲害啊……我真是太厲害了。");
 
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.KOTONE_A201BS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.KOTONE_A201BS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
 
         ////////////////////////////////////////
         ////この３分だけで、前の学園時代の友人数を越えてしまった。
@@ -1391,20 +1389,20 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////だ、だよね～……
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(3, (int)Aonatsu_Enum.KOTONE_A201DY2, "ことね※琴音※琴音", "@v00030016「だ、だよね～……」" + "※" + "@v00030016「是、是啊～……」" + "※" + "@v00030016「是、是啊～……」");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_A201DY2, "ことね※琴音※琴音", "@v00030016「だ、だよね～……」" + "※" + "@v00030016「是、是啊～……」" + "※" + "@v00030016「是、是啊～……」");
 
         ////////////////////////////////////////
         ////え？　マジ……？今日で品定めが完了したの？早すぎでしょ……。
         ////////////////////////////////////////
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.KOTONE_A201KT, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.KOTONE_A201KT, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.SM(7, -1, "", "え？　マジ……？" + "※" + "哎？真的假的……？" + "※" + "哎？真的假的……？");
         yield return NeXAS_Script.SM(7, -1, "", "今日で品定めが完了したの？"
                                                 + "@n早すぎるでしょ……。" + "※" + "开学第一天就把班上的男生都确认完了？太快了吧……" + "※" + "開學第一天就把班上的男生都確認完了？太快了吧……");
         yield return NeXAS_Script.SM(7, -1, "", "だけど、これが……普通なのかな？"
                                                 + "@nうーん、コレに関しては要勉強かも。" + "※" + "或许这才是正常水平？唔，看来这方面我还有所欠缺，必须学习一番才行。" + "※" + "或許這才是正常水平？唔，看來這方面我還有所欠缺，必須學習一番才行。");
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.KOTONE_A201BS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.KOTONE_A201BS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
 
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.UBG_GK_KYOSHITSU1_01A, 0, 0, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.UBG_GK_KYOSHITSU1_01A, 0, 0, 100, 0, 100, 100, 100);
         yield return NeXAS_Script.ZSRRel(0, -200, 0);
         yield return NeXAS_Script.ZSRRel(132572, 200, 0);
         yield return NeXAS_Script.XCF(100);
@@ -1413,7 +1411,7 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.SM(7, -1, "", "うん……なんか、"
                                                 + "@n論法として間違えてる気がしないでもない。" + "※" + "唔……感觉这样的说法也不是完全没有毛病。" + "※" + "唔……感覺這樣的說法也不是完全沒有毛病。");
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.ZBG_GK_KYOSHITSU1_01A, 300, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.ZBG_GK_KYOSHITSU1_01A, 300, 0, 100);
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.CF(50);
 
@@ -1422,26 +1420,26 @@ public class Aonatsu_Script_04_01
                                                                     + "@nあたしのイチオシなんだ」" + "※" + "@v00900010「对了！榊学长也在九里丘对吧？我最中意他了」" + "※" + "@v00900010「對了！榊學長也在九里丘對吧？我最中意他了」");
         yield return NeXAS_Script.SM(7, -1, "", "突然、アイナが思い出したように声を上げた。" + "※" + "爱菜像是回忆起了什么似的，突然大声说道。" + "※" + "愛菜像是回憶起了什麼一樣，突然大聲說道。");
 
-        yield return NeXAS_Script.ZSS(107, (int)Aonatsu_Enum.KOTONE_A201KT, (int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
-        yield return NeXAS_Script.SM(3, (int)Aonatsu_Enum.KOTONE_A201KT, "ことね※琴音※琴音", "@v00030018「え……@t0140@hKOTONE_A202KM目つけられないかな」※@v00030018「哎……@t0140@hKOTONE_A202KM会不会惹得学长学姐不高兴啊」※@v00030018「哎……@t0140@hKOTONE_A202KM會不會惹得學長學姐不高興啊」");
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.KOTONE_A201KT, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_A201KT, "ことね※琴音※琴音", "@v00030018「え……@t0140@hKOTONE_A202KM目つけられないかな」※@v00030018「哎……@t0140@hKOTONE_A202KM会不会惹得学长学姐不高兴啊」※@v00030018「哎……@t0140@hKOTONE_A202KM會不會惹得學長學姐不高興啊」");
         yield return NeXAS_Script.SM(7, -1, "", "なるほど、それなら……問題ないよね。" + "※" + "既然如此，那应该没问题了。" + "※" + "既然如此，那應該沒問題了。");
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.BBG_GK_KYOSHITSU1_01A, 300, 0, 150);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.BBG_GK_KYOSHITSU1_01A, 300, 0, 150);
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.KOTONE_U202HE, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.KOTONE_U202HE, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(50);
 
-        yield return NeXAS_Script.SM(3, (int)Aonatsu_Enum.KOTONE_U202HE, "ことね※琴音※琴音", "@v00030019（それにしても……@t0226@hKOTONE_U202EG年上かぁ……）※@v00030019（话说回来……@t0226@hKOTONE_U202EG她们居然想找年长的男朋友……）※@v00030019（話說回來……@t0226@hKOTONE_U202EG她們居然想找年長的男朋友……）");
-        yield return NeXAS_Script.SM(3, (int)Aonatsu_Enum.KOTONE_U201BS, "ことね※琴音※琴音", "@v00030020（大人っぽくて、少しくらいワガママ言っても"
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_U202HE, "ことね※琴音※琴音", "@v00030019（それにしても……@t0226@hKOTONE_U202EG年上かぁ……）※@v00030019（话说回来……@t0226@hKOTONE_U202EG她们居然想找年长的男朋友……）※@v00030019（話說回來……@t0226@hKOTONE_U202EG她們居然想找年長的男朋友……）");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_U201BS, "ことね※琴音※琴音", "@v00030020（大人っぽくて、少しくらいワガママ言っても"
                                                                             + "@n笑顔で許してもらえて……）" + "※" + "@v00030020（他们会更加成熟稳重，就算偶尔任性一点也会一笑付之……）" + "※" + "@v00030020（他們會更加成熟穩重，就算偶爾任性一點也會一笑付之……）");
         yield return NeXAS_Script.SM(7, -1, "", "やっぱり、彼氏には、"
                                                 + "@nある程度の度量は必要……だよね？" + "※" + "交男朋友，果然就是要交那种大气一点的才好吧？" + "※" + "交男朋友，果然就是要交那種大氣一點的才好吧？");
-        yield return NeXAS_Script.SM(3, (int)Aonatsu_Enum.KOTONE_U201EG, "ことね※琴音※琴音", "@v00030021（後は……頭ポンポンしてくれて。"
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_U201EG, "ことね※琴音※琴音", "@v00030021（後は……頭ポンポンしてくれて。"
                                                                             + "@n一緒に原宿デートなんか行ったりして……）" + "※" + "@v00030021（还有就是……会经常摸我头的，愿意跟我一起去原宿约会的……）" + "※" + "@v00030021（還有就是……會經常摸我頭的，願意跟我一起去原宿約會的……）");
         // ActFuru on POS_KOTONE comes before the line it goes with, the same order used for
         // ActFuru on POS_YUI later.
         yield return NeXAS_Script.ActFuru(NeXAS_Script.POS_KOTONE, 0, 100, 8);
-        yield return NeXAS_Script.SM(3, (int)Aonatsu_Enum.KOTONE_U201KT, "ことね※琴音※琴音", "@v00030023（あ～……@n@t0139@hKOTONE_U202TR想像したら、ちょっとドキドキしてきた……）※@v00030023（啊～……@t0139@hKOTONE_U202TR只是想象了一下，心脏就打起了响鼓……）※@v00030023（啊～……@t0139@hKOTONE_U202TR只是想像了一下，心臟就打起了響鼓……）");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_U201KT, "ことね※琴音※琴音", "@v00030023（あ～……@n@t0139@hKOTONE_U202TR想像したら、ちょっとドキドキしてきた……）※@v00030023（啊～……@t0139@hKOTONE_U202TR只是想象了一下，心脏就打起了响鼓……）※@v00030023（啊～……@t0139@hKOTONE_U202TR只是想像了一下，心臟就打起了響鼓……）");
         yield return NeXAS_Script.SM(7, -1, "", "──そういう未来は……"
                                                 + "@n果たして私にもあるのだろうか？" + "※" + "——在不久的将来……我也有机会经历那样美好的恋爱吗？" + "※" + "——在不久的將來……我也有機會經歷那樣美好的戀愛嗎？");
 
@@ -1453,7 +1451,7 @@ public class Aonatsu_Script_04_01
 
         yield return NeXAS_Script.WaitDay();
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.VISUAL_BLACK);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.VISUAL_BLACK);
         yield return NeXAS_Script.FI(0);
         NeXAS_Script.HideMenu();
 
@@ -1464,7 +1462,7 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.FadeObject(new int[] {PREFIX, 0, Aonatsu_Enum.FADE_ALPHA, 100});
         yield return NeXAS_Script.WT(300);
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.BG_GK_GAIKAN_01E, 0, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.BG_GK_GAIKAN_01E, 0, 0, 100);
         yield return NeXAS_Script.CF(100);
         yield return NeXAS_Script.WT(300);
 
@@ -1477,46 +1475,46 @@ public class Aonatsu_Script_04_01
 
         yield return NeXAS_Script.SM(7, -1, "", "昇降口から出てからの帰り道──" + "※" + "离开了学校，走在回家的路上——" + "※" + "離開了學校，走在回家的路上——");
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.ZBG_GK_GAIKAN_01E, 0, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.ZBG_GK_GAIKAN_01E, 0, 0, 100);
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.CHIHIRO_A201EG3, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_A201EG3, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(50);
 
         // 千尋 speaks with index 4 and @v0004 ids.
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_A201EG3, "千尋※千寻※千尋", "@v00040004「この夏休みは、でかいことすんぞー！」" + "※" + "@v00040004「今年的暑假一定要搞个大的！」" + "※" + "@v00040004「今年的暑假一定要搞個大的！」");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A201EG3, "千尋※千寻※千尋", "@v00040004「この夏休みは、でかいことすんぞー！」" + "※" + "@v00040004「今年的暑假一定要搞个大的！」" + "※" + "@v00040004「今年的暑假一定要搞個大的！」");
         yield return NeXAS_Script.SM(7, -1, "", "いつも以上に高いテンションで、"
                                                 + "@n俺は高らかに宣言した。" + "※" + "我激动地大声叫喊道。" + "※" + "我激動地大聲叫喊道。");
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_A202BS, "千尋※千寻※千尋", "@v00040005（達観、海希と同じクラスになれたし、"
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A202BS, "千尋※千寻※千尋", "@v00040005（達観、海希と同じクラスになれたし、"
                                                                             + "@nこいつは神の思し召しってやつだろう）" + "※" + "@v00040005（今年和达观、海希分到了同个班级，可以说是神下达的旨意了）" + "※" + "@v00040005（今年和達觀、海希分到了同個班級，可以說是神下達的旨意了）");
         yield return NeXAS_Script.SM(7, -1, "", "まあ、神様なんて、"
                                                 + "@n毛の先ほども信じてないが。" + "※" + "虽说我完全不信奉神啊佛啊什么的迷信。" + "※" + "雖說我完全不信奉神啊佛啊什麼的迷信。");
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_A202BS, "千尋※千寻※千尋", "@v00040006（気の合う仲間といつも一緒に笑いあえる。"
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A202BS, "千尋※千寻※千尋", "@v00040006（気の合う仲間といつも一緒に笑いあえる。"
                                                                             + "@nこれ以上の贅沢なんて、あるはずない）" + "※" + "@v00040006（能和交心的朋友有说有笑度过一整年，没有任何事会比这更开心了）" + "※" + "@v00040006（能和交心的朋友有說有笑度過一整年，沒有任何事會比這更開心了）");
         yield return NeXAS_Script.SM(7, -1, "", "楽しくてかけがえのない時間は、"
                                                 + "@nあっという間に過ぎていくものだ。" + "※" + "但总是说快乐的时光转瞬即逝。" + "※" + "但總是說快樂的時光轉瞬即逝。");
         yield return NeXAS_Script.SM(7, -1, "", "大事な時間であればあるほど、"
                                                 + "@nそのスピードが速いことも知っている。" + "※" + "我也非常清楚，越是弥足珍贵的时光就越会在不经意间流逝。" + "※" + "我也非常清楚，越是彌足珍貴的時光就越會在不經意間流逝。");
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_A202MJ, "千尋※千寻※千尋", "@v00040007（でも……過ぎていくだけなら、まだマシだ）" + "※" + "@v00040007（但是……快乐的时光只是过得快倒也没什么）" + "※" + "@v00040007（但是……快樂的時光只是過得快倒也沒什麼）");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A202MJ, "千尋※千寻※千尋", "@v00040007（でも……過ぎていくだけなら、まだマシだ）" + "※" + "@v00040007（但是……快乐的时光只是过得快倒也没什么）" + "※" + "@v00040007（但是……快樂的時光只是過得快倒也沒什麼）");
         yield return NeXAS_Script.SM(7, -1, "", "突然それが消えてしまうこと。"
                                                 + "@nこれが何よりも最悪だ。" + "※" + "最怕的是这样的日子在某一天突然消失，并且再也回不来。" + "※" + "最怕的是這樣的日子在某一天突然消失，並且再也回不來。");
         yield return NeXAS_Script.SM(7, -1, "", "そして、その最悪を、"
                                                 + "@n俺はすでに経験してしまっている。" + "※" + "这样的情况我已经经历过许多次。" + "※" + "這樣的情況我已經經歷過許多次。");
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_A201MJ, "千尋※千寻※千尋", "@v00040008（来年からは……下手すればこの秋から、"
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A201MJ, "千尋※千寻※千尋", "@v00040008（来年からは……下手すればこの秋から、"
                                                                             + "@nみんなは受験モードに入るかもしれない）" + "※" + "@v00040008（明年开始……最快可能从秋天开始，同学们就会陆续投入到备考复习当中）" + "※" + "@v00040008（明年開始……最快可能從秋天開始，同學們就會陸續投入到備考複習當中）");
         yield return NeXAS_Script.SM(7, -1, "", "だからこそ……今年の夏は絶対に無駄にできない。" + "※" + "因此最后留给我们挥洒青春的时光就只剩这次的暑假了。" + "※" + "因此最後留給我們揮灑青春的時光就只剩這次的暑假了。");
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_A201IK, "千尋※千寻※千尋", "@v00040009（とは言っても、何をしようか……）" + "※" + "@v00040009（话是这么说，该做点什么呢……）" + "※" + "@v00040009（話是這麼說，該做點什麼呢……）");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A201IK, "千尋※千寻※千尋", "@v00040009（とは言っても、何をしようか……）" + "※" + "@v00040009（话是这么说，该做点什么呢……）" + "※" + "@v00040009（話是這麼說，該做點什麼呢……）");
         yield return NeXAS_Script.SM(7, -1, "", "でかいことか……うーん……。" + "※" + "搞点大的……唔……" + "※" + "搞點大的……唔……");
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_A201DY, "千尋※千寻※千尋", "@v00040010（音島の両瀬海岸で、"
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A201DY, "千尋※千寻※千尋", "@v00040010（音島の両瀬海岸で、"
                                                                             + "@n２４時間耐久バーベキューってのはどうだ？）" + "※" + "@v00040010（去音岛的两濑海岸，烤上一天一夜的烧烤怎么样？）" + "※" + "@v00040010（去音島的兩瀨海岸，烤上一天一夜的燒烤怎麼樣？）");
         yield return NeXAS_Script.SM(7, -1, "", "これは海希の親父さんに、"
                                                 + "@n相談してみるのもアリかもしれない。" + "※" + "这件事需要和海希的爸爸商量一下为好。" + "※" + "這件事需要和海希的爸爸商量一下為好。");
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_A201BS, "千尋※千寻※千尋", "@v00040011（バイクの免許取って、九州までツーリングして、"
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A201BS, "千尋※千寻※千尋", "@v00040011（バイクの免許取って、九州までツーリングして、"
                                                                             + "@nおふくろと紗恵に会いに行ってやろうか？）" + "※" + "@v00040011（考个摩托车证，大家一起去九州骑行旅游，然后顺便去找老妈和纱惠她们？）" + "※" + "@v00040011（考個摩托車證，大家一起去九州騎行旅遊，然後順便去找老媽和紗惠她們？）");
         yield return NeXAS_Script.SM(7, -1, "", "いや、それに海希と達観を"
                                                 + "@n付き合わせるのは悪いしなー……。" + "※" + "不行，不能让海希和达观被我牵着鼻子走，太不好意思了……" + "※" + "不行，不能讓海希和達觀被我牽著鼻子走，太不好意思了……");
         yield return NeXAS_Script.SM(7, -1, "", "そんな事を考えていると──" + "※" + "当我还在思考的时候——" + "※" + "當我還在思考的時候——");
 
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.ZBG_GK_KYOSHITSU1_01A, 0, 0, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.ZBG_GK_KYOSHITSU1_01A, 0, 0, 100, 0, 100, 100, 100);
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.ZSR(100, NeXAS_Script.GetScrollXS() + 100);
         yield return NeXAS_Script.XCF(50);
@@ -1524,50 +1522,50 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.SM(6, -1, "アイナ※爱菜※愛菜", "@v00900013「榊せんぱ～い！」" + "※" + "@v00900013「榊学长！」" + "※" + "@v00900013「榊學長！」");
         yield return NeXAS_Script.SM(7, -1, "", "一年の教室から、"
                                                 + "@n女子生徒が手を振っているのが見えた。" + "※" + "一年级的教室当中有位女生正朝我挥着手。" + "※" + "一年級的教室當中有位女生正朝我揮著手。");
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_A201EG, "千尋※千寻※千尋", "@v00040012「うーっす……」" + "※" + "@v00040012「你好……」" + "※" + "@v00040012「你好……」");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A201EG, "千尋※千寻※千尋", "@v00040012「うーっす……」" + "※" + "@v00040012「你好……」" + "※" + "@v00040012「你好……」");
         yield return NeXAS_Script.SM(7, -1, "", "その声に適当に答えてから、"
                                                 + "@n俺は友人二人に告げる。" + "※" + "随口回应了一声后，我便再次郑重地对两位好友说道。" + "※" + "隨口回應了一聲後，我便再次鄭重地對兩位好友說道。");
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.ZBG_GK_GAIKAN_01E, 0, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.ZBG_GK_GAIKAN_01E, 0, 0, 100);
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.CHIHIRO_A201EG3, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_A201EG3, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(50);
 
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_A201EG3, "千尋※千寻※千尋", "@v00040013「とにかく、今年の夏はマジでやるからな」" + "※" + "@v00040013「反正今年夏天一定要搞个大的」" + "※" + "@v00040013「反正今年夏天一定要搞個大的」");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A201EG3, "千尋※千寻※千尋", "@v00040013「とにかく、今年の夏はマジでやるからな」" + "※" + "@v00040013「反正今年夏天一定要搞个大的」" + "※" + "@v00040013「反正今年夏天一定要搞個大的」");
 
         yield return NeXAS_Script.ZSR(131172, 200, 0);
         // 千尋 on 107 moves to x -50, and 海希 goes on 104 at x 250. The later ZSS_ for 千尋 on 107
         // passes x -50 to match.
         yield return NeXAS_Script.MoveStandS(107, 20, -50, 0);
-        yield return NeXAS_Script.ZSS(104, (int)Aonatsu_Enum.MIKI_A201KM, (int)Aonatsu_Enum.MOVE_STOP, 20, 250, 0, 100);
+        yield return NeXAS_Script.ZSS(104, Aonatsu_Enum.MIKI_A201KM, Aonatsu_Enum.MOVE_STOP, 20, 250, 0, 100);
 
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_A201KM, "海希※海希※海希", "@v00010003「えー、いいけどー。@n@t0280@hMIKI_A202EG2おまわりさんに捕まらないやつね？」※@v00010003「哎，可以是可以。@t0280@hMIKI_A202EG2麻烦不要搞什么违法犯罪的事哦」※@v00010003「哎，可以是可以。@t0280@hMIKI_A202EG2麻煩不要搞什麼違法犯罪的事哦」");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A201KM, "海希※海希※海希", "@v00010003「えー、いいけどー。@n@t0280@hMIKI_A202EG2おまわりさんに捕まらないやつね？」※@v00010003「哎，可以是可以。@t0280@hMIKI_A202EG2麻烦不要搞什么违法犯罪的事哦」※@v00010003「哎，可以是可以。@t0280@hMIKI_A202EG2麻煩不要搞什麼違法犯罪的事哦」");
         yield return NeXAS_Script.SM(7, -1, "", "海希が茶化すような笑みを浮かべている。" + "※" + "海希露出了一抹戏谑般的微笑。" + "※" + "海希露出了一抹戲謔般的微笑。");
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_A202EG, "千尋※千寻※千尋", "@v00040014「……俺をなんだと思ってんだよ」" + "※" + "@v00040014「……你把我当什么人了啊」" + "※" + "@v00040014「……你把我當什麼人了啊」");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A202EG, "千尋※千寻※千尋", "@v00040014「……俺をなんだと思ってんだよ」" + "※" + "@v00040014「……你把我当什么人了啊」" + "※" + "@v00040014「……你把我當什麼人了啊」");
         yield return NeXAS_Script.SM(7, -1, "", "さすがに捕まるまではいかないはずだ。"
                                                 + "@n悪くて注意されるくらいだろう、うん。" + "※" + "再怎么说我也不会提议去干什么违法犯罪的事，顶多就是被逮了教训一番。" + "※" + "再怎麼說我也不會提議去做什麼違法犯罪的事，頂多就是被逮了教訓一番。");
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_A201BS, "海希※海希※海希", "@v00010004「たっくん、どーする？」" + "※" + "@v00010004「小达，你有主意吗？」" + "※" + "@v00010004「小達，你有主意嗎？」");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A201BS, "海希※海希※海希", "@v00010004「たっくん、どーする？」" + "※" + "@v00010004「小达，你有主意吗？」" + "※" + "@v00010004「小達，你有主意嗎？」");
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「まあ、ゆっくり考えていこうよ。"
                                         + "@n夏休みまで、まだ時間はあるし」" + "※" + "「唔，回头再好好想想吧。反正离暑假还远着呢」" + "※" + "「唔，回頭再好好想想吧。反正離暑假還遠著呢」");
 
         // x -50 matches the MoveStandS shift above, so 千尋 does not jump back to 0.
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.CHIHIRO_A201BS, Aonatsu_Enum.MOVE_STOP, 20, -50, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_A201BS, Aonatsu_Enum.MOVE_STOP, 20, -50, 0, 100);
         yield return NeXAS_Script.SM(7, -1, "", "どうにも、達観はのんびりし過ぎてるんだよなあ。" + "※" + "总觉得达观这人的性格就是太过悠闲。" + "※" + "總覺得達觀這人的性格就是太過悠閒。");
         yield return NeXAS_Script.SM(7, -1, "", "この性格のせいで色々と損をしてるのだが、"
                                                 + "@n本人はそれにすら気づいてないんだよな……。" + "※" + "就因为这样的性格他都吃了不少亏了，但本人甚至都没有任何自知之明……" + "※" + "就因為這樣的性格他都吃了不少虧了，但本人甚至都沒有任何自知之明……");
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_A201EG3, "千尋※千寻※千尋", "@v00040015「おし、そんじゃー毎日聞くからな？」" + "※" + "@v00040015「好，那我每天都问你一遍」" + "※" + "@v00040015「好，那我每天都問你一遍」");
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_A202EG, "海希※海希※海希", "@v00010005「あはは、ちーくん、飛ばし過ぎ」" + "※" + "@v00010005「哈哈哈，小千你也太心急了吧」" + "※" + "@v00010005「哈哈哈，小千你也太心急了吧」");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A201EG3, "千尋※千寻※千尋", "@v00040015「おし、そんじゃー毎日聞くからな？」" + "※" + "@v00040015「好，那我每天都问你一遍」" + "※" + "@v00040015「好，那我每天都問你一遍」");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A202EG, "海希※海希※海希", "@v00010005「あはは、ちーくん、飛ばし過ぎ」" + "※" + "@v00010005「哈哈哈，小千你也太心急了吧」" + "※" + "@v00010005「哈哈哈，小千你也太心急了吧」");
         yield return NeXAS_Script.SM(7, -1, "", "そりゃ飛ばしていくさ。"
                                                 + "@n時間っていうのは、平等に有限なんだから。" + "※" + "怎么可能不急呢。时间对人人都平等，稍不注意就会消失不见。" + "※" + "怎麼可能不急呢。時間對人人都平等，稍不注意就會消失不見。");
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「ていうか、そういうのはさ……。"
                                         + "@n海希と二人でしたほうが良くないか？」" + "※" + "「话说，这种事吧……你和海希两个人聊就行了吧」" + "※" + "「話說，這種事吧……你和海希兩個人聊就行了吧」");
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.UBG_GK_GAIKAN_01E, 300, 100, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.UBG_GK_GAIKAN_01E, 300, 100, 100);
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.CHIHIRO_U201KT, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_U201KT, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(20);
 
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_U201KT, "千尋※千寻※千尋", "@v00040016「はあ？」" + "※" + "@v00040016「啊？」" + "※" + "@v00040016「啊？」");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_U201KT, "千尋※千寻※千尋", "@v00040016「はあ？」" + "※" + "@v00040016「啊？」" + "※" + "@v00040016「啊？」");
         yield return NeXAS_Script.SM(7, -1, "", "達観の遠慮がちな台詞を聞いて、"
                                                 + "@n頭を抱えたくなる。" + "※" + "看到达观有意撮合我俩，简直让我有些头大。" + "※" + "看到達觀有意撮合我倆，簡直讓我有些頭大。");
         yield return NeXAS_Script.SM(7, -1, "", "本当に……"
@@ -1575,32 +1573,32 @@ public class Aonatsu_Script_04_01
 
         yield return NeXAS_Script.ZSR(131122, 400, 100);
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS(107, (int)Aonatsu_Enum.MIKI_U202KM, (int)Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100);
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.MIKI_U202KM, Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100);
 
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_U202KM, "海希※海希※海希", "@v00010006「えー？　なんでー？」" + "※" + "@v00010006「哎？为啥啊？」" + "※" + "@v00010006「哎？為什麼啊？」");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U202KM, "海希※海希※海希", "@v00010006「えー？　なんでー？」" + "※" + "@v00010006「哎？为啥啊？」" + "※" + "@v00010006「哎？為什麼啊？」");
         yield return NeXAS_Script.SM(7, -1, "", "そして姫さん……"
                                                 + "@nもうちょい演技を磨こうぜ。" + "※" + "还有小公主你也是……稍微磨练一下演技好吗。" + "※" + "還有小公主你也是……稍微磨練一下演技好嗎。");
         yield return NeXAS_Script.SM(7, -1, "", "まあ、その演技をする相手の目は、"
                                                 + "@nお世辞にも肥えてるとは言えないからセーフだけど。" + "※" + "虽说眼前的这位观众可以说是有眼无珠到一定地步了，演技差点倒也没什么事就是了。" + "※" + "雖說眼前的這位觀眾可以說是有眼無珠到一定地步了，演技差點倒也沒什麼事就是了。");
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.ZBG_GK_GAIKAN_01E, 0, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.ZBG_GK_GAIKAN_01E, 0, 0, 100);
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.CHIHIRO_A201KM4, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_A201KM4, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(50);
 
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「なんでって……」" + "※" + "「还问我为什么……」" + "※" + "「還問我為什麼……」");
         yield return NeXAS_Script.SP("Nuno02", 100);
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_U201BS, "千尋※千寻※千尋", "@v00040017「そんな寂しいこと言うなよ達観～」" + "※" + "@v00040017「达观，别这么冷漠嘛～」" + "※" + "@v00040017「達觀，別這麼冷漠嘛～」");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_U201BS, "千尋※千寻※千尋", "@v00040017「そんな寂しいこと言うなよ達観～」" + "※" + "@v00040017「达观，别这么冷漠嘛～」" + "※" + "@v00040017「達觀，別這麼冷漠嘛～」");
         yield return NeXAS_Script.SM(7, -1, "", "達観の肩に手を回しつつも、"
                                                 + "@n軽く憂鬱になってしまう。" + "※" + "我把手搭在了达观的肩膀上，心情变得有些沉重。" + "※" + "我把手搭在了達觀的肩膀上，心情變得有些沉重。");
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_U201KN, "千尋※千寻※千尋", "@v00040018（やっぱり、勘違いしてるよな……）" + "※" + "@v00040018（这家伙果然误会我们了……）" + "※" + "@v00040018（這傢伙果然誤會我們了……）");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_U201KN, "千尋※千寻※千尋", "@v00040018（やっぱり、勘違いしてるよな……）" + "※" + "@v00040018（这家伙果然误会我们了……）" + "※" + "@v00040018（這傢伙果然誤會我們了……）");
         yield return NeXAS_Script.SM(7, -1, "", "俺と海希が両想いとか……"
                                                 + "@nそんなことあるはずないのに。" + "※" + "我和海希两情相悦？这种事天塌下来都不可能。" + "※" + "我和海希兩情相悅？這種事天塌下來都不可能。");
         yield return NeXAS_Script.SM(7, -1, "", "どこをどう捉えれば、そんな結論に至るのか？"
                                                 + "@n達観の頭の中を一度覗いてみたいくらいだ。" + "※" + "他到底是哪会错意了才会冒出这样的想法？我甚至有点想撬开达观的脑袋一瞧究竟。" + "※" + "他到底是哪會錯意了才會冒出這樣的想法？我甚至有點想撬開達觀的腦袋一瞧究竟。");
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「わかった、わかったから……くっつくなよ」" + "※" + "「行行行，我知道了啦……别靠这么近了」" + "※" + "「行行行，我知道了啦……別靠這麼近了」");
         yield return NeXAS_Script.SP("Nuno02", 100);
-        yield return NeXAS_Script.ZSS(107, (int)Aonatsu_Enum.CHIHIRO_A201BS, (int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.CHIHIRO_A201BS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.SM(7, -1, "", "俺の腕を振りほどいてから、"
                                                 + "@n達観はあきらめたような表情を浮かべる。" + "※" + "达观甩开了我的胳膊，然后终于死了心一般露出了无奈的表情。" + "※" + "達觀甩開了我的手臂，然後終於死了心一般露出了無奈的表情。");
         yield return NeXAS_Script.SM(7, -1, "", "さすがは達観。"
@@ -1608,16 +1606,16 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「海希と千尋がいいなら、俺も問題ないよ」" + "※" + "「你们没意见的话，我也都可以」" + "※" + "「你們沒意見的話，我也都可以」");
         yield return NeXAS_Script.SM(7, -1, "", "よし、これで下準備はできた。"
                                                 + "@n後は計画を立てて実行するだけ……" + "※" + "很好，这下一切就都准备就绪了。接下来就只剩如何制定暑假计划了……" + "※" + "很好，這下一切就都準備就緒了。接下來就只剩如何制定暑假計劃了……");
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_A202KN, "千尋※千寻※千尋", "@v00040019（とはいっても、それが難しいんだけどな）" + "※" + "@v00040019（可难就难在这里啊）" + "※" + "@v00040019（可難就難在這裡啊）");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A202KN, "千尋※千寻※千尋", "@v00040019（とはいっても、それが難しいんだけどな）" + "※" + "@v00040019（可难就难在这里啊）" + "※" + "@v00040019（可難就難在這裡啊）");
         yield return NeXAS_Script.SM(7, -1, "", "今年こそ、達観の抱える誤解を解くべきだろう。" + "※" + "今年可一定要解开达观的误会才行。" + "※" + "今年可一定要解開達觀的誤會才行。");
         yield return NeXAS_Script.SM(7, -1, "", "そうしなければ、"
                                                 + "@n達観も海希も、報われない。" + "※" + "不然达观和海希是不会有终成眷属的那一天的。" + "※" + "不然達觀和海希是不會有終成眷屬的那一天的。");
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_A202MJ, "千尋※千寻※千尋", "@v00040020（でも……誤解を解いたら、俺たちはきっと……）" + "※" + "@v00040020（不过……等到真解开了误会的那一天，我们之间的关系……）" + "※" + "@v00040020（不過……等到真解開了誤會的那一天，我們之間的關係……）");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A202MJ, "千尋※千寻※千尋", "@v00040020（でも……誤解を解いたら、俺たちはきっと……）" + "※" + "@v00040020（不过……等到真解开了误会的那一天，我们之间的关系……）" + "※" + "@v00040020（不過……等到真解開了誤會的那一天，我們之間的關係……）");
         yield return NeXAS_Script.SM(7, -1, "", "この居心地のいい関係は、"
                                                 + "@n否応なく変わってしまうだろう。" + "※" + "像现在这样恰到好处的关系肯定会随之发生变化。" + "※" + "像現在這樣恰到好處的關係肯定會隨之發生變化。");
         yield return NeXAS_Script.SM(7, -1, "", "俺が解こうとしている誤解は、"
                                                 + "@nそういう類のものだった。" + "※" + "我们之间的误会一旦解除，这样的关系将不复存在。" + "※" + "我們之間的誤會一旦解除，這樣的關係將不復存在。");
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_A201MJ, "千尋※千寻※千尋", "@v00040021（その時、俺はまともでいられるだろうか……？）" + "※" + "@v00040021（到时候我还能像现在这样保持理智吗……？）" + "※" + "@v00040021（到時候我還能像現在這樣保持理智嗎……？）");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A201MJ, "千尋※千寻※千尋", "@v00040021（その時、俺はまともでいられるだろうか……？）" + "※" + "@v00040021（到时候我还能像现在这样保持理智吗……？）" + "※" + "@v00040021（到時候我還能像現在這樣保持理智嗎……？）");
         yield return NeXAS_Script.SM(7, -1, "", "このぬるま湯のような関係に慣れてしまった俺は、"
                                                 + "@n変化についていけるのだろうか？" + "※" + "安于现在这种保持着微妙平衡的三角关系得过且过，到了误会解开的那一天我能跟得上变化的脚步吗？" + "※" + "安於現在這種保持著微妙平衡的三角關係得過且過，到了誤會解開的那一天我能跟得上變化的腳步嗎？");
         yield return NeXAS_Script.SM(7, -1, "", "そんな事を考えていると、"
@@ -1630,18 +1628,18 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.SFP(1, "Walk02#", 50);
         yield return NeXAS_Script.ZSR(300, NeXAS_Script.GetScrollXS() - 200);
         yield return NeXAS_Script.WT(100);
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.ZBG_GK_GROUND_01M, 0, 0, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.ZBG_GK_GROUND_01M, 0, 0, 100, 0, 100, 100, 100);
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.ZSR(100, NeXAS_Script.GetScrollXS() - 100);
         yield return NeXAS_Script.XCF(50);
         yield return NeXAS_Script.WT(50);
         yield return NeXAS_Script.SFO(0, 200);
         yield return NeXAS_Script.SFO(1, 200);
-        yield return NeXAS_Script.ZSS(107, (int)Aonatsu_Enum.CHIHIRO_A202EG, (int)Aonatsu_Enum.MOVE_RIGHT, 50, -100);
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.CHIHIRO_A202EG, Aonatsu_Enum.MOVE_RIGHT, 50, -100);
 
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_A202EG, "千尋※千寻※千尋", "@v00040022「おっ、バスケットコート空いてんじゃん！」" + "※" + "@v00040022「哦，篮球场不是空着嘛！」" + "※" + "@v00040022「哦，籃球場不是空著嘛！」");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A202EG, "千尋※千寻※千尋", "@v00040022「おっ、バスケットコート空いてんじゃん！」" + "※" + "@v00040022「哦，篮球场不是空着嘛！」" + "※" + "@v00040022「哦，籃球場不是空著嘛！」");
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.BG_GK_GROUND_01M, 0, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.BG_GK_GROUND_01M, 0, 0, 100);
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.CF(50);
 
@@ -1652,30 +1650,30 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.SM(7, -1, "", "こういう学園の設備においては、"
                                                 + "@n先に唾をつけた者が占有権を得られるのが常だ。" + "※" + "通常而言，学校里公共设施都是先到先得，只要我们先占了就不会有人来抢地盘。" + "※" + "通常而言，學校裡公共設施都是先到先得，只要我們先占了就不會有人來搶地盤。");
 
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.ZBG_GK_BASKET_01I, 0, 0, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.ZBG_GK_BASKET_01I, 0, 0, 100, 0, 100, 100, 100);
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.CHIHIRO_A201EG, Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_A201EG, Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100);
         yield return NeXAS_Script.ZSR(100, NeXAS_Script.GetScrollXS() + 100);
         yield return NeXAS_Script.XCF(50);
         yield return NeXAS_Script.WT(50);
         yield return NeXAS_Script.SP("Air03", 50);
 
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_A201EG, "千尋※千寻※千尋", "@v00040023「そうだな……。夏休みまでに、"
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A201EG, "千尋※千寻※千尋", "@v00040023「そうだな……。夏休みまでに、"
                                                                             + "@n達観をプロ並の腕に育てるってのはどうだ？」" + "※" + "@v00040023「有主意了……这学期之内，让达观的篮球水平达到职业水平怎么样？」" + "※" + "@v00040023「有主意了……這學期之內，讓達觀的籃球水平達到職業水平怎麼樣？」");
         yield return NeXAS_Script.SM(7, -1, "", "転がっているバスケットボールを、"
                                                 + "@n達観に放りながら提案してみる。" + "※" + "我把滚在地上的篮球扔给达观，然后如此提议道。" + "※" + "我把滾在地上的籃球扔給達觀，然後如此提議道。");
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「全力でお断りだね。"
                                         + "@nつーか、プロは千尋がなれよ！」" + "※" + "「恕我拒绝。话说，你自己一人去当篮球运动员不就行了」" + "※" + "「恕我拒絕。話說，你自己一人去當籃球運動員不就行了」");
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_A201EG2, "千尋※千寻※千尋", "@v00040024「ははっ！"
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A201EG2, "千尋※千寻※千尋", "@v00040024「ははっ！"
                                                                             + "@nおもしれーこと言うじゃねーか」" + "※" + "@v00040024「哈哈！你说话还蛮风趣的嘛」" + "※" + "@v00040024「哈哈！你說話還蠻風趣的嘛」");
         yield return NeXAS_Script.SM(7, -1, "", "バスケのプロか……"
                                                 + "@nそんなこと夢を見てた頃もあったかもしれない。" + "※" + "职业篮球运动员……曾几何时，我也有过这样不切实际的梦想。" + "※" + "職業籃球運動員……曾幾何時，我也有過這樣不切實際的夢想。");
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_A201BS, "千尋※千寻※千尋", "@v00040025（でも、夢より大事なのは……今なんだよ……！）" + "※" + "@v00040025（但比起虚幻的梦想……活在当下才是最重要的……）" + "※" + "@v00040025（但比起虛幻的夢想……活在當下才是最重要的……）");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A201BS, "千尋※千寻※千尋", "@v00040025（でも、夢より大事なのは……今なんだよ……！）" + "※" + "@v00040025（但比起虚幻的梦想……活在当下才是最重要的……）" + "※" + "@v00040025（但比起虛幻的夢想……活在當下才是最重要的……）");
 
         yield return NeXAS_Script.SE_DASH_ROAD_O(100, 0, 100, 0);
         yield return NeXAS_Script.ActDashDel(NeXAS_Script.POS_CHIHIRO, 1, 50, -100, 0, 80);
         yield return NeXAS_Script.WT(50);
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.UBG_GK_BASKET_01I, 0, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.UBG_GK_BASKET_01I, 0, 0, 100);
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.CF(50);
         yield return NeXAS_Script.SP("Basket06", 100);
@@ -1693,7 +1691,7 @@ public class Aonatsu_Script_04_01
 
         yield return NeXAS_Script.WaitDay();
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.VISUAL_BLACK);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.VISUAL_BLACK);
         yield return NeXAS_Script.FI(0);
         NeXAS_Script.HideMenu();
 
@@ -1707,7 +1705,7 @@ public class Aonatsu_Script_04_01
         // Basket01# on channel 0 is matched by SFO(0, 20) just before the dunk; the second
         // Basket01# uses channel 1.
         yield return NeXAS_Script.SFP(0, "Basket01#", 50, 20);
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.BG_GK_GROUND_01M, 0, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.BG_GK_GROUND_01M, 0, 0, 100);
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.CF(100);
         yield return NeXAS_Script.WT(300);
@@ -1717,28 +1715,28 @@ public class Aonatsu_Script_04_01
 
         yield return NeXAS_Script.WT(50);
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.UBG_GK_GROUND_01M, 0, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.UBG_GK_GROUND_01M, 0, 0, 100);
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.MIKI_U201BS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.MIKI_U201BS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(100);
         NeXAS_Script.ShowMenu();
         yield return NeXAS_Script.SW();
 
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_U201BS, "海希※海希※海希", "@v00010007（ああ……こうして、二人がコートの中で"
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U201BS, "海希※海希※海希", "@v00010007（ああ……こうして、二人がコートの中で"
                                                                         + "@nじゃれ合っているのを見るのが、好きだったなぁ）" + "※" + "@v00010007（哇啊……我以前就喜欢看他们两个在篮球场里你来我往地断球投球啊）" + "※" + "@v00010007（哇啊……我以前就喜歡看他們兩個在籃球場裡你來我往地斷球投球啊）");
         yield return NeXAS_Script.SM(7, -1, "", "コートの中でワン・オン・ワンに興じている"
                                                 + "@nたっくんとちーくんを眺めながら思い出した。" + "※" + "看着篮球场内一对一单挑着的小达和小千，我想起了一些往事。" + "※" + "看著籃球場內一對一單挑著的小達和小千，我想起了一些往事。");
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_U201EG, "海希※海希※海希", "@v00010008（これから毎日バスケやるのかな。"
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U201EG, "海希※海希※海希", "@v00010008（これから毎日バスケやるのかな。"
                                                                         + "@nそれはそれで楽しみかも）" + "※" + "@v00010008（以后每天都打篮球吗？真是那样的话肯定会非常开心）" + "※" + "@v00010008（以後每天都打籃球嗎？真是那樣的話肯定會非常開心）");
         yield return NeXAS_Script.SM(7, -1, "", "周りを見ても、"
                                                 + "@nこのコートの順番待ちをしている人はいない。" + "※" + "环视了一圈四周，也没有看到有人准备要打篮球。" + "※" + "環視了一圈四周，也沒有看到有人準備要打籃球。");
         yield return NeXAS_Script.SM(7, -1, "", "となれば……これからずっと"
                                                 + "@nあたしたちの貸し切りもあり得るかも。" + "※" + "既然这样，这个篮球场说不定可以一直用下去。" + "※" + "既然這樣，這個籃球場說不定可以一直用下去。");
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_U201BS, "海希※海希※海希", "@v00010009（それにしても……ちーくんは、"
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U201BS, "海希※海希※海希", "@v00010009（それにしても……ちーくんは、"
                                                                         + "@nやっぱりバスケが上手だよねー）" + "※" + "@v00010009（话说……小千真厉害呀，篮球还是打得那么好）" + "※" + "@v00010009（話說……小千真厲害呀，籃球還是打得那麼好）");
         yield return NeXAS_Script.SM(7, -1, "", "しかも、イケメンと来ているから性質が悪い。" + "※" + "最要命的是，小千还长得帅。" + "※" + "最要命的是，小千還長得帥。");
 
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.ZBG_GK_GROUND_01M, 200, 0, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.ZBG_GK_GROUND_01M, 200, 0, 100, 0, 100, 100, 100);
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.ZSR(100, NeXAS_Script.GetScrollXS() + 100);
         yield return NeXAS_Script.XCF(50);
@@ -1758,8 +1756,8 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.SM(7, -1, "", "ふと気になって声のする方を見れば、"
                                                 + "@n一年生の女子がたっくんを指差していた。" + "※" + "突然对传来的声音感到好奇，一看才发现是一年级的女生指着小达在议论着什么。" + "※" + "突然對傳來的聲音感到好奇，一看才發現是一年級的女生指著小達在議論著什麼。");
 
-        yield return NeXAS_Script.ZSS(107, (int)Aonatsu_Enum.KOTONE_A201KT, (int)Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100);
-        yield return NeXAS_Script.SM(3, (int)Aonatsu_Enum.KOTONE_A201KT, "ことね※琴音※琴音", "@v00030024「いやー、無理無理無理無理」"
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.KOTONE_A201KT, Aonatsu_Enum.MOVE_STOP, 20, 100, 0, 100);
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_A201KT, "ことね※琴音※琴音", "@v00030024「いやー、無理無理無理無理」"
                                                                         + "@k"
                                                                         + "※"
                                                                         + "@v00030024「就这，不行不行不行不行」"
@@ -1776,17 +1774,17 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////むっ……ちょっとそれは失礼じゃないかね？
         ////////////////////////////////////////
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.UBG_GK_GROUND_01M, 0, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.UBG_GK_GROUND_01M, 0, 0, 100);
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.MIKI_U201MJ, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.MIKI_U201MJ, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(50);
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_U201MJ, "海希※海希※海希", "@v00010010（むっ……@t0145@hMIKI_U202ZTちょっとそれは失礼じゃないかね？）※@v00010010（唔……@t0145@hMIKI_U202ZT她们也太没有礼貌了吧）※@v00010010（唔……@t0145@hMIKI_U202ZT她們也太沒有禮貌了吧）");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U201MJ, "海希※海希※海希", "@v00010010（むっ……@t0145@hMIKI_U202ZTちょっとそれは失礼じゃないかね？）※@v00010010（唔……@t0145@hMIKI_U202ZT她们也太没有礼貌了吧）※@v00010010（唔……@t0145@hMIKI_U202ZT她們也太沒有禮貌了吧）");
 
         yield return NeXAS_Script.SM(7, -1, "", "そう考えた時だ──" + "※" + "就在这时——" + "※" + "就在這時——");
 
         yield return NeXAS_Script.SFO(0, 20);
         yield return NeXAS_Script.SP("Basket06", 100);
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.ZBG_GK_BASKET_01I, 0, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.ZBG_GK_BASKET_01I, 0, 0, 100);
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.CF(50);
 
@@ -1803,8 +1801,8 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         yield return NeXAS_Script.SP("Kansei03b#", 100);
         yield return NeXAS_Script.WT(30);
-        yield return NeXAS_Script.ZSS(107, (int)Aonatsu_Enum.CHIHIRO_A201KM3, (int)Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_A201KM3, "千尋※千寻※千尋", "@v00040026「あ……やっべー。"
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.CHIHIRO_A201KM3, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A201KM3, "千尋※千寻※千尋", "@v00040026「あ……やっべー。"
                                                                         + "@nこのリング、なんかグワングワン揺れるな」" + "※" + "@v00040026「啊……糟糕，这个球筐晃得有点厉害啊」" + "※" + "@v00040026「啊……糟糕，這個球框晃得有點厲害啊」");
 
         ////////////////////////////////////////
@@ -1815,19 +1813,19 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////ははっ、これくらい、大丈夫だろ？
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_A201EG3, "千尋※千寻※千尋", "@v00040027「ははっ、"
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A201EG3, "千尋※千寻※千尋", "@v00040027「ははっ、"
                                                                         + "これくらい、大丈夫だろ？」" + "※" + "@v00040027「哈哈，这点程度搞不坏的啦」" + "※" + "@v00040027「哈哈，這點程度搞不壞的啦」");
 
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.UBG_GK_GROUND_01M, 300, 0, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.UBG_GK_GROUND_01M, 300, 0, 100, 0, 100, 100, 100);
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.ZSR(100, NeXAS_Script.GetScrollXS() - 100);
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.MIKI_U201KM, Aonatsu_Enum.MOVE_STOP, 20, -100, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.MIKI_U201KM, Aonatsu_Enum.MOVE_STOP, 20, -100, 0, 100);
         yield return NeXAS_Script.XCF(50);
 
         ////////////////////////////////////////
         ////もぉ～、親友を自称するなら空気くらい読もうよー
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_U201KM, "海希※海希※海希", "@v00010011（もぉ～、親友を自称するなら"
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U201KM, "海希※海希※海希", "@v00010011（もぉ～、親友を自称するなら"
                                                                         + "@n空気くらい読もうよー）" + "※" + "@v00010011（真是的，既然是人家的好朋友，好歹察言观色一下啊）" + "※" + "@v00010011（真是的，既然是人家的好朋友，好歹察言觀色一下啊）");
 
         ////////////////////////////////////////
@@ -1845,19 +1843,19 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////ちーくん、交代！
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_U201EG2, "海希※海希※海希", "@v00010012「ちーくん、交代！」" + "※" + "@v00010012「小千，换我来！」" + "※" + "@v00010012「小千，換我來！」");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U201EG2, "海希※海希※海希", "@v00010012「ちーくん、交代！」" + "※" + "@v00010012「小千，换我来！」" + "※" + "@v00010012「小千，換我來！」");
 
         yield return NeXAS_Script.SE_DASH_ROAD_O(100, 0, 100);
         yield return NeXAS_Script.ActDashDel(NeXAS_Script.POS_MIKI, 1, 50, 150, 0, 80);
         yield return NeXAS_Script.SM(7, -1, "", "それならせめて……"
                                                 + "@nたっくんの評価くらい、変えてあげないと。" + "※" + "既然如此……那就换我帮小达提高点印象分。" + "※" + "既然如此……那就換我幫小達提高點印象分。");
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.ZBG_GK_BASKET_01I, -100, 0, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.ZBG_GK_BASKET_01I, -100, 0, 100, 0, 100, 100, 100);
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.ZSR(100, NeXAS_Script.GetScrollXS() + 100);
         yield return NeXAS_Script.XCF(50);
         yield return NeXAS_Script.WT(50);
-        yield return NeXAS_Script.ZSS(107, (int)Aonatsu_Enum.MIKI_A201BS, (int)Aonatsu_Enum.MOVE_LEFT, 50, +100);
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_0201BS, "千尋※千寻※千尋", "@v00040028「おう」" 
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.MIKI_A201BS, Aonatsu_Enum.MOVE_LEFT, 50, +100);
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_0201BS, "千尋※千寻※千尋", "@v00040028「おう」" 
                                                                         + "※" + "@v00040028「好」" + "※" + "@v00040028「好」");
         yield return NeXAS_Script.SP("Air03", 50);
 
@@ -1876,7 +1874,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////うん、ありがと
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_A202HE, "海希※海希※海希", "@v00010013「うん、ありがと」" + "※" + "@v00010013「嗯，谢谢」" + "※" + "@v00010013「嗯，謝謝」");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A202HE, "海希※海希※海希", "@v00010013「うん、ありがと」" + "※" + "@v00010013「嗯，谢谢」" + "※" + "@v00010013「嗯，謝謝」");
 
         // Matched by SFO(1, 200) after the line 「スキあり！」.
         yield return NeXAS_Script.SFP(1, "Basket01#", 50, 80);
@@ -1899,7 +1897,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////うーん、けっこうイケメンだと思うんだけどなぁ……
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_A202TR2, "海希※海希※海希", "@v00010014（うーん、けっこう"
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A202TR2, "海希※海希※海希", "@v00010014（うーん、けっこう"
                                                                         + "@nイケメンだと思うんだけどなぁ……）" + "※" + "@v00010014（唔，我倒是觉得长得还是蛮帅的啊……）" + "※" +
                                                                                                                    "@v00010014（唔，我倒是覺得長得還是蠻帥的啊……）");
 
@@ -1911,7 +1909,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////ま、たっくんのカッコ良さを知ってる女の子は、あたしだけでいいし
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_A201BS, "海希※海希※海希", "@v00010015（ま、たっくんのカッコ良さを知ってる女の子は、"
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A201BS, "海希※海希※海希", "@v00010015（ま、たっくんのカッコ良さを知ってる女の子は、"
                                                                         + "@nあたしだけでいいし）" + "※"
                                                                         + "@v00010015（也罢，小达帅不帅，只要我一个人知道就行了）" + "※"
                                                                         + "@v00010015（也罷，小達帥不帥，只要我一個人知道就行了）");
@@ -1939,7 +1937,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////考えてみれば……達観さんと本当に長い間、一緒にいたよね……
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_A201MJ, "海希※海希※海希", "@v00010016（考えてみれば……@n@t0246@hMIKI_A201BS本当に長い間、一緒にいたよね……）※@v00010016（仔细想想……@t0246@hMIKI_A201BS我们三个真的在一起了很长时间啊……）※@v00010016（仔細想想……@t0246@hMIKI_A201BS我們三個真的在一起了很長時間啊……）");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A201MJ, "海希※海希※海希", "@v00010016（考えてみれば……@n@t0246@hMIKI_A201BS本当に長い間、一緒にいたよね……）※@v00010016（仔细想想……@t0246@hMIKI_A201BS我们三个真的在一起了很长时间啊……）※@v00010016（仔細想想……@t0246@hMIKI_A201BS我們三個真的在一起了很長時間啊……）");
 
         ////////////////////////////////////////
         ////でも……どういう道を一緒に歩いてきたのか、もはや、辿ることすら出来ないでいる。
@@ -1952,12 +1950,12 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////たっくん、真剣勝負だよっ！
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_A202BS, "海希※海希※海希", "@v00010017「たっくん、真剣勝負だよっ！」" + "※" + "@v00010017「小达，来一决胜负哦！」" + "※" + "@v00010017「小達，來一決勝負哦！」");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A202BS, "海希※海希※海希", "@v00010017「たっくん、真剣勝負だよっ！」" + "※" + "@v00010017「小达，来一决胜负哦！」" + "※" + "@v00010017「小達，來一決勝負哦！」");
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.UBG_GK_BASKET_01I, 0, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.UBG_GK_BASKET_01I, 0, 0, 100);
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.CF(50);
-        yield return NeXAS_Script.ZSS(107, (int)Aonatsu_Enum.MIKI_U202BS, (int)Aonatsu_Enum.MOVE_RIGHT, 50);
+        yield return NeXAS_Script.ZSS(107, Aonatsu_Enum.MIKI_U202BS, Aonatsu_Enum.MOVE_RIGHT, 50);
 
         ////////////////////////////////////////
         ////ドリブルしながら姿勢を低くして、たっくんの懐に入り込む。
@@ -1970,36 +1968,36 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「…………」" + "※" + "「…………」" + "※" + "「…………」");
 
         yield return NeXAS_Script.SEFade(1, 100, 30);
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.BBG_GK_BASKET_01I, 0, 0, 200);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.BBG_GK_BASKET_01I, 0, 0, 200);
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.MIKI_U201AS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.MIKI_U201AS, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(50);
 
         ////////////////////////////////////////
         ////はぁ……相変わらず、紳士だねぇ……
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_U201AS, "海希※海希※海希", "@v00010018（はぁ……相変わらず、紳士だねぇ……）" + "※" + "@v00010018（唉……他还是那么有绅士风度……）" + "※" + "@v00010018（唉……他還是那麼有紳士風度……）");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U201AS, "海希※海希※海希", "@v00010018（はぁ……相変わらず、紳士だねぇ……）" + "※" + "@v00010018（唉……他还是那么有绅士风度……）" + "※" + "@v00010018（唉……他還是那麼有紳士風度……）");
 
         yield return NeXAS_Script.SM(7, -1, "", "バスケのゴール下は、@nフィジカルコンタクトの世界だ。"
                                                 + "※" + "在篮筐之下，本来身体互相接触的机会就会很多。" + "※" + "在籃框之下，本來身體互相接觸的機會就會很多。");
 
         yield return NeXAS_Script.SM(7, -1, "", "それなのに、たっくんは、@nあたしに指一本触れようともしない。" 
                                                 + "※" + "然而小达却一根毫毛都不会碰我。" + "※" + "然而小達卻一根毫毛都不會碰我。");
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.ZBG_GK_BASKET_01I, 0, 0, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.ZBG_GK_BASKET_01I, 0, 0, 100, 0, 100, 100, 100);
 
         //Fade
         yield return NeXAS_Script.ZSRRel(0, -200, 0);
         // The x values are -200 and 300 here, as in the Kotone section, and do not sum to zero.
         yield return NeXAS_Script.ZSRRel(135572, 300, 0);
         yield return NeXAS_Script.XCF(100);
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_U201MJ, "海希※海希※海希", "@v00010019（たっくんは……@t0230@hMIKI_U201KMあたしのことを今、@nどう思っているんだろう？）※@v00010019（小达……@t0230@hMIKI_U201KM不知道他现在心里对我是什么想法）※@v00010019（小達……@t0230@hMIKI_U201KM不知道他現在心裡對我是什麼想法）");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U201MJ, "海希※海希※海希", "@v00010019（たっくんは……@t0230@hMIKI_U201KMあたしのことを今、@nどう思っているんだろう？）※@v00010019（小达……@t0230@hMIKI_U201KM不知道他现在心里对我是什么想法）※@v00010019（小達……@t0230@hMIKI_U201KM不知道他現在心裡對我是什麼想法）");
 
         yield return NeXAS_Script.SM(7, -1, "", "あたしに触れようとしないたっくんを見ながら、"
                                                 + "@nふと考えてしまう。" + "※"
                                                 + "看着一味地与我保持距离的小达，我不禁产生了这么一个疑问。" + "※"
                                                 + "看著一味地與我保持距離的小達，我不禁產生了這麼一個疑問。");
 
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_U201KN, "海希※海希※海希", "@v00010020（やっぱり……引きずってるのかな……）" + "※" + "@v00010020（他果然还没有走出阴影……）" + "※" + "@v00010020（他果然還沒有走出陰影……）");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U201KN, "海希※海希※海希", "@v00010020（やっぱり……引きずってるのかな……）" + "※" + "@v00010020（他果然还没有走出阴影……）" + "※" + "@v00010020（他果然還沒有走出陰影……）");
 
         ////////////////////////////////////////
         ////この頑なとも思える態度は、そうなのかもしれない。
@@ -2014,14 +2012,14 @@ public class Aonatsu_Script_04_01
                                                 + "小时候我曾受过一次伤，伤口虽然痊愈了，但小达的心灵创伤依旧迟迟未愈合……" + "※" +
                                                 "小時候我曾受過一次傷，傷口雖然痊癒了，但小達的心靈創傷依舊遲遲未癒合……");
 
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_U201MJ, "海希※海希※海希", "@v00010021（そして……あたしはたっくんのことを、@n@t0559@hMIKI_U201KN今も好き……なのかな？）※@v00010021（还有就是……直到现在@t0559@hMIKI_U201KN我应该还是喜欢小达的吧？）※@v00010021（還有就是……直到現在@t0559@hMIKI_U201KN我應該還是喜歡小達的吧？）");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U201MJ, "海希※海希※海希", "@v00010021（そして……あたしはたっくんのことを、@n@t0559@hMIKI_U201KN今も好き……なのかな？）※@v00010021（还有就是……直到现在@t0559@hMIKI_U201KN我应该还是喜欢小达的吧？）※@v00010021（還有就是……直到現在@t0559@hMIKI_U201KN我應該還是喜歡小達的吧？）");
 
         yield return NeXAS_Script.SM(7, -1, "", "今のあたしの胸の内に訊いても……"
                                                 + "@nはっきりとした答えは返ってこない。" + "※"
                                                 + "就算我扪心自问，也得不到一个准确的答案。" + "※"
                                                 + "就算我捫心自問，也得不到一個準確的答案。");
 
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_U201BS, "海希※海希※海希", "@v00010022（そうだね……@t0263@hMIKI_U201AS長いこと、３人で、@nいすぎたのかもしれないね……）※@v00010022（我明白了……@t0263@hMIKI_U201AS可能是我们三个待在一起的时间实在是太长了……）※@v00010022（我明白了……@t0263@hMIKI_U201AS可能是我們三個待在一起的時間實在是太長了……）");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U201BS, "海希※海希※海希", "@v00010022（そうだね……@t0263@hMIKI_U201AS長いこと、３人で、@nいすぎたのかもしれないね……）※@v00010022（我明白了……@t0263@hMIKI_U201AS可能是我们三个待在一起的时间实在是太长了……）※@v00010022（我明白了……@t0263@hMIKI_U201AS可能是我們三個待在一起的時間實在是太長了……）");
 
         ////////////////////////////////////////
         ////たっくんへの気持ちがわからなくなるほど、長い間。
@@ -2039,22 +2037,22 @@ public class Aonatsu_Script_04_01
                                                 + "长到我们三个形影不离，缺一不可。" + "※"
                                                 + "長到我們三個形影不離，缺一不可。");
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.BBG_GK_BASKET_01I, 0, 0, 200);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.BBG_GK_BASKET_01I, 0, 0, 200);
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.MIKI_U201KN, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.MIKI_U201KN, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(50);
 
         ////////////////////////////////////////
         ////あたしたち……変われるかな？
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_U201KN, "海希※海希※海希", "@v00010023（あたしたち……変われるかな？）" + "※" + "@v00010023（这样的我们……还能做出改变吗？）" + "※" + "@v00010023（這樣的我們……還能做出改變嗎？）");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U201KN, "海希※海希※海希", "@v00010023（あたしたち……変われるかな？）" + "※" + "@v00010023（这样的我们……还能做出改变吗？）" + "※" + "@v00010023（這樣的我們……還能做出改變嗎？）");
 
         yield return NeXAS_Script.SM(7, -1, "", "ううん、変わるだけじゃダメなんだ……。" + "※" + "不对，光有改变还不行……" + "※" + "不對，光有改變還不行……");
 
         ////////////////////////////////////////
         ////前に進めるかな？
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_U201MJ, "海希※海希※海希", "@v00010024（──前に進めるかな？）" + "※" + "@v00010024（——我们以后还能携手同进吗？）" + "※" + "@v00010024（——我們以後還能攜手同進嗎？）");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U201MJ, "海希※海希※海希", "@v00010024（──前に進めるかな？）" + "※" + "@v00010024（——我们以后还能携手同进吗？）" + "※" + "@v00010024（——我們以後還能攜手同進嗎？）");
 
         ////////////////////////////////////////
         ////そんな風に尋ねる勇気は、これから湧いてくるんだろうか？
@@ -2072,7 +2070,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////もしも尋ねることが必要になるのなら、それは……
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_U201MJ, "海希※海希※海希", "@v00010025（もしも尋ねることが"
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U201MJ, "海希※海希※海希", "@v00010025（もしも尋ねることが"
                                                                         + "@n必要になるのなら、それは……）" + "※"
                                                                         + "@v00010025（如果有一天需要这些问题的答案，想必那时候……）" + "※" +
                                                                           "@v00010025（如果有一天需要這些問題的答案，想必那時候……）");
@@ -2082,7 +2080,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////恋のライバルの出現、しかなかったりして……？
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_U201KT, "海希※海希※海希", "@v00010026（恋のライバルの出現、しかなかったりして……？）"
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U201KT, "海希※海希※海希", "@v00010026（恋のライバルの出現、しかなかったりして……？）"
                                                                         + "※"
                                                                         + "@v00010026（一定是出现了情敌吧……？）"
                                                                         + "※"
@@ -2094,9 +2092,9 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「スキあり！」" + "※" + "「有破绽！」" + "※" + "「有破綻！」");
         yield return NeXAS_Script.SFO(1, 200);
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.UBG_GK_BASKET_01I, 0, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.UBG_GK_BASKET_01I, 0, 0, 100);
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.MIKI_U201KT, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.MIKI_U201KT, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(50);
 
         ////////////////////////////////////////
@@ -2108,7 +2106,7 @@ public class Aonatsu_Script_04_01
                                                 + "小达趁我不注意，从我手边截走了球。" + "※"
                                                 + "小達趁我不注意，從我手邊截走了球。");
 
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_U202OD2, "海希※海希※海希", "@v00010027「あっ……」" + "※" + "@v00010027「啊……」" + "※" + "@v00010027「啊……」");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U202OD2, "海希※海希※海希", "@v00010027「あっ……」" + "※" + "@v00010027「啊……」" + "※" + "@v00010027「啊……」");
         yield return NeXAS_Script.SP("Basket02", 100);
 
         ////////////////////////////////////////
@@ -2119,7 +2117,7 @@ public class Aonatsu_Script_04_01
                                                 + "球滚着滚着，滚到了场外的一个女生脚边。" + "※"
                                                 + "球滾著滾著，滾到了場外的一個女生腳邊。");
 
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_U202KM, "海希※海希※海希", "@v00010028「ごめーん」" + "※" + "@v00010028「不好意思」" + "※" + "@v00010028「不好意思」");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U202KM, "海希※海希※海希", "@v00010028「ごめーん」" + "※" + "@v00010028「不好意思」" + "※" + "@v00010028「不好意思」");
 
         ////////////////////////////////////////
         ////古来から伝わる『すみませんチョップ』を披露しつつ、あたしは女の子の元へと、小走りに駆けていく。
@@ -2133,19 +2131,19 @@ public class Aonatsu_Script_04_01
                                                 + "小走りに駆けていく。" + "※"
                                                 + "我做了个抱歉的手势，然后一路朝着那位女生小跑了过去。" + "※"
                                                 + "我做了個抱歉的手勢，然後一路朝著那位女生小跑了過去。");
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.ZBG_GK_GROUND_01M, -100, 0, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.ZBG_GK_GROUND_01M, -100, 0, 100, 0, 100, 100, 100);
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(103, (int)Aonatsu_Enum.YUI_A201KM2, Aonatsu_Enum.MOVE_STOP, 20, -100, 0, 100);
+        yield return NeXAS_Script.ZSS_(103, Aonatsu_Enum.YUI_A201KM2, Aonatsu_Enum.MOVE_STOP, 20, -100, 0, 100);
         yield return NeXAS_Script.ZSR(100, NeXAS_Script.GetScrollXS() - 100);
         yield return NeXAS_Script.XCF(50);
 
         yield return NeXAS_Script.WT(50);
-        yield return NeXAS_Script.ZSS(104, (int)Aonatsu_Enum.MIKI_A201KT, (int)Aonatsu_Enum.MOVE_RIGHT, 50, -100);
+        yield return NeXAS_Script.ZSS(104, Aonatsu_Enum.MIKI_A201KT, Aonatsu_Enum.MOVE_RIGHT, 50, -100);
 
         ////////////////////////////////////////
         ////あれ……？ていうか、この子……二年生？
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_A201KT, "海希※海希※海希", "@v00010029（あれ……？"
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A201KT, "海希※海希※海希", "@v00010029（あれ……？"
                                                                         + "@nていうか、この子……二年生？）" + "※"
                                                                         + "@v00010029（咦……？她是二年级的？）" + "※" + "@v00010029（咦……？她是二年級的？）");
 
@@ -2165,7 +2163,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////あ……あ、あの……
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_A201KM3, "結※结※結", "@v00020036「あ、あ、あの……」" + "※" + "@v00020036「那、那、那个……」" + "※" + "@v00020036「那、那、那個……」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_A201KM3, "結※结※結", "@v00020036「あ、あ、あの……」" + "※" + "@v00020036「那、那、那个……」" + "※" + "@v00020036「那、那、那個……」");
 
         ////////////////////////////////////////
         ////女の子は何故かしどろもどろした様子で、ボールとあたしを交互に見ている。
@@ -2174,17 +2172,17 @@ public class Aonatsu_Script_04_01
                                                 + "@nボールとあたしを交互に見ている。" + "※"
                                                 + "眼前的女生说话结结巴巴，一会儿看着球，一会儿又看着我。" + "※"
                                                 + "眼前的女生說話結結巴巴，一會看著球，一會又看著我。");
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_A201BS, "海希※海希※海希", "@v00010030「ん？　どったの？」" + "※" + "@v00010030「嗯？咋啦？」" + "※" + "@v00010030「嗯？怎麼啦？」");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A201BS, "海希※海希※海希", "@v00010030「ん？　どったの？」" + "※" + "@v00010030「嗯？咋啦？」" + "※" + "@v00010030「嗯？怎麼啦？」");
 
         ////////////////////////////////////////
         ////あたしが声をかけると同時に──
         ////////////////////////////////////////
         yield return NeXAS_Script.SM(7, -1, "", "あたしが声をかけると同時に──" + "※" + "我刚出声——" + "※" + "我剛出聲——");
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.UBG_GK_GROUND_01M, -200, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.UBG_GK_GROUND_01M, -200, 0, 100);
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.YUI_U201KM2, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.YUI_U201KM2, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(50);
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_U201KM2, "結※结※結", "@v00020037「た、確かこうやって……」" + "※" + "@v00020037「我、我记得是这样……」" + "※" + "@v00020037「我、我記得是這樣……」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U201KM2, "結※结※結", "@v00020037「た、確かこうやって……」" + "※" + "@v00020037「我、我记得是这样……」" + "※" + "@v00020037「我、我記得是這樣……」");
 
         yield return NeXAS_Script.SP("Nuno01", 100);
         yield return NeXAS_Script.SM(7, -1, "", "何を思ったのか女の子は、壊れた玩具のような"
@@ -2202,7 +2200,7 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.SP("Air03", 50);
         yield return NeXAS_Script.BFO(400);
 
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_U201IK2, "結※结※結", "@v00020038「えいっ！」"
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U201IK2, "結※结※結", "@v00020038「えいっ！」"
                                                                         + "@k"
                                                                         + "※"
                                                                         + "@v00020038「嘿咻！」"
@@ -2220,30 +2218,30 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.SM(7, -1, "", "かわいらしい掛け声とともに、"
                                                 + "@nボールを放り投げた。" + "※" + "伴随着一声可爱的吆喝，她扔出了球。" + "※" + "伴隨著一聲可愛的吆喝，她扔出了球。");
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.ZBG_GK_BASKET_01I, 0, 0, 120);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.ZBG_GK_BASKET_01I, 0, 0, 120);
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.CHIHIRO_A201KT, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.CHIHIRO_A201KT, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(50);
 
         ////////////////////////////////////////
         ////おっ？
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_A201KT, "千尋※千寻※千尋", "@v00040029「おっ？」" + "※" + "@v00040029「哦？」" + "※" + "@v00040029「哦？」");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_A201KT, "千尋※千寻※千尋", "@v00040029「おっ？」" + "※" + "@v00040029「哦？」" + "※" + "@v00040029「哦？」");
 
         ////////////////////////////////////////
         ////あっ
         ////////////////////////////////////////
         yield return NeXAS_Script.SM(0, -1, "達観※达观※達觀", "「あっ」" + "※" + "「啊」" + "※" + "「啊」");
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.UBG_GK_GROUND_01M, 0, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.UBG_GK_GROUND_01M, 0, 0, 100);
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.MIKI_U202OD2, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.MIKI_U202OD2, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(50);
 
         ////////////////////////////////////////
         ////えっ、ちょっと！？
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_U202OD2, "海希※海希※海希", "@v00010031「えっ、ちょっと！？」" + "※" + "@v00010031「哎，怎么回事？！」" + "※" + "@v00010031「哎，怎麼回事？！」");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_U202OD2, "海希※海希※海希", "@v00010031「えっ、ちょっと！？」" + "※" + "@v00010031「哎，怎么回事？！」" + "※" + "@v00010031「哎，怎麼回事？！」");
 
         ////////////////////////////////////////
         ////勢いをつけすぎたのか、ボールはあたしの頭上を高く飛び越えようとしていた。
@@ -2261,16 +2259,16 @@ public class Aonatsu_Script_04_01
                                                 + "照这情形，球非常有可能会砸到教室的窗户上！" + "※"
                                                 + "照這情形，球非常有可能會砸到教室的窗戶上！");
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.UBG_GK_GROUND_01M, -200, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.UBG_GK_GROUND_01M, -200, 0, 100);
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.YUI_U202OD, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.YUI_U202OD, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(50);
 
         ////////////////////////////////////////
         ////というか……あの子の運動神経自体が、割と残念なのかもしれない。
         ////////////////////////////////////////
         yield return NeXAS_Script.ActFuru(NeXAS_Script.POS_YUI, 0, 100, 8);
-        yield return NeXAS_Script.SM(2, (int)Aonatsu_Enum.YUI_U202OD, "結※结※結", "@v00020039「あああああっ……」" + "※" + "@v00020039「啊啊啊啊……」" + "※" + "@v00020039「啊啊啊啊……」");
+        yield return NeXAS_Script.SM(2, Aonatsu_Enum.YUI_U202OD, "結※结※結", "@v00020039「あああああっ……」" + "※" + "@v00020039「啊啊啊啊……」" + "※" + "@v00020039「啊啊啊啊……」");
 
         yield return NeXAS_Script.SM(7, -1, "", "というか……"
                                                 + "あの子の運動神経自体が、"
@@ -2286,15 +2284,15 @@ public class Aonatsu_Script_04_01
                                                 + "看她的表情瞬间凝固，我就知道我准猜得没错。" + "※"
                                                 + "看她的表情瞬間凝固，我就知道我准猜得沒錯。");
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.ZBG_GK_GROUND_01M, 300, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.ZBG_GK_GROUND_01M, 300, 0, 100);
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.KOTONE_A201KT, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.KOTONE_A201KT, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(50);
 
         ////////////////////////////////////////
         ////うわぁ……
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(3, (int)Aonatsu_Enum.KOTONE_A201KT, "ことね※琴音※琴音", "@v00030025「うわぁ……」" + "※" + "@v00030025「哇……」" + "※" + "@v00030025「哇……」");
+        yield return NeXAS_Script.SM(3, Aonatsu_Enum.KOTONE_A201KT, "ことね※琴音※琴音", "@v00030025「うわぁ……」" + "※" + "@v00030025「哇……」" + "※" + "@v00030025「哇……」");
 
         ////////////////////////////////////////
         ////さきほどたっくんを『無理×４』と評していた失礼な下級生も、呆気に取られたように、ボールの行方を見つめていた。
@@ -2306,9 +2304,9 @@ public class Aonatsu_Script_04_01
                                                 + "刚才对着小达连说了四次“不行”的女生似乎也都看呆了，视线一直追着球的方向瞧。" + "※"
                                                 + "剛才對著小達連說了四次“不行”的女生似乎也都看呆了，視線一直追著球的方向瞧。");
 
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.ZBG_GK_GROUND_01M, 0, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.ZBG_GK_GROUND_01M, 0, 0, 100);
         yield return NeXAS_Script.DS(-1);
-        yield return NeXAS_Script.ZSS_(107, (int)Aonatsu_Enum.MIKI_A202OD2, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
+        yield return NeXAS_Script.ZSS_(107, Aonatsu_Enum.MIKI_A202OD2, Aonatsu_Enum.MOVE_STOP, 20, 0, 0, 100);
         yield return NeXAS_Script.CF(50);
 
         ////////////////////////////////////////
@@ -2319,9 +2317,9 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////思いっきり跳べば取れるぞ！
         ////////////////////////////////////////
-        yield return NeXAS_Script.SM(4, (int)Aonatsu_Enum.CHIHIRO_0201EG3, "千尋※千寻※千尋", "@v00040030「思いっきり跳べば取れるぞ！」" + "※" + "@v00040030「高高跳起来的话可以接到！」" + "※" + "@v00040030「高高跳起來的話可以接到！」");
+        yield return NeXAS_Script.SM(4, Aonatsu_Enum.CHIHIRO_0201EG3, "千尋※千寻※千尋", "@v00040030「思いっきり跳べば取れるぞ！」" + "※" + "@v00040030「高高跳起来的话可以接到！」" + "※" + "@v00040030「高高跳起來的話可以接到！」");
 
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_A201IK2, "海希※海希※海希", "@v00010032「もーーー！」" + "※" + "@v00010032「真是的！」" + "※" + "@v00010032「真是的！」");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_A201IK2, "海希※海希※海希", "@v00010032「もーーー！」" + "※" + "@v00010032「真是的！」" + "※" + "@v00010032「真是的！」");
 
         ////////////////////////////////////////
         ////もー！しょうがないな！
@@ -2358,7 +2356,7 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.SENoChangeBG();
         // ZEV_MIKI_13A is placed at 500, -200, with a ZSRRel pair whose x values, -200 and 200,
         // sum to zero. Further down it is set again at 500, 0.
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.ZEV_MIKI_13A, 500, -200, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.ZEV_MIKI_13A, 500, -200, 100, 0, 100, 100, 100);
         yield return NeXAS_Script.ZSRRel(0, -200, 0);
         yield return NeXAS_Script.ZSRRel(134072, 200, 0);
         yield return NeXAS_Script.XCF(100);
@@ -2380,7 +2378,7 @@ public class Aonatsu_Script_04_01
         // it when adding lines.
         yield return NeXAS_Script.WT(WAIT_TOGAKI);
         //台詞位置修正のためMessageを利用
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_0101BS, "海希※海希※海希", "@m08@v00010033（難しいことを考えるのは、あとあと！）@e" + "※" + "@m08@v00010033（烦心事之后再想！）@e" + "※" + "@m08@v00010033（煩心事之後再想！）@e");
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_0101BS, "海希※海希※海希", "@m08@v00010033（難しいことを考えるのは、あとあと！）@e" + "※" + "@m08@v00010033（烦心事之后再想！）@e" + "※" + "@m08@v00010033（煩心事之後再想！）@e");
 
         yield return NeXAS_Script.WT(WAIT_TALK);
         yield return NeXAS_Script.SM(7, -1, "", "@m08うん、それが一番。"
@@ -2394,7 +2392,7 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.WT(WAIT_TOGAKI);
 
         //台詞位置修正のためMessageを利用
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_0101BS, "海希※海希※海希", "@m08@v00010034（――あたしにできるのはせいぜい……）@e"
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_0101BS, "海希※海希※海希", "@m08@v00010034（――あたしにできるのはせいぜい……）@e"
                                                                    + "※"
                                                                    + "@m08@v00010034（――现在我能做的……）@e"
                                                                    + "※"
@@ -2416,7 +2414,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
 
         //台詞位置修正のためMessageを利用
-        yield return NeXAS_Script.SM(1, (int)Aonatsu_Enum.MIKI_0101BS, "海希※海希※海希", "@m08@v00010035（だって、未来は、このボールのように――）"
+        yield return NeXAS_Script.SM(1, Aonatsu_Enum.MIKI_0101BS, "海希※海希※海希", "@m08@v00010035（だって、未来は、このボールのように――）"
                                                                         + "@k"
                                                                         + "※"
                                                                         + "@m08@v00010035（未来就好比这颗球一样——）"
@@ -2426,7 +2424,7 @@ public class Aonatsu_Script_04_01
 
         // The visual changes from ZEV_MIKI_13A to EV_MIKI_13A after the @k-ended line and before
         // AM("@e").
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.EV_MIKI_13A, 0, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.EV_MIKI_13A, 0, 0, 100);
         yield return NeXAS_Script.DS(-1);
         yield return NeXAS_Script.CF(100);
 
@@ -2460,7 +2458,7 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.SEFadeOutBG(200);
         // Wind01 on channel 0 is matched by SFO(0, 200) after XCF(100).
         yield return NeXAS_Script.SFP(0, "Wind01", 50, 80);
-        yield return NeXAS_Script.XSV((int)Aonatsu_Enum.ZEV_MIKI_13A, 500, 0, 100, 0, 100, 100, 100);
+        yield return NeXAS_Script.XSV(Aonatsu_Enum.ZEV_MIKI_13A, 500, 0, 100, 0, 100, 100, 100);
         yield return NeXAS_Script.ZSRRel(0, 0, -200);
         yield return NeXAS_Script.ZSRRel(131572, -700, -370); //ちーくんの位置へ飛び込むように
         yield return NeXAS_Script.XCF(100);
@@ -2469,7 +2467,7 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.WT(20);
 
         // The scene ends on VISUAL_WHITE with CF_(200); Bank_20 opens on VISUAL_WHITE as well.
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.VISUAL_WHITE, 0, 0, 100);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.VISUAL_WHITE, 0, 0, 100);
         yield return NeXAS_Script.DS(-1);
 
         yield return NeXAS_Script.CF_(200);
@@ -2480,7 +2478,7 @@ public class Aonatsu_Script_04_01
         ////////////////////////////////////////
         ////[海希]「未来は、誰にもわからない」
         ////////////////////////////////////////
-        yield return NeXAS_Script.SMDW(1, (int)Aonatsu_Enum.MIKI_0101BS, "海希※海希※海希", 
+        yield return NeXAS_Script.SMDW(1, Aonatsu_Enum.MIKI_0101BS, "海希※海希※海希", 
                                        "@m32" +
                                        "@v00010036（未来は、誰にもわからない）"
                                        +"@e"
@@ -2525,9 +2523,9 @@ public class Aonatsu_Script_04_01
         // The language is read when the iterator reaches this line, not when the bank starts. Only
         // SIMPLIFIED_CHINESE gets VISUAL_FICTION; every other language gets VISUAL_RED.
         if(Aonatsu._Language == Aonatsu.Language.SIMPLIFIED_CHINESE){
-            yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.VISUAL_FICTION, 0, 0, 100);
+            yield return NeXAS_Script.ZSV(Aonatsu_Enum.VISUAL_FICTION, 0, 0, 100);
         }else{
-            yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.VISUAL_RED, 0, 0, 100);
+            yield return NeXAS_Script.ZSV(Aonatsu_Enum.VISUAL_RED, 0, 0, 100);
         }
 
         yield return NeXAS_Script.CF(0);
@@ -2563,7 +2561,7 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.DelGraphicAll();
         yield return NeXAS_Script.DelObject(-1);
         yield return NeXAS_Script.PLP(-1, 0);
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.VISUAL_BLACK);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.VISUAL_BLACK);
         yield return NeXAS_Script.FI(0);
         yield return NeXAS_Script.Fade(0, 100);
         // EventModeEnd closes the mode opened by EventModeStart(34) in Bank_04_01, and
@@ -2600,7 +2598,7 @@ public class Aonatsu_Script_04_01
         NeXAS_Script.HideMenu();
         
         // Starts on VISUAL_WHITE, the same visual the last scene of Bank_04_01 ends on.
-        yield return NeXAS_Script.ZSV((int)Aonatsu_Enum.VISUAL_WHITE);
+        yield return NeXAS_Script.ZSV(Aonatsu_Enum.VISUAL_WHITE);
         yield return NeXAS_Script.FI(0);
 
         //ロゴ
@@ -2612,7 +2610,7 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.FadeObject(new int[]{50, 200, Aonatsu_Enum.FADE_ALPHA, 100, 0, 1});
         // BP comes before the first WaitBGM, and every wait in the rest of this bank after the
         // logo goes through WaitBGM or WT.
-        yield return NeXAS_Script.BP((int)Aonatsu_Enum.BGM_ED, 70);
+        yield return NeXAS_Script.BP(Aonatsu_Enum.BGM_ED, 70);
 
         //スタッフロール
         yield return NeXAS_Script.SetObject((int)ENUM_ED.ED_STAFF01, "ED_Staff01.png", 0, 1080, 1);
@@ -2628,23 +2626,23 @@ public class Aonatsu_Script_04_01
         yield return NeXAS_Script.SetObject((int)ENUM_ED.ED_STAFF08, "ED_Staff08.png", 0, 11580, 1);
 
         //背景
-        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG01, (int)Aonatsu_Enum.ZBG_MT_TSUGAKURO_01A, 0, 0, 1);
+        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG01, Aonatsu_Enum.ZBG_MT_TSUGAKURO_01A, 0, 0, 1);
         // Each id from ED_BG01 to ED_BG15 gets one visual here. The fade loop and the fifteen
         // blocks below read ids 0 to 14, so all of them must be set.
-        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG02, (int)Aonatsu_Enum.UBG_MT_TSUGAKURO2_01A, 0, 0, 1);
-        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG03, (int)Aonatsu_Enum.ZBG_GK_GROUND_01A, 0, 0, 1);
-        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG04, (int)Aonatsu_Enum.ZBG_GK_KYOSHITSU_01A, 0, 0, 1);
-        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG05, (int)Aonatsu_Enum.UBG_GK_ROKA_01A, 0, 0, 1);
-        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG06, (int)Aonatsu_Enum.UBG_MT_EKIMAE_01A, 0, 0, 1);
-        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG07, (int)Aonatsu_Enum.ZBG_TRAIN_01A, 0, 0, 1);
-        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG08, (int)Aonatsu_Enum.UBG_MT_SUNAHAMA2_01A, 0, 0, 1);
-        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG09, (int)Aonatsu_Enum.ZBG_MT_ENOSHIMAKOEN_01A, 0, 0, 1);
-        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG10, (int)Aonatsu_Enum.ZBG_MT_ENOSHIMAJINJYA_01A, 0, 0, 1);
-        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG11, (int)Aonatsu_Enum.ZBG_MT_GOKURAKUZI_01A, 0, 0, 1);
-        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG12, (int)Aonatsu_Enum.UBG_MT_CAFE_01A, 0, 0, 1);
-        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG13, (int)Aonatsu_Enum.ZBG_SENJYO_03B, 0, 0, 1);
-        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG14, (int)Aonatsu_Enum.UBG_GK_POOL_03A, 0, 0, 1);
-        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG15, (int)Aonatsu_Enum.BG_MT_ENKEI_01A, 0, 0, 1);
+        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG02, Aonatsu_Enum.UBG_MT_TSUGAKURO2_01A, 0, 0, 1);
+        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG03, Aonatsu_Enum.ZBG_GK_GROUND_01A, 0, 0, 1);
+        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG04, Aonatsu_Enum.ZBG_GK_KYOSHITSU_01A, 0, 0, 1);
+        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG05, Aonatsu_Enum.UBG_GK_ROKA_01A, 0, 0, 1);
+        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG06, Aonatsu_Enum.UBG_MT_EKIMAE_01A, 0, 0, 1);
+        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG07, Aonatsu_Enum.ZBG_TRAIN_01A, 0, 0, 1);
+        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG08, Aonatsu_Enum.UBG_MT_SUNAHAMA2_01A, 0, 0, 1);
+        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG09, Aonatsu_Enum.ZBG_MT_ENOSHIMAKOEN_01A, 0, 0, 1);
+        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG10, Aonatsu_Enum.ZBG_MT_ENOSHIMAJINJYA_01A, 0, 0, 1);
+        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG11, Aonatsu_Enum.ZBG_MT_GOKURAKUZI_01A, 0, 0, 1);
+        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG12, Aonatsu_Enum.UBG_MT_CAFE_01A, 0, 0, 1);
+        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG13, Aonatsu_Enum.ZBG_SENJYO_03B, 0, 0, 1);
+        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG14, Aonatsu_Enum.UBG_GK_POOL_03A, 0, 0, 1);
+        yield return NeXAS_Script.SetVisualObject((int)ENUM_ED.ED_BG15, Aonatsu_Enum.BG_MT_ENKEI_01A, 0, 0, 1);
 
         //ロゴ挿入
         yield return NeXAS_Script.SetObject((int)ENUM_ED.ED_LOGO, "ED_LOGO_HF.png", 0, 12180, 1);
