@@ -511,10 +511,6 @@ namespace NORVIRIX
         public const int MAX_TEXTURE_SIZE = 4096;
         private static readonly Color32 COLOR32_CLEAR = new Color32(0, 0, 0, 0);
         private static readonly Color32 COLOR32_BLACK = new Color32(0, 0, 0, 255);
-        /// <summary>
-        /// 8192 zero bytes, that is 2048 transparent Color32 pixels.
-        /// </summary>
-        private static byte[] emptyColorBytes = new byte[8192];
 
         public Color32[] _Bitmap;
         public int Width;
