@@ -661,7 +661,7 @@ public class Aonatsu_ConfigPnlInfo : MonoBehaviour
         SceneJumpCheck(System.Convert.ToInt32(Aonatsu_GameData.GetNextCheck(7)));
         PreChoiceCheck(System.Convert.ToInt32(Aonatsu_GameData.GetNextCheck(5)));
         NextChoiceCheck(System.Convert.ToInt32(Aonatsu_GameData.GetNextCheck(6)));
-        QuitSaveCheck(System.Convert.ToInt32(Aonatsu_GameData.GetNextCheck(9)));
+        QuitSaveCheck(System.Convert.ToInt32(Aonatsu_GameData.GetNextCheck(12)));
         QuitCheck(System.Convert.ToInt32(Aonatsu_GameData.GetNextCheck(9)));
         TitleCheck(System.Convert.ToInt32(Aonatsu_GameData.GetNextCheck(8)));
         // Effect speed slots 0 to 4 are master, background, standing picture, window and menu,
@@ -2067,7 +2067,7 @@ public class Aonatsu_ConfigPnlInfo : MonoBehaviour
     {
         QuitSaveCheck_ON.Index_Using  = value;
         QuitSaveCheck_OFF.Index_Using = value ^ 1;
-        Aonatsu_GameData.SetNextCheck(9, (value == 1));
+        Aonatsu_GameData.SetNextCheck(12, (value == 1));
     }
     public void QuitCheck(int value)
     {
