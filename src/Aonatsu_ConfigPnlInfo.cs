@@ -3165,8 +3165,9 @@ public class Aonatsu_ConfigPnlInfo : MonoBehaviour
             Aonatsu_GameData._ConfigData.MouseFunction[(int)currentMouse] = (FUNCTION)index;
         }
         // Resetting lastMouse ends the slot drag, so Mouse_EnterCmd/Mouse_ExitCmd stop updating
-        // currentCommand.
+        // currentCommand, which is cleared so the next slot drag is not taken for a command drop.
         lastMouse      = ENUM_MOUSE.MOUSE_MAX;
+        currentCommand = FUNCTION.NONE;
     }
 
     public void Mouse_EnterBtn(int value)
@@ -3351,8 +3352,10 @@ public class Aonatsu_ConfigPnlInfo : MonoBehaviour
             Aonatsu_GameData._ConfigData.KeyFunction[(int)currentKey] = (FUNCTION)index;
         }
 
-        // Resetting lastKey ends the drag, so later EnterCmd/ExitCmd calls are ignored again.
+        // Resetting lastKey ends the drag, so later EnterCmd/ExitCmd calls are ignored again, and
+        // currentCommand is cleared so the next key drag is not taken for a command drop.
         lastKey = ENUM_KEY.KEYBOARD;
+        currentCommand = FUNCTION.NONE;
     }
 
     public void EnterBtn(int value)
