@@ -3149,11 +3149,11 @@ public class Aonatsu_ConfigPnlInfo : MonoBehaviour
         else if(currentMouse != ENUM_MOUSE.MOUSE_MAX)
         {
             // Swap path: the source slot takes the target's binding and the target takes the
-            // source's old one. Both the widgets and MouseFunction are exchanged. The target's
-            // config entry is rebuilt from the saved widget Index, so widget and config must agree
-            // beforehand. Dropping a slot back onto itself leaves it unchanged.
+            // source's old one. Both the widgets and MouseFunction are exchanged. Dropping a slot
+            // back onto itself leaves it unchanged.
             bool active = Mouse[(int)lastMouse].Active;
             int index   = Mouse[(int)lastMouse].Index;
+            FUNCTION function = Aonatsu_GameData._ConfigData.MouseFunction[(int)lastMouse];
             Mouse[(int)lastMouse].Active = Mouse[(int)currentMouse].Active;
             Mouse[(int)lastMouse].Index  = Mouse[(int)currentMouse].Index;
             SetMouseGesture((int)lastMouse, Mouse[(int)currentMouse].Index);
@@ -3162,7 +3162,7 @@ public class Aonatsu_ConfigPnlInfo : MonoBehaviour
             SetMouseGesture((int)currentMouse, index);
             SystemSeManager.SystemSePlay("systemse_select");
             Aonatsu_GameData._ConfigData.MouseFunction[(int)lastMouse]    = Aonatsu_GameData._ConfigData.MouseFunction[(int)currentMouse];
-            Aonatsu_GameData._ConfigData.MouseFunction[(int)currentMouse] = (FUNCTION)index;
+            Aonatsu_GameData._ConfigData.MouseFunction[(int)currentMouse] = function;
         }
         // Resetting lastMouse ends the slot drag, so Mouse_EnterCmd/Mouse_ExitCmd stop updating
         // currentCommand, which is cleared so the next slot drag is not taken for a command drop.
@@ -3339,17 +3339,18 @@ public class Aonatsu_ConfigPnlInfo : MonoBehaviour
         else if(currentKey != ENUM_KEY.KEYBOARD)
         {
             // Keyboard swap mirrors the mouse one: the source takes the target's binding, and the
-            // target gets the source's saved Index written back as its FUNCTION in KeyFunction.
-            // Dropping onto the same key is a no-op.
+            // target gets the source's old one in KeyFunction. Dropping onto the same key is a
+            // no-op.
             bool active = KeyBoard[(int)lastKey].Active;
             int index   = KeyBoard[(int)lastKey].Index;
+            FUNCTION function = Aonatsu_GameData._ConfigData.KeyFunction[(int)lastKey];
             KeyBoard[(int)lastKey].Active = KeyBoard[(int)currentKey].Active;
             KeyBoard[(int)lastKey].Index  = KeyBoard[(int)currentKey].Index;
             KeyBoard[(int)currentKey].Active = active;
             KeyBoard[(int)currentKey].Index  = index;
             SystemSeManager.SystemSePlay("systemse_select");
             Aonatsu_GameData._ConfigData.KeyFunction[(int)lastKey]    = Aonatsu_GameData._ConfigData.KeyFunction[(int)currentKey];
-            Aonatsu_GameData._ConfigData.KeyFunction[(int)currentKey] = (FUNCTION)index;
+            Aonatsu_GameData._ConfigData.KeyFunction[(int)currentKey] = function;
         }
 
         // Resetting lastKey ends the drag, so later EnterCmd/ExitCmd calls are ignored again, and
