@@ -1718,13 +1718,13 @@ public class Aonatsu_GameData
 
 	/// <summary>
 	/// Reads one entry and moves readix toward newer entries. readix becomes -1 after the newest
-	/// entry (top - 1). Stepping past 255 continues from bot. The three Rev readers below follow
-	/// the same stepping rule on their own tables.
+	/// entry (top - 1, or 255 when top is 0). Stepping past 255 continues from bot. The three Rev
+	/// readers below follow the same stepping rule on their own tables.
 	/// </summary>
 	public static Aonatsu_PlayInfo.BACKLOG_DAT GetBackLogRev(ref int readix)
 	{
 		int curIx = readix % 256;
-		if (curIx == Aonatsu_GameData._PlayData._adv_backlog_top - 1)
+		if (curIx == (Aonatsu_GameData._PlayData._adv_backlog_top + 255) % 256)
 		{
 			readix = -1;
 		}
@@ -1742,7 +1742,7 @@ public class Aonatsu_GameData
 	public static List<Aonatsu_PlayInfo.ADV_PLAY_FLG> GetBackLogPlayFlgRev(ref int readix)
 	{
 		int curIx = readix % 256;
-		if (curIx == Aonatsu_GameData._PlayData._adv_backlog_top - 1)
+		if (curIx == (Aonatsu_GameData._PlayData._adv_backlog_top + 255) % 256)
 		{
 			readix = -1;
 		}
@@ -1760,7 +1760,7 @@ public class Aonatsu_GameData
 	public static PrivaNo_VisualSaveData GetBackLogVisualSaveDataRev(ref int readix)
 	{
 		int curIx = readix % 256;
-		if (curIx == Aonatsu_GameData._PlayData._adv_backlog_top - 1)
+		if (curIx == (Aonatsu_GameData._PlayData._adv_backlog_top + 255) % 256)
 		{
 			readix = -1;
 		}
@@ -1778,7 +1778,7 @@ public class Aonatsu_GameData
 	public static GX4_AudioSaveData GetBackLogAudioSaveDataRev(ref int readix)
 	{
 		int curIx = readix % 256;
-		if (curIx == Aonatsu_GameData._PlayData._adv_backlog_top - 1)
+		if (curIx == (Aonatsu_GameData._PlayData._adv_backlog_top + 255) % 256)
 		{
 			readix = -1;
 		}
