@@ -313,6 +313,11 @@ public class Aonatsu_System : MonoBehaviour {
             //リザルト処理
             _GameFuncResult();
             break;
+
+            case GAME_MODE.SAVECHAPTER:
+            //チャプター遷移演出処理
+            _GameFuncSaveChapter();
+            break;
         }
     }
 
