@@ -546,7 +546,7 @@ public partial class NeXAS_Script {
       if (index == 0)
         _seNo = _args[index];
     }
-    GX4_AudioManager.SystemSEWait(_seNo);
+    GX4_AudioManager.SystemSEStop(_seNo);
   }
 
   /// <summary>
