@@ -515,7 +515,7 @@ public class GX4_AudioManager : MonoBehaviour {
 	}
 
 	public static void BGMRestart () {
-		_instance._BGMChannelPrimary.BGMStop ();
+		_instance._BGMChannelPrimary.BGMRestart ();
 	}
 
     /// <summary>
