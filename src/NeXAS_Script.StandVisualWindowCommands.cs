@@ -374,7 +374,7 @@ public partial class NeXAS_Script
     //--------------------------------------------------------------------
     //システム時間取得
     //--------------------------------------------------------------------
-    public static void GetSystemTime(ref int year, ref int month, ref int day, ref int hour, int min, int sec)
+    public static void GetSystemTime(ref int year, ref int month, ref int day, ref int hour, ref int min, ref int sec)
     {
         year = DateTime.Now.Year;
         month = DateTime.Now.Month;
