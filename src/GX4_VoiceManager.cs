@@ -506,8 +506,9 @@ public class GX4_VoiceManager : MonoBehaviour
     // 存在するか否か
     public static int IsExistLoopVoice(int _charaNo)
     {
-        // Returns 1 or 0 rather than bool. The key must already exist.
-        if (_instance._LoopVoiceSources[_charaNo].isPlaying == true)
+        // Returns 1 or 0 rather than bool. A character that never played a loop voice has no
+        // channel and gives 0.
+        if (_instance._LoopVoiceSources.ContainsKey(_charaNo) && _instance._LoopVoiceSources[_charaNo].isPlaying == true)
         {
             return 1;
         }
