@@ -254,7 +254,11 @@ public class GX4_Lexer
         {
             lexList.Add(NEW_EOL_LEX());
         }
-        token_type = TOKEN_TYPE.NONE;
+        // A block comment left open keeps its token, so its later lines are not taken for words.
+        if (block_type != BLOCK_TYPE.COMMENT)
+        {
+            token_type = TOKEN_TYPE.NONE;
+        }
         word = "";
     }
 
