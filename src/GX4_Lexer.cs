@@ -390,6 +390,12 @@ public class GX4_Lexer
             {
                 TOKEN_TYPE type = TOKEN_LIST[index].type;
                 string src_token = TOKEN_LIST[index].token;
+                // In a string or character literal an escape takes the next character with it, so
+                // an escaped quote does not close the literal.
+                if (type == TOKEN_TYPE.ESCAPE && (block_type == BLOCK_TYPE.STRING || block_type == BLOCK_TYPE.CHARACTER) && line.Length > 1)
+                {
+                    src_token = line.Substring(0, 2);
+                }
                 string src_line = line.Substring(src_token.Length);
 
                 ProcessToken(src_token, type);
