@@ -139,6 +139,7 @@ public class AudioTests
         public readonly GameObject Root;
         public readonly AudioSource Voice;
         public readonly AudioSource[] StaticSE;
+        public readonly AudioSource[] SystemSE;
 
         public AudioScene(params (string path, float seconds)[] clips)
         {
@@ -176,6 +177,7 @@ public class AudioTests
             Frames(1);
             Voice = voice.GetComponents<AudioSource>()[0];
             StaticSE = se.GetComponents<AudioSource>();
+            SystemSE = sysSe.GetComponents<AudioSource>();
         }
 
         GameObject Child(string name, params Type[] types)
@@ -219,7 +221,8 @@ public class AudioTests
 
     // A BGM plays to its end, then goes on from its loop point (in samples, 44.1 kHz): the copy that takes over is
     // queued before the end but starts only when the first reaches it, and every later round starts at the loop
-    // point again, never at the start. A negative loop point does not loop: the track ends.
+    // point again, never at the start. The script's BGMRestart plays the track again from its start. A negative loop
+    // point does not loop: the track ends.
     [Fact]
     public void BgmLoopsFromItsLoopPoint()
     {
@@ -246,6 +249,11 @@ public class AudioTests
                 scene.Frames(1);
                 Assert.Contains(bgm._Sources, s => s.isPlaying && s.timeSamples >= loop);
             }
+
+            GX4_AudioManager.BGMRestart();
+            scene.Frames(20);
+            Assert.True(bgm._Sources[0].isPlaying);
+            Assert.InRange(bgm._Sources[0].timeSamples, 0, loop - 1);
 
             bgm.FadePlayBGM(AudioClip.Create("Once", 88200, 1, 44100, false), -1, 0f, 1f, 1f, 0f, 1f, 0f);
             scene.Frames(150);
@@ -325,6 +333,31 @@ public class AudioTests
             Assert.DoesNotContain(scene.StaticSE, s => s.isPlaying);
             Assert.False(GX4_AudioManager.CurrentAudioData.IsPlayingBGM);
         }
+    }
+
+    // The script's SystemSEStop stops the system SE it names.
+    [Fact]
+    public void AScriptsSystemSeStopStopsIt()
+    {
+        using (var scene = new AudioScene())
+        {
+            AudioSource save = scene.SystemSE[(int)SystemSEType.SAVE];
+            save.clip = AudioClip.Create("Save", 88200, 1, 44100, false);   // 2 s
+            GX4_AudioManager.SystemSEPlay((int)SystemSEType.SAVE);
+            scene.Frames(2);
+            Assert.True(save.isPlaying);
+            NeXAS_Script.SystemSEStop(new[] { (int)SystemSEType.SAVE });
+            scene.Frames(2);
+            Assert.False(save.isPlaying);
+        }
+    }
+
+    // Whether a character's loop voice plays: 0 for a character that never played one.
+    [Fact]
+    public void NoLoopVoiceForACharacterThatNeverPlayedOne()
+    {
+        using (new AudioScene())
+            Assert.Equal(0, GX4_VoiceManager.IsExistLoopVoice(3));
     }
 
     // A one-shot SE (the script's SEPlay) whose file is in none of the folders leaves no source behind, so a wait
