@@ -75,6 +75,28 @@ public class MenuTests
         Assert.Contains("sprite=CheckWindow08", run.ScreenAt(5340));
         Assert.DoesNotContain("BackLogPanel", run.ScreenAt(5640));
         Assert.Equal("「嗯，这风吹着真舒服」", MainText(run.ScreenAt(5640)));
+
+        // After 256 messages the ring's write position has wrapped to 0: a walk from the oldest entry ends at the newest.
+        var playData = Aonatsu_GameData._PlayData;
+        var savePoint = Aonatsu_AdvDisplayData.GetCurrent();                                   // the last save point's visuals
+        var visuals = savePoint.VisualSaveData;
+        try
+        {
+            Aonatsu_GameData._PlayData = new Aonatsu_PlayInfo(0);
+            savePoint.VisualSaveData = new PrivaNo_VisualSaveData();
+            string name = "";
+            for (int i = 0; i < 256; i++)
+            {
+                string text = "m" + i;
+                Aonatsu_GameData.AddBackLog(0, -1, ref name, ref text);
+            }
+            int ix = Aonatsu_GameData.GetBackLogTrim(), read = 0;
+            string last = null;
+            while (ix >= 0 && read++ < 300) last = Aonatsu_GameData.GetBackLogRev(ref ix).text;
+            Assert.Equal(256, read);
+            Assert.Equal("m255", last);
+        }
+        finally { Aonatsu_GameData._PlayData = playData; savePoint.VisualSaveData = visuals; }
     }
 
     // Job 9: a volume and a key binding set in the config change the game, and a new start keeps them.
@@ -205,6 +227,8 @@ public class MenuTests
 
     // The confirm window's answers. Yes runs the action (the save bar's save is written), No leaves things
     // as they were (the story goes on), "don't ask again" makes the next request run at once (no window).
+    // The config's display page sets the same: the quit confirmation OFF stays off when the quit-save
+    // confirmation is turned ON after it, so the system bar's Exit quits at once.
     [Fact]
     public void ConfirmWindowYesNoAndDontAskAgain()
     {
@@ -227,6 +251,15 @@ public class MenuTests
         Assert.DoesNotContain("CheckWindow/Window", run.ScreenAt(6000));
         Assert.DoesNotContain("TITLEBANK_START", Between(AfterStart(run), "LoadScript", "=== frame 5940 "));
         Assert.Contains("Title TITLEBANK_START", AfterStart(run).Substring(AfterStart(run).IndexOf("=== frame 5940 ", StringComparison.Ordinal)));
+
+        var quit = PlayerRun.Run(1500, Title +
+            "13 move 286 359\n14 click 0 286 359\n15.5 move 466 829\n16 click 0 466 829\n" +   // Config, Display page
+            "16.5 move 408 567\n17 click 0 408 567\n17.5 move 958 617\n18 click 0 958 617\n" +  // QuitCheck_OFF, QuitSaveCheck_ON
+            "18.5 move 1108 28\n19 click 0 1108 28\n", 120);                                       // system bar: Exit
+        quit.AssertNoException();
+        Assert.DoesNotContain("CheckWindow/Window", quit.ScreenAt(1320));
+        Assert.Contains("IMAGE  CheckWindow/BLACK (800,450) 1600x900 a=1.00", quit.LastScreen);
+        Assert.DoesNotContain("=== frame 1440 ", quit.Output);                                    // the game ended
     }
 
     // The key and mouse function table: its defaults, the config page resets that restore them after a
