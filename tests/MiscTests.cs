@@ -151,8 +151,9 @@ public class MiscTests
         {
             var sjis = Encoding.GetEncoding("Shift_JIS");
             string src = f.Source(NeXAS_FolderType.SCRIPT), cfg = f.Source(NeXAS_FolderType.CONFIG);
-            File.WriteAllText(Path.Combine(src, "Define.h"), "#define CHAR_MAX\t5\r\n#define SET_ON(no, value=1) SetFlg(no, value)\r\n", sjis);
+            File.WriteAllText(Path.Combine(src, "Define.h"), "#define CHAR_MAX\t5\r\n#define SET_ON(no, value=1) SetFlg(no, value)\r\n#define TITLE \"say \\\"hi\\\"\"\r\n", sjis);
             File.WriteAllText(Path.Combine(src, "Flg.h"), "enum {\r\n\tFLG_START,\r\n\tFLG_MIDDLE = 10,\r\n\tFLG_END\r\n};\r\n", sjis);
+            File.WriteAllText(Path.Combine(src, "Bgm.h"), "enum {\r\n\tBGM_TITLE,\r\n\t/* BGM_OLD,\r\n\t   BGM_OLD2, */\r\n\tBGM_END,\r\n};\r\n", sjis);
             File.WriteAllText(Path.Combine(src, "Visual.h"), "enum {\r\n\tVISUAL_BLACK,\r\n\tVISUAL_WHITE,\r\n};\r\n", sjis);
             File.WriteAllText(Path.Combine(src, "Scene.h"), "#define TWICE(a) (a * 2)\r\nenum {\r\n\tSCENE_A = TWICE(GetFlg(1)),\r\n\tSCENE_B = TWICE(CHAR_MAX),\r\n};\r\n", sjis);
             File.WriteAllText(Path.Combine(cfg, "Char.txt"), "\"辰巳\",\t1,\t100,\t0\r\n\"美希\",\t2,\t200,\t0\r\n", sjis);
@@ -167,6 +168,8 @@ public class MiscTests
             string macro = OneSpace(File.ReadAllText(Path.Combine(dst, "macro.cs")));
             Assert.Contains("/* CHAR_MAX 5 */", macro);
             Assert.Contains("/* SET_ON ARG(0) = no ARG(1) = value DEFAULT : 1 SetFlg(no, value) */", macro);
+            // An escaped quote does not end the string (nor does its backslash join the next line to the define).
+            Assert.Contains("/* TITLE \"say \\\"hi\\\"\" */", macro);
 
             string enums = OneSpace(File.ReadAllText(Path.Combine(dst, "enum.cs")));
             Assert.Contains("public class NeXAS_Enum", enums);
@@ -175,6 +178,8 @@ public class MiscTests
             Assert.Contains("public static int VISUAL_BLACK = 0; public static int VISUAL_WHITE = VISUAL_BLACK+1;", enums);
             // A macro's argument may hold a call; the macro calls after it are expanded too.
             Assert.Contains("SCENE_A = (GetFlg(1) * 2); public static int SCENE_B = (5/* Replace Macro : CHAR_MAX */ * 2);", enums);
+            // The closing line of a block comment over two lines is still comment, not a member in the next one's place.
+            Assert.Contains("public static int BGM_TITLE = 0; public static int BGM_END = BGM_TITLE+1;", enums);
 
             string chars = File.ReadAllText(Path.Combine(dst, "cfg_Char.cs"));
             Assert.Contains("public static NeXAS_CharData[] gCharData = ", chars);
