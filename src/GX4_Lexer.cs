@@ -103,7 +103,6 @@ public class GX4_Lexer
                             new TOKEN("#pragma", TOKEN_TYPE.MACRO_PRAGMA),
                             new TOKEN("#undef", TOKEN_TYPE.MACRO_UNDEF),
                             new TOKEN("#ifdef", TOKEN_TYPE.MACRO_IFDEF),
-                            new TOKEN("#if", TOKEN_TYPE.MACRO_IF),
                             new TOKEN("#endif", TOKEN_TYPE.MACRO_ENDIF),
                             new TOKEN("#else", TOKEN_TYPE.MACRO_ELSE),
                             new TOKEN("#elif", TOKEN_TYPE.MACRO_ELIF),
