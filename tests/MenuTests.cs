@@ -301,6 +301,30 @@ public class MenuTests
                 Assert.Equal(k == ENUM_KEY.KEYPAD ? "KeypadDivide" : k == ENUM_KEY.KEYBOARD ? "Escape" : k.ToString(), codes[(int)k].ToString());
     }
 
+    // Job 9, binding by dragging: a key (mouse slot) dropped on a command takes it, and a later key-to-key (slot-to-slot)
+    // drag swaps the two instead of binding that command again; a key (slot) cleared with CANCEL passes no old function
+    // on when swapped. Afterwards Q, E, the middle and the first side button do nothing, and W opens the config. F7 is
+    // taken at its right end: the start's QuickConfig_BG placeholder lies over its middle.
+    [Fact]
+    public void DraggedBindingsSwapAndCancelledOnesPassNothingOn()
+    {
+        var run = PlayerRun.Run(1980, Title + "13 move 286 359\n14 click 0 286 359\n16 move 966 829\n16.5 click 0 966 829\n" +
+            "17.5 move 441 366\n17.7 mousedown 0\n17.9 move 816 658\n18.1 mouseup 0\n" +     // key Q onto CONFIG
+            "18.5 move 441 366\n18.7 mousedown 0\n18.9 move 566 366\n19.1 mouseup 0\n" +     // Q onto W
+            "19.5 move 566 616\n19.7 mousedown 0\n19.9 move 860 450\n20.1 mouseup 0\n" +     // CANCEL onto F7's right end
+            "20.7 mousedown 0\n20.9 move 691 366\n21.1 mouseup 0\n" +                        // F7 onto E
+            "21.5 move 1133 829\n22 click 0 1133 829\n" +                                    // Mouse page
+            "22.5 move 191 450\n22.7 mousedown 0\n22.9 move 816 158\n23.1 mouseup 0\n" +     // MIDDLE onto CONFIG
+            "23.5 move 441 450\n23.7 mousedown 0\n23.9 move 191 450\n24.1 mouseup 0\n" +     // SIDE1 onto MIDDLE
+            "24.5 move 566 116\n24.7 mousedown 0\n24.9 move 691 450\n25.1 mouseup 0\n" +     // CANCEL onto DRAG_BOT (CONFIG)
+            "25.7 mousedown 0\n25.9 move 316 450\n26.1 mouseup 0\n27 click 1 800 450\n" +   // DRAG_BOT onto SIDE0; close
+            "28.5 key Q\n29.5 key E\n30.5 click 2 800 450\n31.5 click 3 800 450\n32.5 key W\n", 60);
+        run.AssertNoException();
+        foreach (int frame in new[] { 1740, 1800, 1860, 1920 })
+            Assert.DoesNotContain("TabBar2", run.ScreenAt(frame));
+        Assert.Contains("UI/TabBarCanvas/TabBar2(Clone)/Keyboard", run.ScreenAt(1980));
+    }
+
     // The system file of a player who has cleared a route and seen a CG or chapters: a new one with these flags and
     // chapters seen, written as the game writes it (NeXAS_SaveManager.SaveSystemMenu: XML, compressed, encrypted).
     internal static void WriteSystemFile(string saveData, int[] openEvents, params (string name, int value)[] flags)
